@@ -310,7 +310,7 @@ namespace MELTEVEX
                 sp.ReadTimeout = 1500;
                 sp.WriteTimeout = 1500;
                 sp.DataReceived += new SerialDataReceivedEventHandler(comm_DataReceived);
-                PB1.PkgOut += new packageBreaker.dPkgOut(Receive);
+                PB1.PkgOut += (addr, cmd, data) => Receive(cmd, data);
             }
         }
 
@@ -323,7 +323,7 @@ namespace MELTEVEX
         public bool Connected = false;
 
         #region 通讯日志收集
-        Tool.LogMannager.Logger logger = new Tool.LogMannager.Logger(Tool.LogMannager.MachineType.F);
+        Tool.LogMannager.Logger logger = new Tool.LogMannager.Logger(Tool.LogMannager.MachineType._500W);
         #endregion
         #endregion
 
@@ -357,7 +357,7 @@ namespace MELTEVEX
                 }
                 byte[] a = new byte[btr];
                 sp.Read(a, 0, btr);
-                logger.Save(Tool.LogMannager.LogType.ReceiveData, a);
+                logger.Save(Tool.LogMannager.LogType.Receive, a);
                 // The raw bytes are handed on as received. Splitting them into frames and calling
                 // Receive happens through the PkgOut event hooked in the constructor.
                 PB1.dataInport(a);
@@ -1468,7 +1468,7 @@ namespace MELTEVEX
                     sp.Open();
                 }
                 sp.Write(dataWrite, 0, dataWrite.Length);
-                logger.Save(Tool.LogMannager.LogType.SendData, dataWrite);
+                logger.Save(Tool.LogMannager.LogType.Send, dataWrite);
             }
             catch (Exception ex) { Connected = false; }
         }

@@ -535,7 +535,7 @@ namespace MELTEVEX
         /// (no wait at all).
         /// </summary>
         private bool? isRead = null;
-        MELTEVEX.Tool.LogMannager.Logger logger = new Tool.LogMannager.Logger(Tool.LogMannager.MachineType.FiberLaser);
+        MELTEVEX.Tool.LogMannager.Logger logger;
         /// <summary>
         /// Null until the first query. Set true or false by every Query and by the connection
         /// tests.
@@ -824,6 +824,7 @@ namespace MELTEVEX
             sp.ReadTimeout = 1200;  // 读串口设置为 1s
             sp.WriteTimeout = 1200;
             this.is_2000_4000 = is_2000_4000;
+            logger = new Tool.LogMannager.Logger(is_2000_4000 ? Tool.LogMannager.MachineType._4000W : Tool.LogMannager.MachineType._6000W);
 
         }
 

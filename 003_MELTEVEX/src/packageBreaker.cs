@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Global_G2
+namespace MELTEVEX
 {
     /// <summary>
     /// Reassembles a byte stream into fixed 11-byte frames: AB CD, address, type, command, four
     /// data bytes, two trailing bytes.
     /// </summary>
-    class packageBreaker
+    public class packageBreaker
     {
         private Queue<byte> queue_Byte_Input = new Queue<byte>();
         private int pkgLen = 11;
