@@ -12,21 +12,8 @@ namespace Instr_500W
 {
     public partial class TeldedorFiberLaser500W : Form
     {
-        private Instr_Fiberlaser_500 FiberLaser = null;
-        System.Resources.ResourceManager myResource;
-
         private DateTime CPM_Time_First; // 上一次提示年限即将到期的时间
         private DateTime CPM_Time_End; // 当前时间
-
-        private MyType.UserType userType;
-
-        private bool isQC;
-        private int maxTipDays;
-        private bool MachineActive;
-
-        private bool? isOverLimitTime; //是否超过限制时间
-
-        private bool firstTip;
 
         /// <summary>
         /// Subscribes the form to every driver callback. It must run after FiberLaser is assigned,
@@ -73,8 +60,8 @@ namespace Instr_500W
                 // these callbacks are never subscribed.
                 if (isQC)
                 {
-                    tableLayoutPanel3.Visible = true;
-                    if (userType == MyType.UserType.Manf)
+                    gb_PassWordInfor.Visible = true;
+                    if (userType == MyType.UserType.Manufacturer)
                     {
                         this.FiberLaser.CallBack_LimitTime_Manf1 += new Instr_Fiberlaser_500.dReceive(FiberLaser_CallBack_LimitTime1);
                         this.FiberLaser.CallBack_LimitTime_Manf2 += new Instr_Fiberlaser_500.dReceive(FiberLaser_CallBack_LimitTime2);
@@ -289,10 +276,8 @@ namespace Instr_500W
 
                 this.lb_MachineSN_Value.Text = obj.ToString();
 
-                // This is gated on btn_Set_RedCur's caption, not a serial-number button, so the
-                // serial box only follows the device while the red-current editor is idle.
                 if (!this.txt_Set_Machine_SN.Focused && this.txt_Set_Machine_SN.ReadOnly
-                && this.btn_Set_RedCur.Text == myResource.GetString("Edit"))
+                && this.btn_Set_Machine_SN.Text == myResource.GetString("Edit"))
                 {
                     this.txt_Set_Machine_SN.Text = obj.ToString();
                 }
@@ -467,9 +452,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                // The unboxing cast requires a boxed double. A boxed float, an int or null throws
-                // inside Invoke, and the exception surfaces on the calling thread.
-                this.lb_P43V_Value.Text = ((double)obj).ToString() + " V";
+                this.lb_P43V_Value.Text = obj.ToString() + " V";
             }));
         }
 
@@ -477,7 +460,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_P2_5V_Value.Text = ((double)obj).ToString() + " V";
+                this.lb_P2_5V_Value.Text = obj.ToString() + " V";
             }));
         }
 
@@ -518,7 +501,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_N12V_Value.Text = ((double)obj).ToString() + " V";
+                this.lb_N12V_Value.Text = obj.ToString() + " V";
             }));
         }
 
@@ -608,10 +591,9 @@ namespace Instr_500W
                     return; // 停止Timer2
                 }
                 // Both date pickers are only overwritten while disabled, unfocused and with their
-                // button reading "Edit". The machine-time picker is gated on
-                // btn_Set_Manufacture_Time and the factory-time picker on btn_Set_Machine_Time.
+                // button reading "Edit".
                 if (!this.dateTimePicker_FactoryTime.Focused && !this.dateTimePicker_FactoryTime.Enabled
-                && this.btn_Set_Machine_Time.Text == myResource.GetString("Edit"))
+                && this.btn_Set_Manufacture_Time.Text == myResource.GetString("Edit"))
                 {
                     this.dateTimePicker_FactoryTime.Text = obj.ToString();
                 }
@@ -631,7 +613,7 @@ namespace Instr_500W
                 this.lb_MachineTime.Text = obj.ToString();
 
                 if (!this.dateTimePicker_MachineTime.Focused && !this.dateTimePicker_MachineTime.Enabled
-                && this.btn_Set_Manufacture_Time.Text == myResource.GetString("Edit"))
+                && this.btn_Set_Machine_Time.Text == myResource.GetString("Edit"))
                 {
                     this.dateTimePicker_MachineTime.Text = obj.ToString();
                 }
@@ -711,7 +693,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I3_Value.Text = ((double)obj).ToString() + " A";
+                this.lb_I3_Value.Text = obj.ToString() + " A";
             }));
         }
 
@@ -719,7 +701,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I2_Value.Text = ((double)obj).ToString() + " A";
+                this.lb_I2_Value.Text = obj.ToString() + " A";
             }));
         }
 
@@ -730,7 +712,7 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I1_Value.Text = ((double)obj).ToString() + " A";
+                this.lb_I1_Value.Text = obj.ToString() + " A";
             }));
         }
 

@@ -1,4 +1,4 @@
-using MELTEVEX.Instr_Fiberlaser_500;
+using static MELTEVEX.Instr_Fiberlaser_500;
 using myButtonCheckTest;
 using System;
 using System.Collections.Generic;
@@ -63,7 +63,7 @@ namespace Instr_500W
                         // and false means neither. Failed and over-limit take priority when
                         // Success is also present.
                         if (errorStatus.Contains(ErrorCode.EC_Decrypt_Failed) ||
-                            errorStatus.Contains(ErrorCode.EC_Overlimit) )
+                            errorStatus.Contains(ErrorCode.OverLimitTime) )
                         {
                             isOverLimitTime = true;
                             ControlEnable(true);
@@ -84,7 +84,7 @@ namespace Instr_500W
                         // repeated.
                         if (!ErrorStatus_Old.Contains(ErrorCode.EC_Decrypt_Success) && errorStatus.Contains(ErrorCode.EC_Decrypt_Success) ||
                             !ErrorStatus_Old.Contains(ErrorCode.EC_Decrypt_Failed) && errorStatus.Contains(ErrorCode.EC_Decrypt_Failed) ||
-                            !ErrorStatus_Old.Contains(ErrorCode.EC_Overlimit) && errorStatus.Contains(ErrorCode.EC_Overlimit))
+                            !ErrorStatus_Old.Contains(ErrorCode.OverLimitTime) && errorStatus.Contains(ErrorCode.OverLimitTime))
                         {
                             string a = myResource.GetString("Remaining1");
                             string b = myResource.GetString("Remaining2");
@@ -216,12 +216,12 @@ namespace Instr_500W
 
         /// <summary>
         /// Each entry goes both to the on-screen log with a timestamp and to the file logger at
-        /// Error level, even for recovery messages.
+        /// Alarm level, even for recovery messages.
         /// </summary>
         private void Update_Log(string msg)
         {
             listBoxLog.Items.Add(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "  |  " + msg);
-            logger.Save(LogType.Error, msg);
+            logger.Save(LogType.Alarm, msg);
         }
 
         private void timer2_Tick(object sender, EventArgs e)
@@ -250,9 +250,9 @@ namespace Instr_500W
             FiberLaser.Read_OverCurrentRef();
             FiberLaser.Read_PackageFlage();                 //读取备注用的byte 8的状态：0--WK01, 1--MY01
             FiberLaser.Read_PDBase();
-            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.Pump1);
-            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.Pump2);
-            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.Pump3);
+            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.pump_1);
+            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.pump_2);
+            FiberLaser.Read_PumpCurrent(MELTEVEX.Instr_Fiberlaser_500.PumpEnum.pump_3);
             FiberLaser.Read_RedCurrent();
             FiberLaser.Read_RemainingDays();
             FiberLaser.Read_RP();
@@ -260,16 +260,16 @@ namespace Instr_500W
             FiberLaser.Read_SN();
             FiberLaser.Read_SWITCH();                       //读取beam OFF状态
 
-            FiberLaser.Read_Temperature(TemperatureEnum.Bottom);
-            FiberLaser.Read_Temperature(TemperatureEnum.PD);
-            FiberLaser.Read_Temperature(TemperatureEnum.LD1);
-            FiberLaser.Read_Temperature(TemperatureEnum.LD2);
-            FiberLaser.Read_Temperature(TemperatureEnum.LD3);
+            FiberLaser.Read_Temperature(TemperatureEnum.OMT);
+            FiberLaser.Read_Temperature(TemperatureEnum.EMT);
+            FiberLaser.Read_Temperature(TemperatureEnum.pump_1);
+            FiberLaser.Read_Temperature(TemperatureEnum.pump_2);
+            FiberLaser.Read_Temperature(TemperatureEnum.pump_3);
             FiberLaser.Read_Version();
 
-            FiberLaser.Read_Voltage(voltage.voltage_12v);
-            FiberLaser.Read_Voltage(voltage.voltage_24v);
-            FiberLaser.Read_Voltage(voltage.voltage_5v);
+            FiberLaser.Read_Voltage(voltage.N12V);
+            FiberLaser.Read_Voltage(voltage.P43V);
+            FiberLaser.Read_Voltage(voltage.P2_5V);
 
             //功能寄存器305，读取激光器开关状态，newest
             FiberLaser.Read_KVP();
@@ -345,7 +345,7 @@ namespace Instr_500W
 
                 ledControl1.LEDSurroundColor = Color.Red;
                 ledControl1.Refresh();
-                logger.Save(LogType.Error, mStr);
+                logger.Save(LogType.Alarm, mStr);
             }
         }
 
@@ -361,7 +361,7 @@ namespace Instr_500W
                 missConnected = false;
 
                 var mStr = myResource.GetString("COM Port Communication Abnormal") + "  |  " + myResource.GetString("Recover");
-                logger.Save(LogType.Warning, mStr);
+                logger.Save(LogType.Alarm, mStr);
 
                 listBoxLog.Items.Clear();
                 listBox_Data_trans.Items.Clear();
@@ -416,7 +416,7 @@ namespace Instr_500W
                 this.FiberLaser.Write_ID(Convert.ToInt32(txt_Set_ID.Text.Trim()));
 
                 var logMsg = string.Format(myResource.GetString("Setting") + ". " + myResource.GetString("Set Main Board ID") + "：{0}", txt_Set_ID.Text);
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 txt_Set_ID.ReadOnly = true;
@@ -462,7 +462,7 @@ namespace Instr_500W
                 this.FiberLaser.Write_RedCurrent(Convert.ToInt32(txt_Set_RedCur.Text.Trim()));
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("Red Light Current") + "：{0}", txt_Set_RedCur.Text);
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 txt_Set_RedCur.ReadOnly = true;
@@ -507,7 +507,7 @@ namespace Instr_500W
                 this.FiberLaser.Write_OverCurrentRef(Convert.ToInt32(txt_Set_Over_Current.Text.Trim()));
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("OverCurrent Refrence Volt") + "：{0}", txt_Set_Over_Current.Text); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 txt_Set_Over_Current.ReadOnly = true;
@@ -546,7 +546,7 @@ namespace Instr_500W
                 this.FiberLaser.Write_Minitrim_Inner(Convert.ToInt32(this.txt_Set_FullPower.Text.Trim()));
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("FullPower Volt Adjust") + "：{0}", txt_Set_FullPower.Text); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(this.sleepTime * 3);
                 this.txt_Set_FullPower.ReadOnly = true;
@@ -592,7 +592,7 @@ namespace Instr_500W
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("External control mode fine-tuning PR") + "：{0}", txt_Set_PR.Text); ;
 
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 txt_Set_PR.ReadOnly = true;
@@ -637,7 +637,7 @@ namespace Instr_500W
                 FiberLaser.Write_PDBase(Convert.ToInt32(txt_Set_TenPercent.Text.Trim()));
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("PD detection level") + "：{0}", txt_Set_TenPercent.Text); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 txt_Set_TenPercent.ReadOnly = true;
@@ -674,7 +674,7 @@ namespace Instr_500W
                 }
 
                 var logMsg = string.Format(myResource.GetString("Setting") + ".QBH报警使能：{0}", combo_Enable_QBH_Alarm.SelectedItem.ToString()); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 3);
                 btn_Enable_QBH_Alarm.Text = myResource.GetString("Edit");
@@ -712,7 +712,7 @@ namespace Instr_500W
                     FiberLaser.Write_SN(txt_Set_Machine_SN.Text.Trim());
 
                     var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("Machine SN") + "：{0}", txt_Set_Machine_SN.Text); ;
-                    logger.Save(LogType.Event, logMsg);
+                    logger.Save(LogType.Handle, logMsg);
                 }
                 catch (Exception)
                 {
@@ -748,7 +748,7 @@ namespace Instr_500W
                 FiberLaser.Write_MachineDate(dateTimePicker_MachineTime.Value);
 
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("SetMachineTime") + "：{0}", dateTimePicker_MachineTime.Value); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 5);
                 dateTimePicker_MachineTime.Enabled = false;
@@ -779,7 +779,7 @@ namespace Instr_500W
                 // This logs under the same SetMachineTime caption as the machine date, so the log
                 // does not distinguish the two date writes.
                 var logMsg = string.Format(myResource.GetString("Setting") + "." + myResource.GetString("SetMachineTime") + "：{0}", dateTimePicker_FactoryTime.Value); ;
-                logger.Save(LogType.Event, logMsg);
+                logger.Save(LogType.Handle, logMsg);
 
                 Thread.Sleep(sleepTime * 5);
                 dateTimePicker_FactoryTime.Enabled = false;
@@ -865,11 +865,11 @@ namespace Instr_500W
             zedGraphControl1.Invalidate();
         }
 
-        private double GetChartTemp(Label lb)
+        private double GetChartTemp(System.Windows.Forms.Label lb)
         {
-            // A temperature is plotted only when the label contains '%'. Otherwise 0 is plotted
+            // A temperature is plotted only when the label contains '℃'. Otherwise 0 is plotted
             // rather than skipping the point, so gaps show as drops to zero.
-            if (lb.Text.Contains('%'))
+            if (lb.Text.Contains('℃'))
             {
                 double temp = double.Parse(lb.Text.Split(' ')[0]);
                 return temp;
@@ -889,7 +889,7 @@ namespace Instr_500W
             zedgraphXAxisLength = ((TrackBar)sender).Value * 60;
             lb_ZED_trackvalue.Text = this.zedgraphXAxisLength.ToString() + " " + myResource.GetString("Sec");
             var logMsg = string.Format(myResource.GetString("X Axis Range Adjust") + "：{0}", lb_ZED_trackvalue.Text); ;
-            logger.Save(LogType.Event, logMsg);
+            logger.Save(LogType.Handle, logMsg);
             this.initZEDGraph_Chart();
         }
 
@@ -1003,7 +1003,7 @@ namespace Instr_500W
                     FiberLaser.Write_SWITCH(true);     //写开光状态
                     myBtn_Switch.Checked = true;
 
-                    logger.Save(LogType.Event, myResource.GetString("Enable Laser"));
+                    logger.Save(LogType.Handle, myResource.GetString("Enable Laser"));
                 }
             }
             else   //开--->关
@@ -1021,7 +1021,7 @@ namespace Instr_500W
                 }
                 checkBox_20S.Enabled = true;
                 // The same "Enable Laser" message is logged for turning off as for turning on.
-                logger.Save(LogType.Event, myResource.GetString("Enable Laser"));
+                logger.Save(LogType.Handle, myResource.GetString("Enable Laser"));
             }
         }
 

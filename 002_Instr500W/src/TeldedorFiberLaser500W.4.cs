@@ -41,7 +41,7 @@ namespace Instr_500W
                 this.checkBox_20S.Enabled = true;
                 this.counter_20s = 0;
                 this.lb_20S_Status.Text = "";
-                this.logger.Save(LogType.欧法指令, "20S输出结束，关闭激光");
+                this.logger.Save(LogType.Handle, "20S输出结束，关闭激光");
             }
             else
             {
@@ -159,9 +159,9 @@ namespace Instr_500W
                         {
                             case myButtonCheckTest.MyType.UserType.Manufacturer:
                                 formTitle = rm.GetString("Fiber Laser APP Manufacturers Edition") + EndString; break;
-                            case myButtonCheckTest.MyType.UserType.Agency:
+                            case myButtonCheckTest.MyType.UserType.Agent:
                                 formTitle = rm.GetString("Fiber Laser APP Agents Edition") + EndString; break;
-                            case myButtonCheckTest.MyType.UserType.Customer:
+                            case myButtonCheckTest.MyType.UserType.Client:
                                 formTitle = rm.GetString("Fiber Laser APP Customer Edition") + EndString; break;
                         }
                         this.Text = formTitle;
@@ -354,7 +354,7 @@ namespace Instr_500W
         }
         private void lb_OutPutPower_Paint(object sender, PaintEventArgs e)
         {
-            Label sLabel = (Label)sender;
+            System.Windows.Forms.Label sLabel = (System.Windows.Forms.Label)sender;
             int x = sLabel.Parent.Location.X;
             int maxWidth = sLabel.Parent.Width;
             int labelWidth = sLabel.Width;
@@ -466,7 +466,7 @@ namespace Instr_500W
             // Only asterisks of the same length are logged, so the password digits never reach the
             // log.
             var _tips = string.Format(_tips1 + "."+_tips2+"：{0}", new string('*', this.txt_Decryption.Text.Length));
-            this.logger.Save(LogType.WatchData, _tips);
+            this.logger.Save(LogType.Feedback, _tips);
             this.txt_Decryption.Text = "";
             if (this.BackgroundWorkerUpdate != null)
             {
@@ -626,7 +626,7 @@ namespace Instr_500W
             // and 15 px items gives TopIndex 20. A negative value results when there are fewer
             // items than fit.
             this.listBoxLog.TopIndex = this.listBoxLog.Items.Count - (this.listBoxLog.Height / this.listBoxLog.ItemHeight);
-            this.logger.Save(LogType.欧法指令, msg);
+            this.logger.Save(LogType.Handle, msg);
 
         }
         private void BackgroundWorkerUpdate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

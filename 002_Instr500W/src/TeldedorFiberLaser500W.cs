@@ -12,7 +12,7 @@ using ZedGraph;
 using System.Resources;
 using Instr_500W.App_GlobalResources;
 using MELTEVEX.Tool.LogMannager;
-using myButtonCheckTest.MyType;
+using static myButtonCheckTest.MyType;
 namespace Instr_500W
 {
     public partial class TeldedorFiberLaser500W : Form
@@ -190,12 +190,11 @@ namespace Instr_500W
         int zedgraphXAxisLength = 600;
         MELTEVEX.Instr_Fiberlaser_500 FiberLaser = null;
         ResourceManager myResource = new ResourceManager(typeof(global));
-        DateTime CPM_Time_First, CPM_Time_End;
         int counter_20s = 0;
         private int error = 0;//计数
         ZedGraph.GraphPane myPane = null;
         string EndString = "";
-        MELTEVEX.Tool.LogMannager.Logger logger = new MELTEVEX.Tool.LogMannager.Logger(MachineType.FiberLaser500W);// 现在是日志生成统一管理        
+        MELTEVEX.Tool.LogMannager.Logger logger = new MELTEVEX.Tool.LogMannager.Logger(MachineType._500W);// 现在是日志生成统一管理        
         ManufacturerType manufacturerType = ManufacturerType.MCL;
         UserType userType = UserType.OBS;
         bool isQC = false;
@@ -222,6 +221,7 @@ namespace Instr_500W
         private bool isEncrypting = false;
         #endregion
         #region private 数据 自测用
+        const int targetTestTimes = 10;
         private int testTimes = 0;
         private double[] timeError = new double[targetTestTimes];
         /// <summary>
@@ -247,7 +247,7 @@ namespace Instr_500W
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            logger.Save(LogType.Operate, myResource.GetString("Enter Programe"));
+            logger.Save(LogType.Handle, myResource.GetString("Enter Programe"));
             timer_ErrorCheck.Start();
 
             // Setting Parent to null takes a tab out of the TabControl without disposing it, so
@@ -505,7 +505,7 @@ namespace Instr_500W
                         case UserType.OBS:  // OBS 达到最大远光时间（6分钟）10次以后会直接锁机
                             groupBox_setting.Visible = true;
                             gb_Customer.Visible = true;
-                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.ForeverAuthorization;
+                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.Manufactor;
                             FiberLaser.LockMachineCallBack += FiberLaser_LockMachineCallBack;
                             break;
                         case UserType.ODM:  // 基本会把工厂时间 按钮去掉。密码屏蔽。用户名可以设置
@@ -514,12 +514,12 @@ namespace Instr_500W
                             gb_Customer.Visible = true;
                             // ODM and Agent both use the time-expiry security mode; they differ
                             // only in whether the settings group is visible.
-                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.TimeExpired;
+                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.Supplier;
                             break;
                         case UserType.Agent: // 经销商        
                             groupBox_setting.Visible = false;
                             gb_Customer.Visible = true;
-                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.TimeExpired;
+                            FiberLaser.Securitytype = MELTEVEX.Instr_Fiberlaser_500.SecurityType.Supplier;
                             break;
                     }
                     tab_Setting.Parent = tabControl1;

@@ -60,6 +60,8 @@ namespace MELTEVEX
             OverLimitTimeS = 0x40000001,
             OverLimitTimeM = 0x40000002,
             OverLimitTime = 0x40000003,
+            EC_Decrypt_Failed = 0x40000004,             ///<解密状态，本驱动不产生
+            EC_Decrypt_Success = 0x40000005,            ///<解密状态，本驱动不产生
 
         }
 
@@ -162,6 +164,7 @@ namespace MELTEVEX
         {
             Manufactor,
             Supplier,
+            解锁,
         }
         #endregion
 
