@@ -50,7 +50,7 @@ namespace Global_G2
             }
 
             // Manufacturer users always start in Chinese. Others get English unless the Windows UI
-            // language is 0x0804; the designer checks radioEnglish by default.
+            // language is 0x0804; the radio buttons follow, since the language is read from them.
             if (userType == MyType.UserType.Manufacturer)
             {
                 language = MyType.Language.Chinese;
@@ -64,6 +64,10 @@ namespace Global_G2
                     language = MyType.Language.English;
                     radioChinese.Checked = false;
 
+                }
+                else
+                {
+                    radioChinese.Checked = true;
                 }
             }
 
