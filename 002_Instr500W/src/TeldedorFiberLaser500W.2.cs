@@ -595,7 +595,7 @@ namespace Instr_500W
                 if (!this.dateTimePicker_FactoryTime.Focused && !this.dateTimePicker_FactoryTime.Enabled
                 && this.btn_Set_Manufacture_Time.Text == myResource.GetString("Edit"))
                 {
-                    this.dateTimePicker_FactoryTime.Text = obj.ToString();
+                    this.dateTimePicker_FactoryTime.Value = (DateTime)obj;
                 }
 
             }));
@@ -615,7 +615,7 @@ namespace Instr_500W
                 if (!this.dateTimePicker_MachineTime.Focused && !this.dateTimePicker_MachineTime.Enabled
                 && this.btn_Set_Machine_Time.Text == myResource.GetString("Edit"))
                 {
-                    this.dateTimePicker_MachineTime.Text = obj.ToString();
+                    this.dateTimePicker_MachineTime.Value = (DateTime)obj;
                 }
             }));
 

@@ -1,0 +1,734 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Instr_500W;
+using MELTEVEX;
+using myButtonCheckTest;
+using Xunit;
+
+namespace FiberLaser.Tests
+{
+    /// <summary>
+    /// The 500 W window (002) as 001 opens it: new TeldedorFiberLaser500W(), Show, Refresh,
+    /// btn_Connect_Click on the stand-in's 500 W port, then its own message loop on its own thread.
+    /// </summary>
+    public sealed class Window500 : IDisposable
+    {
+        public const string Port = "COM3";
+        public TeldedorFiberLaser500W Form;
+        readonly Thread thread;
+
+        /// <summary>Exceptions of the windows' own event handlers (kept, so no error dialog blocks a loop).</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
+
+        static Window500()
+        {
+            Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
+        }
+
+        public Window500(MyType.UserType user, bool isQC = false, MyType.Language language = MyType.Language.English)
+        {
+            Boxes.Start();
+            var shown = new ManualResetEvent(false);
+            thread = new Thread(() =>
+            {
+                Form = new TeldedorFiberLaser500W();
+                Form.Show();
+                Form.Refresh();
+                Form.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, user, isQC, language);
+                shown.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(shown.WaitOne(20000), "window did not open");
+        }
+
+        // Without the test thread's context, so the window's own thread keeps the culture its
+        // language menu sets (xunit gives each test thread an explicit culture, which would flow).
+        public T Ui<T>(Func<T> f) { using (ExecutionContext.SuppressFlow()) return (T)Form.Invoke(f); }
+        public void Ui(Action a) { using (ExecutionContext.SuppressFlow()) Form.Invoke(a); }
+
+        public T C<T>(string name)
+        {
+            return (T)typeof(TeldedorFiberLaser500W).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        public string Text(string control) { return Ui(() => C<Control>(control).Text); }
+
+        /// <summary>Runs one of the window's own handlers on its thread, e.g. Call("btn_ID_Click", null, null).</summary>
+        public void Call(string method, params object[] args)
+        {
+            MethodInfo m = typeof(TeldedorFiberLaser500W).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Ui(() => { m.Invoke(Form, args); });
+        }
+
+        /// <summary>A click on a myButtonCheck, through its own OnClick (which may toggle Checked first).</summary>
+        public void ClickCheck(string control)
+        {
+            var b = C<myButtonCheck>(control);
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui(() => { onClick.Invoke(b, new object[] { EventArgs.Empty }); });
+        }
+
+        public bool Until(Func<bool> done, int ms = 8000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                if (Ui(done)) return true;
+                Thread.Sleep(50);
+            }
+            return Ui(done);
+        }
+
+        public void Dispose()
+        {
+            try { Ui(() => { Form.Close(); Application.ExitThread(); }); } catch (Exception) { }
+            thread.Join(5000);
+        }
+    }
+
+    /// <summary>
+    /// Answers the window's modal message boxes from another thread (Yes where asked, else OK) and
+    /// keeps their caption and text, so no test hangs on one.
+    /// </summary>
+    public static class Boxes
+    {
+        public static readonly List<string> Seen = new List<string>();
+        static Thread closer;
+
+        public static void Start()
+        {
+            lock (Seen)
+            {
+                if (closer != null) return;
+                closer = new Thread(Close) { IsBackground = true };
+                closer.Start();
+            }
+        }
+
+        public static string[] Take()
+        {
+            lock (Seen) { var all = Seen.ToArray(); Seen.Clear(); return all; }
+        }
+
+        public static bool WaitFor(Func<string, bool> match, int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                lock (Seen) { if (Seen.Any(match)) return true; }
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        static void Close()
+        {
+            var answered = new HashSet<Form>();
+            while (true)
+            {
+                Thread.Sleep(50);
+                Form[] open;
+                try { open = Application.OpenForms.Cast<Form>().ToArray(); } catch (Exception) { continue; }
+                foreach (Form f in open.Where(f => f.GetType().Name == "MessageBoxForm" && !answered.Contains(f)))
+                {
+                    answered.Add(f);
+                    string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    lock (Seen) Seen.Add(f.Text + " | " + text);
+                    Form box = f;
+                    box.BeginInvoke((Action)(() =>
+                    {
+                        var buttons = box.Controls.OfType<Button>().ToList();
+                        (buttons.FirstOrDefault(b => b.Text == "Yes") ?? buttons.First()).PerformClick();
+                    }));
+                }
+            }
+        }
+    }
+
+    /// <summary>The stand-in source on COM3, read and set through its own frames (as a second master on the line).</summary>
+    public static class Source500
+    {
+        static LaserSource Src { get { return LaserSource.Get(Window500.Port); } }
+
+        public static byte[] Get(byte cmd)
+        {
+            byte[] r = Src.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x01, cmd, 0, 0, 0, 0, 0, 0 });
+            return new[] { r[5], r[6], r[7], r[8] };
+        }
+
+        public static void Set(byte cmd, params byte[] d)
+        {
+            Src.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x02, cmd, d[0], d[1], d[2], d[3], 0, 0 });
+        }
+
+        /// <summary>For a register the board keeps to itself (read-only to the line): the seeded value.</summary>
+        public static void Seed(byte cmd, params byte[] d)
+        {
+            var regs = (Dictionary<int, byte[]>)typeof(LaserSource).GetField("registers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Src);
+            lock (Src) regs[0xFF << 8 | cmd] = d;
+        }
+    }
+
+    public sealed class Window500Fixture : IDisposable
+    {
+        // 001 starts no role that shows the settings group; ODM is the window's own role that does.
+        public readonly Window500 W = new Window500(MyType.UserType.ODM);
+        public void Dispose() { W.Dispose(); }
+    }
+
+    [CollectionDefinition("Window500", DisableParallelization = true)]
+    public class Window500Collection : ICollectionFixture<Window500Fixture> { }
+
+    [Collection("Window500")]
+    public class Window500Tests
+    {
+        readonly Window500 w;
+
+        public Window500Tests(Window500Fixture f)
+        {
+            w = f.W;
+            Assert.True(w.Until(() => w.C<Control>("txt_Set_ID").Text != "" && w.C<Control>("lb_MachineSN_Value").Text != "No Query"));
+        }
+
+        static string Hex(byte[] d) { return BitConverter.ToString(d); }
+
+        /// <summary>Edit, type, Apply on one of the setting rows; then waits for the poll to show the value again.</summary>
+        void Apply(string button, string box, string handler, string value)
+        {
+            w.Call(handler, null, null);
+            Assert.Equal("Apply", w.Text(button));
+            w.Ui(() => { w.C<TextBox>(box).Text = value; });
+            w.Call(handler, null, null);
+            Assert.Equal("Edit", w.Text(button));
+            Assert.True(w.Until(() => w.C<TextBox>(box).Text == value && w.C<TextBox>(box).ReadOnly));
+        }
+
+        [Fact]
+        public void ConnectAndPollFillEveryReading()
+        {
+            Assert.True(w.Until(() => w.C<Control>("lb_I1_Value").Text == "6.53 A" && w.C<Control>("lb_N12V_Value").Text == "-12 V"));
+            Assert.Equal("25 ℃", w.Text("lb_PumpT1_Value"));
+            Assert.Equal("26 ℃", w.Text("lb_PumpT2_Value"));
+            Assert.Equal("27 ℃", w.Text("lb_PumpT3_Value"));
+            Assert.Equal("30 ℃", w.Text("lb_OMT_Value"));
+            Assert.Equal("26.94 ℃", w.Text("lb_EMT_Value"));
+            Assert.Equal("6.45 A", w.Text("lb_I2_Value"));
+            Assert.Equal("6.36 A", w.Text("lb_I3_Value"));
+            Assert.Equal("2.5 V", w.Text("lb_P2_5V_Value"));
+            Assert.Equal("24.01 V", w.Text("lb_P43V_Value"));
+            Assert.Matches("^[0-9]+$", w.Text("lb_OutPutPower"));
+            Assert.Equal("2.05", w.Text("lb_machineVersion_Value"));
+            Assert.Equal("FL0500240315", w.Text("lb_MachineSN_Value"));
+            Assert.Equal("FL0500240315", w.Text("txt_Set_Machine_SN"));
+            Assert.Equal(new DateTime(2024, 3, 15).ToString(), w.Text("lb_MachineTime"));
+            Assert.Equal(new DateTime(2024, 3, 15), w.Ui(() => w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date));
+            Assert.Equal(new DateTime(2023, 11, 20), w.Ui(() => w.C<DateTimePicker>("dateTimePicker_FactoryTime").Value.Date));
+            Assert.Equal("1", w.Text("txt_Set_ID"));
+            Assert.Equal("75", w.Text("txt_Set_RedCur"));
+            Assert.Equal("2000", w.Text("txt_Set_Over_Current"));
+            Assert.Equal("0", w.Text("txt_Set_FullPower"));
+            Assert.Equal("10", w.Text("txt_Set_PR"));
+            Assert.Equal("50", w.Text("txt_Set_TenPercent"));
+            Assert.Equal(1, w.Ui(() => w.C<ComboBox>("combo_Enable_QBH_Alarm").SelectedIndex));
+            Assert.Equal("Used", w.Text("textBox_PackageFlage_Mod"));
+            Assert.StartsWith("System running Time", w.Text("lb_RunningTime"));
+            Assert.StartsWith("Local Time", w.Text("lb_LocalTime"));
+            Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Remote_Model").Checked));
+            Assert.False(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
+            // Remaining days (120) are above the reminder window: nothing is shown.
+            Assert.Empty(Boxes.Take());
+        }
+
+        [Fact]
+        public void AlarmListAndLinkLed()
+        {
+            var led = w.C<LEDLib.LEDControl>("ledControl1");
+            var list = w.C<ListBox>("listBox_Data_trans");
+            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
+            try
+            {
+                Source500.Set(0x22, 0, 0, 0, 0x20);     // OverVoltageAlarm
+                Assert.True(w.Until(() => list.Items.Count == 1 && ((string)list.Items[0]).EndsWith("|  Over voltage alarm")));
+                Assert.Equal(System.Drawing.Color.Red, w.Ui(() => led.LEDSurroundColor));
+                Assert.Equal("tab_Log", w.Ui(() => w.C<TabControl>("tabControl1").SelectedTab.Name));
+            }
+            finally
+            {
+                Source500.Set(0x22, 0, 0, 0, 0);
+            }
+            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && (string)list.Items[0] == "No Alarm Information"));
+            Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("Over voltage alarm  |  Recover"));
+
+            // The link: the port goes away (adapter pulled), then comes back.
+            object sp = typeof(Instr_Fiberlaser_500).GetField("sp", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.C<Instr_Fiberlaser_500>("FiberLaser"));
+            var port = (MELTEVEX.SerialPort)sp;
+            try
+            {
+                w.Ui(() => { port.Close(); port.PortName = "COM99"; });
+                Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Red && list.Items.Count > 0 && ((string)list.Items[0]).EndsWith("COM Port Communication Abnormal")));
+            }
+            finally
+            {
+                w.Ui(() => { port.PortName = Window500.Port; });
+            }
+            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
+        }
+
+        [Fact]
+        public void ChartPlotsCurrentsAndTemperaturesWithRangeAndCurveChoice()
+        {
+            var graph = w.C<ZedGraph.ZedGraphControl>("zedGraphControl1");
+            Assert.True(w.Until(() => graph.GraphPane.CurveList["T1"].Points.Count > 3 && graph.GraphPane.CurveList["I1"].Points.Count > 3));
+            Assert.True(w.Ui(() => graph.GraphPane.CurveList["T1"].Points[graph.GraphPane.CurveList["T1"].Points.Count - 1].Y == 25));
+            Assert.True(w.Ui(() => graph.GraphPane.CurveList["I1"].Points[graph.GraphPane.CurveList["I1"].Points.Count - 1].Y == 6.53));
+
+            var track = w.C<TrackBar>("trackBar1");
+            try
+            {
+                w.Ui(() => { track.Value = 5; });
+                w.Call("trackBar1_Scroll", track, EventArgs.Empty);
+                Assert.Equal("300 Sec", w.Text("lb_ZED_trackvalue"));
+                Assert.Equal(300d, w.Ui(() => graph.GraphPane.XAxis.Scale.Max - graph.GraphPane.XAxis.Scale.Min));
+
+                w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
+                Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
+                int n = w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count);
+                Thread.Sleep(300);
+                Assert.Equal(n, w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count));
+            }
+            finally
+            {
+                w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = true; track.Value = 1; });
+                w.Call("trackBar1_Scroll", track, EventArgs.Empty);
+            }
+            Assert.True(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
+        }
+
+        [Fact]
+        public void LanguageMenuSwitchesEveryTextAndBack()
+        {
+            try
+            {
+                w.Call("LanguageSelected", w.C<ToolStripMenuItem>("item_Chinese"), null);
+                Assert.Equal("编辑", w.Text("btn_Set_ID"));
+                Assert.Equal("设置", w.Text("tab_Setting"));
+                Assert.Equal("报警状态", w.Text("groupBox_Alarm"));
+                Assert.Equal("语言", w.Ui(() => w.C<ToolStripMenuItem>("languageToolStripMenuItem").Text));
+                Assert.Equal("温度与电流监控", w.Ui(() => w.C<ZedGraph.ZedGraphControl>("zedGraphControl1").GraphPane.Title.Text));
+                Assert.False(myButtonCheck.CultureInfoEnglish);
+                Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "使用中"));
+                // Edit/Apply still toggle in the new language, and the curves are still found by name.
+                w.Call("btn_Set_PR_Click", null, null);
+                Assert.Equal("应用", w.Text("btn_Set_PR"));
+                w.Call("btn_Set_PR_Click", null, null);
+                Assert.Equal("编辑", w.Text("btn_Set_PR"));
+                w.Ui(() => { w.C<CheckBox>("chk_I3").Checked = false; w.C<CheckBox>("chk_I3").Checked = true; });
+            }
+            finally
+            {
+                w.Call("LanguageSelected", w.C<ToolStripMenuItem>("item_English"), null);
+            }
+            Assert.Equal("Edit", w.Text("btn_Set_ID"));
+            Assert.Equal("Setting", w.Text("tab_Setting"));
+            Assert.Equal("Main Board ID（0～255）", w.Text("lb_Set_ID"));
+            Assert.True(myButtonCheck.CultureInfoEnglish);
+            Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
+        }
+
+        [Fact]
+        public void RemoteAndLocalMode()
+        {
+            try
+            {
+                w.ClickCheck("myBtn_Remote_Model");
+                Assert.Equal("00-00-00-00", Hex(Source500.Get(0x23)));
+                Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
+                Assert.False(w.Ui(() => w.C<Control>("button_PowerSet").Enabled || w.C<Control>("myBtn_Switch").Enabled));
+                // The poll reads the mode back and locks the setting groups too.
+                Assert.True(w.Until(() => !w.C<Control>("groupBox_setting").Enabled && !w.C<Control>("gb_Customer").Enabled));
+            }
+            finally
+            {
+                w.ClickCheck("myBtn_Remote_Model");
+            }
+            Assert.Equal("01-00-00-00", Hex(Source500.Get(0x23)));
+            Assert.True(w.Until(() => w.C<Control>("groupBox_setting").Enabled && w.C<Control>("button_PowerSet").Enabled && w.C<Control>("myBtn_Switch").Enabled));
+        }
+
+        [Fact]
+        public void BeamOnAfterConfirmAndOffAgain()
+        {
+            Boxes.Take();
+            try
+            {
+                w.Ui(() => { w.C<CheckBox>("checkBox_20S").Checked = true; });
+                w.ClickCheck("myBtn_Switch");
+                Assert.Contains("Confirm Dialog Box | Double confirm turn on the laser?", Boxes.Take());
+                Assert.Equal("01-00-00-00", Hex(Source500.Get(0x07)));
+                Assert.True(w.Until(() => w.C<Control>("lb_20S_Status").Text == "Rest Time: 19 S", 3000));
+                Assert.False(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled));
+                Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
+
+                w.ClickCheck("myBtn_Switch");
+                Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
+                Assert.False(w.Ui(() => w.C<System.Windows.Forms.Timer>("timer5_20S").Enabled));
+                Assert.True(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled));
+                Assert.Empty(Boxes.Take());
+            }
+            finally
+            {
+                Source500.Set(0x07, 0, 0, 0, 0);
+                w.Ui(() => { w.C<CheckBox>("checkBox_20S").Checked = false; });
+            }
+        }
+
+        [Fact]
+        public void TwentySecondTestSwitchesTheBeamOffByItself()
+        {
+            var timer = w.C<System.Windows.Forms.Timer>("timer5_20S");
+            try
+            {
+                // 20 ticks of the test timer, made short here.
+                w.Ui(() => { timer.Interval = 20; w.C<CheckBox>("checkBox_20S").Checked = true; });
+                w.ClickCheck("myBtn_Switch");
+                Assert.True(w.Until(() => !w.C<CheckBox>("checkBox_20S").Checked, 5000));
+                Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
+                Assert.Equal("00-00-00-00", Hex(Source500.Get(0x06)));
+                Assert.True(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled && !timer.Enabled && w.C<Control>("lb_20S_Status").Text == ""));
+                Assert.True(w.Until(() => !w.C<myButtonCheck>("myBtn_Switch").Checked && w.C<Control>("lb_OutPutPower").Text == "0"));
+            }
+            finally
+            {
+                w.Ui(() => { timer.Interval = 986; });
+                Source500.Set(0x07, 0, 0, 0, 0);
+                Source500.Set(0x06, 50, 0, 0, 0);
+                Boxes.Take();
+            }
+        }
+
+        [Fact]
+        public void SetPowerPercent()
+        {
+            try
+            {
+                w.Call("button_PowerSet_Click", null, null);
+                Assert.Equal("Apply", w.Text("button_PowerSet"));
+                w.Ui(() => { w.C<NumericUpDown>("numericUpDown_Power").Value = 60; });
+                w.Call("button_PowerSet_Click", null, null);
+                Assert.Equal("Edit", w.Text("button_PowerSet"));
+                Assert.Equal(60, Source500.Get(0x06)[0]);
+                Assert.True(w.Until(() => w.C<Control>("lb_OutPutPower").Text == "60"));
+            }
+            finally
+            {
+                Source500.Set(0x06, 50, 0, 0, 0);
+            }
+        }
+
+        [Fact]
+        public void FixedTimeFire()
+        {
+            try
+            {
+                w.Ui(() => { w.C<ComboBox>("combo_FixedFireTime").SelectedItem = "1000ms"; });
+                w.Call("btn_FixedFire_Click", null, null);
+                Assert.Equal("E8-03-00-00", Hex(Source500.Get(0xDC)));
+                Assert.Empty(Boxes.Take());
+            }
+            finally
+            {
+                Source500.Set(0xDC, 0, 0, 0, 0);
+            }
+        }
+
+        [Fact]
+        public void MainBoardId()
+        {
+            try
+            {
+                Apply("btn_Set_ID", "txt_Set_ID", "btn_ID_Click", "7");
+                Assert.Equal("07-00-00-00", Hex(Source500.Get(0x00)));
+            }
+            finally { Source500.Set(0x00, 1, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void RedLightCurrent()
+        {
+            try
+            {
+                Apply("btn_Set_RedCur", "txt_Set_RedCur", "btn_RedCur_Click", "100");
+                Assert.Equal("AA-00-00-00", Hex(Source500.Get(0x0D)));
+            }
+            finally { Source500.Set(0x0D, 0x80, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void OverCurrentReference()
+        {
+            try
+            {
+                Apply("btn_Set_Over_Current", "txt_Set_Over_Current", "btn_Set_Over_Current_Click", "1000");
+                Assert.Equal("66-00-00-00", Hex(Source500.Get(0x36)));
+            }
+            finally { Source500.Set(0x36, 0xCC, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void FullPowerTrim()
+        {
+            try
+            {
+                Apply("btn_Set_FullPower", "txt_Set_FullPower", "btn_FullPower_Click", "-5");
+                Assert.Equal("05-00-00-00", Hex(Source500.Get(0x2C)));
+            }
+            finally { Source500.Set(0x2C, 0, 1, 0, 0); }
+        }
+
+        [Fact]
+        public void ExternalControlTrimPR()
+        {
+            try
+            {
+                Apply("btn_Set_PR", "txt_Set_PR", "btn_Set_PR_Click", "42");
+                Assert.Equal("2A-00-00-00", Hex(Source500.Get(0xFA)));
+            }
+            finally { Source500.Set(0xFA, 10, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void PdDetectionLevel()
+        {
+            try
+            {
+                Apply("btn_Set_TenPercent", "txt_Set_TenPercent", "btn_Set_TenPercent_Click", "200");
+                Assert.Equal("C8-00-00-00", Hex(Source500.Get(0xF8)));
+            }
+            finally { Source500.Set(0xF8, 50, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void OutOfRangeSettingIsRefusedAndNotWritten()
+        {
+            try
+            {
+                w.Call("btn_Set_PR_Click", null, null);
+                w.Ui(() => { w.C<TextBox>("txt_Set_PR").Text = "150"; });
+                w.Call("btn_Set_PR_Click", null, null);
+                Assert.Contains(" | 只能输入0 - 99的数字", Boxes.Take());
+                Assert.Equal("Apply", w.Text("btn_Set_PR"));
+                Assert.Equal("", w.Text("txt_Set_PR"));
+                Assert.Equal("0A-00-00-00", Hex(Source500.Get(0xFA)));
+            }
+            finally
+            {
+                w.Ui(() => { w.C<TextBox>("txt_Set_PR").Text = "10"; });
+                w.Call("btn_Set_PR_Click", null, null);
+            }
+        }
+
+        [Fact]
+        public void QbhAlarmEnable()
+        {
+            var combo = w.C<ComboBox>("combo_Enable_QBH_Alarm");
+            try
+            {
+                w.Call("btn_Enable_QBH_Alarm_Click", null, null);
+                w.Ui(() => { combo.SelectedIndex = 0; });
+                w.Call("btn_Enable_QBH_Alarm_Click", null, null);
+                Assert.Equal("55-00-00-00", Hex(Source500.Get(0xFE)));
+                Source500.Set(0xFE, 0, 0, 0, 0);
+                Assert.True(w.Until(() => combo.SelectedIndex == 1 && !combo.Enabled));
+            }
+            finally { Source500.Set(0xFE, 0, 0, 0, 0); }
+        }
+
+        [Fact]
+        public void MachineSerialNumber()
+        {
+            try
+            {
+                Apply("btn_Set_Machine_SN", "txt_Set_Machine_SN", "btn_Machine_SN_Click", "AB12CD34EF56");
+                Assert.Equal("AB12CD34EF56", w.Text("lb_MachineSN_Value"));
+                Assert.Equal("41-42-31-32", Hex(Source500.Get(0x66)));
+                Assert.Equal("45-46-35-36", Hex(Source500.Get(0x68)));
+            }
+            finally
+            {
+                Source500.Set(0x66, 0x46, 0x4C, 0x30, 0x35);
+                Source500.Set(0x67, 0x30, 0x30, 0x32, 0x34);
+                Source500.Set(0x68, 0x30, 0x33, 0x31, 0x35);
+            }
+        }
+
+        void SetDate(string button, string picker, string handler, byte cmd, byte[] seed)
+        {
+            var p = w.C<DateTimePicker>(picker);
+            try
+            {
+                w.Call(handler, null, null);
+                Assert.True(w.Ui(() => p.Enabled));
+                w.Ui(() => { p.Value = new DateTime(2025, 6, 1); });
+                w.Call(handler, null, null);
+                Assert.Equal("E9-07-06-01", Hex(Source500.Get(cmd)));
+                // Applied: the picker follows the source again.
+                Source500.Set(cmd, 0xE9, 0x07, 0x07, 0x02);
+                Assert.True(w.Until(() => p.Value.Date == new DateTime(2025, 7, 2) && !p.Enabled));
+                Assert.Equal("Edit", w.Text(button));
+            }
+            finally { Source500.Set(cmd, seed); }
+        }
+
+        [Fact]
+        public void MachineDate()
+        {
+            SetDate("btn_Set_Machine_Time", "dateTimePicker_MachineTime", "btn_Set_Machine_Time_Click", 0x69, new byte[] { 0xE8, 0x07, 3, 15 });
+        }
+
+        [Fact]
+        public void FactoryDate()
+        {
+            SetDate("btn_Set_Manufacture_Time", "dateTimePicker_FactoryTime", "btn_Set_Manufacture_Time_Click", 0x6B, new byte[] { 0xE7, 0x07, 11, 20 });
+        }
+
+        [Fact]
+        public void DatePickerFollowsItsOwnRowOnly()
+        {
+            var machine = w.C<DateTimePicker>("dateTimePicker_MachineTime");
+            try
+            {
+                // While the factory-date row is being edited, the machine-date picker still follows the source.
+                w.Call("btn_Set_Manufacture_Time_Click", null, null);
+                Source500.Set(0x69, 0xE9, 0x07, 0x01, 0x09);
+                Assert.True(w.Until(() => machine.Value.Date == new DateTime(2025, 1, 9)));
+            }
+            finally
+            {
+                Source500.Set(0x69, 0xE8, 0x07, 3, 15);
+                w.Call("btn_Set_Manufacture_Time_Click", null, null);
+            }
+            Assert.Equal("E7-07-0B-14", Hex(Source500.Get(0x6B)));
+        }
+
+        [Fact]
+        public void InStockFlag()
+        {
+            try
+            {
+                w.Call("button_PackageFlage_Click", null, null);
+                Assert.Equal("5A-5A-5A-5A", Hex(Source500.Get(0xB7)));
+                Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Marked"));
+            }
+            finally { Source500.Set(0xB7, 0xAB, 0xAB, 0xAB, 0xAB); }
+            Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
+        }
+
+        [Fact]
+        public void DecryptWithAPasswordTheSourceRefuses()
+        {
+            Boxes.Take();
+            w.Ui(() => { w.C<TextBox>("txt_Decryption").Text = "123456"; });
+            w.Call("btn_Decryption_Click", null, null);
+            Assert.True(Boxes.WaitFor(s => s == " | Decryption failed", 8000));
+            Assert.True(w.Until(() => w.C<Control>("btn_Decryption").Enabled && w.C<Control>("txt_Decryption").Text == ""));
+            Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("|  Decryption failed"));
+            // No unlock happened: the keys are as seeded, and the poll runs again.
+            Assert.Equal("01-00-00-00", Hex(Source500.Get(0x78)));
+            Assert.True(w.Ui(() => w.C<System.Windows.Forms.Timer>("timer2_updateInfor").Enabled));
+        }
+
+        [Fact]
+        public void EnterKeyAndInputFilters()
+        {
+            var pr = w.C<TextBox>("txt_Set_PR");
+            try
+            {
+                var sn = w.C<TextBox>("txt_Set_Machine_SN");
+                Assert.Equal("ab12C", w.Ui(() => { sn.Text = "ab-12_C"; return sn.Text; }));
+
+                w.Call("txt_Set_PR_KeyPress", pr, new KeyPressEventArgs('\r'));
+                Assert.Equal("Apply", w.Text("btn_Set_PR"));
+                Assert.Equal("33", w.Ui(() => { pr.Text = "3x3"; return pr.Text; }));
+                w.Call("txt_Set_PR_KeyPress", pr, new KeyPressEventArgs('7'));
+                Assert.Equal("Apply", w.Text("btn_Set_PR"));
+                w.Call("txt_Set_PR_KeyPress", pr, new KeyPressEventArgs('\r'));
+                Assert.Equal("Edit", w.Text("btn_Set_PR"));
+                Assert.Equal("21-00-00-00", Hex(Source500.Get(0xFA)));
+            }
+            finally
+            {
+                Source500.Set(0xFA, 10, 0, 0, 0);
+            }
+            Assert.True(w.Until(() => w.C<Control>("txt_Set_Machine_SN").Text == "FL0500240315"));
+        }
+
+        [Fact]
+        public void RemainingDaysReminderAfterTwentySteadySeconds()
+        {
+            Boxes.Take();
+            try
+            {
+                Source500.Seed(0xB8, 10, 0, 0, 0);
+                Assert.False(Boxes.WaitFor(s => true, 15000));
+                Assert.True(Boxes.WaitFor(s => s == "Is about to expire | The encryption time remaining 10 Days,Please contact the manufacturer or supplier!", 12000));
+                // Once per entry into the window.
+                Boxes.Take();
+                Assert.False(Boxes.WaitFor(s => true, 2000));
+            }
+            finally
+            {
+                Source500.Seed(0xB8, 0x78, 0, 0, 0);
+                Boxes.Take();
+            }
+        }
+    }
+
+    [Collection("Window500")]
+    public class Window500RoleTests
+    {
+        [Fact]
+        public void QcModeShowsTheLimitAndPasswordPanel()
+        {
+            using (var w = new Window500(MyType.UserType.Manufacturer, isQC: true))
+            {
+                w.Ui(() => { w.C<TabControl>("tabControl1").SelectedTab = w.C<TabPage>("tab_Setting"); });
+                Assert.True(w.Until(() => w.C<Control>("gb_PassWordInfor").Visible));
+                // Manufacturer keys as seeded (1, 3, 6, 12 months), passwords unset.
+                Assert.True(w.Until(() => w.C<Control>("label101").Text == "1" && w.C<Control>("label104").Text == "12" && w.C<Control>("label201").Text == "0"));
+                Assert.Equal("Fiber Laser APP Manufacturers Edition", w.Ui(() => w.Form.Text.Split(':')[0]));
+            }
+        }
+
+        [Fact]
+        public void ObsUnlocksALockedMachine()
+        {
+            try
+            {
+                Source500.Set(0x22, 0, 0x80, 0, 0);    // StraightForwardLightAlarm: the machine is locked
+                using (var w = new Window500(MyType.UserType.OBS))
+                {
+                    Assert.True(w.Until(() =>
+                    {
+                        w.C<TabControl>("tabControl1").SelectedTab = w.C<TabPage>("tab_Monitor");
+                        return w.C<Control>("btn_UnlockMachine").Visible;
+                    }));
+                    Assert.Equal("解锁", w.Text("btn_UnlockMachine").Replace(" ", ""));
+                    Boxes.Take();
+                    w.Call("btn_UnlockMachine_Click", null, null);
+                    Assert.Contains(" | 机器已解锁，重启机器后生效！", Boxes.Take());
+                }
+            }
+            finally
+            {
+                Source500.Set(0x22, 0, 0, 0, 0);
+            }
+        }
+    }
+}
