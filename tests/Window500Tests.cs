@@ -12,14 +12,49 @@ using Xunit;
 namespace FiberLaser.Tests
 {
     /// <summary>
+    /// One thread with a message loop for every window of the tests: Mono's WinForms corrupts its
+    /// state when two threads run windows at the same time.
+    /// </summary>
+    public static class UiThread
+    {
+        static Control marshal;
+
+        public static void Run(Action a)
+        {
+            lock (typeof(UiThread))
+            {
+                if (marshal == null)
+                {
+                    var ready = new ManualResetEvent(false);
+                    var t = new Thread(() =>
+                    {
+                        marshal = new Control();
+                        marshal.CreateControl();
+                        ready.Set();
+                        Application.Run();
+                    });
+                    t.SetApartmentState(ApartmentState.STA);
+                    t.IsBackground = true;
+                    t.Start();
+                    ready.WaitOne();
+                }
+            }
+            // Without the test thread's context, so the windows' thread keeps the culture their
+            // language menu sets (xunit gives each test thread an explicit culture, which would flow).
+            using (ExecutionContext.SuppressFlow()) marshal.Invoke(a);
+        }
+    }
+
+    /// <summary>
     /// The 500 W window (002) as 001 opens it: new TeldedorFiberLaser500W(), Show, Refresh,
-    /// btn_Connect_Click on the stand-in's 500 W port, then its own message loop on its own thread.
+    /// btn_Connect_Click on the stand-in's 500 W port.
     /// </summary>
     public sealed class Window500 : IDisposable
     {
         public const string Port = "COM3";
         public TeldedorFiberLaser500W Form;
-        readonly Thread thread;
+        System.Globalization.CultureInfo culture;
+        bool english;
 
         /// <summary>Exceptions of the windows' own event handlers (kept, so no error dialog blocks a loop).</summary>
         public static readonly List<Exception> Errors = new List<Exception>();
@@ -32,26 +67,19 @@ namespace FiberLaser.Tests
         public Window500(MyType.UserType user, bool isQC = false, MyType.Language language = MyType.Language.English)
         {
             Boxes.Start();
-            var shown = new ManualResetEvent(false);
-            thread = new Thread(() =>
+            UiThread.Run(() =>
             {
+                culture = Thread.CurrentThread.CurrentUICulture;
+                english = myButtonCheck.CultureInfoEnglish;
                 Form = new TeldedorFiberLaser500W();
                 Form.Show();
                 Form.Refresh();
                 Form.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, user, isQC, language);
-                shown.Set();
-                Application.Run();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(shown.WaitOne(20000), "window did not open");
         }
 
-        // Without the test thread's context, so the window's own thread keeps the culture its
-        // language menu sets (xunit gives each test thread an explicit culture, which would flow).
-        public T Ui<T>(Func<T> f) { using (ExecutionContext.SuppressFlow()) return (T)Form.Invoke(f); }
-        public void Ui(Action a) { using (ExecutionContext.SuppressFlow()) Form.Invoke(a); }
+        public T Ui<T>(Func<T> f) { T r = default(T); UiThread.Run(() => { r = f(); }); return r; }
+        public void Ui(Action a) { UiThread.Run(a); }
 
         public T C<T>(string name)
         {
@@ -86,10 +114,15 @@ namespace FiberLaser.Tests
             return Ui(done);
         }
 
+        /// <summary>Closes the window; the shared thread gets back the language it had before.</summary>
         public void Dispose()
         {
-            try { Ui(() => { Form.Close(); Application.ExitThread(); }); } catch (Exception) { }
-            thread.Join(5000);
+            Ui(() =>
+            {
+                Form.Close();
+                Thread.CurrentThread.CurrentUICulture = culture;
+                myButtonCheck.CultureInfoEnglish = english;
+            });
         }
     }
 
@@ -213,31 +246,26 @@ namespace FiberLaser.Tests
         [Fact]
         public void ConnectAndPollFillEveryReading()
         {
-            Assert.True(w.Until(() => w.C<Control>("lb_I1_Value").Text == "6.53 A" && w.C<Control>("lb_N12V_Value").Text == "-12 V"));
-            Assert.Equal("25 ℃", w.Text("lb_PumpT1_Value"));
-            Assert.Equal("26 ℃", w.Text("lb_PumpT2_Value"));
-            Assert.Equal("27 ℃", w.Text("lb_PumpT3_Value"));
-            Assert.Equal("30 ℃", w.Text("lb_OMT_Value"));
-            Assert.Equal("26.94 ℃", w.Text("lb_EMT_Value"));
-            Assert.Equal("6.45 A", w.Text("lb_I2_Value"));
-            Assert.Equal("6.36 A", w.Text("lb_I3_Value"));
-            Assert.Equal("2.5 V", w.Text("lb_P2_5V_Value"));
-            Assert.Equal("24.01 V", w.Text("lb_P43V_Value"));
+            var expected = new Dictionary<string, string>
+            {
+                { "lb_PumpT1_Value", "25 ℃" }, { "lb_PumpT2_Value", "26 ℃" }, { "lb_PumpT3_Value", "27 ℃" },
+                { "lb_OMT_Value", "30 ℃" }, { "lb_EMT_Value", "26.94 ℃" },
+                { "lb_I1_Value", "6.53 A" }, { "lb_I2_Value", "6.45 A" }, { "lb_I3_Value", "6.36 A" },
+                { "lb_P2_5V_Value", "2.5 V" }, { "lb_N12V_Value", "-12 V" }, { "lb_P43V_Value", "24.01 V" },
+                { "lb_machineVersion_Value", "2.05" }, { "lb_MachineSN_Value", "FL0500240315" }, { "txt_Set_Machine_SN", "FL0500240315" },
+                { "lb_MachineTime", new DateTime(2024, 3, 15).ToString() },
+                { "txt_Set_ID", "1" }, { "txt_Set_RedCur", "75" }, { "txt_Set_Over_Current", "2000" }, { "txt_Set_FullPower", "0" },
+                { "txt_Set_PR", "10" }, { "txt_Set_TenPercent", "50" }, { "textBox_PackageFlage_Mod", "Used" },
+            };
+            w.Until(() => expected.All(e => w.C<Control>(e.Key).Text == e.Value) && w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date == new DateTime(2024, 3, 15));
+            foreach (var e in expected)
+            {
+                Assert.Equal(e.Key + " " + e.Value, e.Key + " " + w.Text(e.Key));
+            }
             Assert.Matches("^[0-9]+$", w.Text("lb_OutPutPower"));
-            Assert.Equal("2.05", w.Text("lb_machineVersion_Value"));
-            Assert.Equal("FL0500240315", w.Text("lb_MachineSN_Value"));
-            Assert.Equal("FL0500240315", w.Text("txt_Set_Machine_SN"));
-            Assert.Equal(new DateTime(2024, 3, 15).ToString(), w.Text("lb_MachineTime"));
             Assert.Equal(new DateTime(2024, 3, 15), w.Ui(() => w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date));
             Assert.Equal(new DateTime(2023, 11, 20), w.Ui(() => w.C<DateTimePicker>("dateTimePicker_FactoryTime").Value.Date));
-            Assert.Equal("1", w.Text("txt_Set_ID"));
-            Assert.Equal("75", w.Text("txt_Set_RedCur"));
-            Assert.Equal("2000", w.Text("txt_Set_Over_Current"));
-            Assert.Equal("0", w.Text("txt_Set_FullPower"));
-            Assert.Equal("10", w.Text("txt_Set_PR"));
-            Assert.Equal("50", w.Text("txt_Set_TenPercent"));
             Assert.Equal(1, w.Ui(() => w.C<ComboBox>("combo_Enable_QBH_Alarm").SelectedIndex));
-            Assert.Equal("Used", w.Text("textBox_PackageFlage_Mod"));
             Assert.StartsWith("System running Time", w.Text("lb_RunningTime"));
             Assert.StartsWith("Local Time", w.Text("lb_LocalTime"));
             Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Remote_Model").Checked));
@@ -690,7 +718,11 @@ namespace FiberLaser.Tests
         }
     }
 
-    [Collection("Window500")]
+    [CollectionDefinition("Window500Roles", DisableParallelization = true)]
+    public class Window500RolesCollection { }
+
+    /// <summary>Windows of other roles, each alone on the port (as 001 opens one at a time).</summary>
+    [Collection("Window500Roles")]
     public class Window500RoleTests
     {
         [Fact]
