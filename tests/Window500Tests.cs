@@ -268,10 +268,31 @@ namespace FiberLaser.Tests
             Assert.Equal(1, w.Ui(() => w.C<ComboBox>("combo_Enable_QBH_Alarm").SelectedIndex));
             Assert.StartsWith("System running Time", w.Text("lb_RunningTime"));
             Assert.StartsWith("Local Time", w.Text("lb_LocalTime"));
+            // Form1_Load went through, GetUserDefaultUILanguage included (kernel32 stand-in).
+            lock (Window500.Errors) Assert.Empty(Window500.Errors);
             Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Remote_Model").Checked));
             Assert.False(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
             // Remaining days (120) are above the reminder window: nothing is shown.
             Assert.Empty(Boxes.Take());
+        }
+
+        [Fact]
+        public void NoValueReadingKeepsTheLabelAndTheRestOfThePollComesThrough()
+        {
+            try
+            {
+                Source500.Set(0x16, 0xFF, 0xFF, 0xFF, 0xFF);    // pump 2 current: no value
+                Source500.Set(0x17, 0xE8, 0x03, 0, 0);          // pump 3 current, read next: 8.06 A
+                Assert.True(w.Until(() => w.C<Control>("lb_I3_Value").Text == "8.06 A"));
+                Thread.Sleep(600);
+                Assert.Equal("6.45 A", w.Text("lb_I2_Value"));
+                lock (Window500.Errors) Assert.True(Window500.Errors.Count == 0, string.Join("\n", Window500.Errors));
+            }
+            finally
+            {
+                Source500.Set(0x16, 0x20, 0x03, 0, 0);
+                Source500.Set(0x17, 0x16, 0x03, 0, 0);
+            }
         }
 
         [Fact]

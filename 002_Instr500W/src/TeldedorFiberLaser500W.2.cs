@@ -452,7 +452,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_P43V_Value.Text = obj.ToString() + " V";
+                if (obj is double) // "" = 无效数据
+                    this.lb_P43V_Value.Text = ((double)obj).ToString() + " V";
             }));
         }
 
@@ -460,7 +461,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_P2_5V_Value.Text = obj.ToString() + " V";
+                if (obj is double) // "" = 无效数据
+                    this.lb_P2_5V_Value.Text = ((double)obj).ToString() + " V";
             }));
         }
 
@@ -501,7 +503,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_N12V_Value.Text = obj.ToString() + " V";
+                if (obj is double) // "" = 无效数据
+                    this.lb_N12V_Value.Text = ((double)obj).ToString() + " V";
             }));
         }
 
@@ -693,7 +696,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I3_Value.Text = obj.ToString() + " A";
+                if (obj is double) // "" = 无效数据
+                    this.lb_I3_Value.Text = ((double)obj).ToString() + " A";
             }));
         }
 
@@ -701,7 +705,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I2_Value.Text = obj.ToString() + " A";
+                if (obj is double) // "" = 无效数据
+                    this.lb_I2_Value.Text = ((double)obj).ToString() + " A";
             }));
         }
 
@@ -712,7 +717,8 @@ namespace Instr_500W
         {
             this.Invoke((MethodInvoker)(() =>
             {
-                this.lb_I1_Value.Text = obj.ToString() + " A";
+                if (obj is double) // "" = 无效数据
+                    this.lb_I1_Value.Text = ((double)obj).ToString() + " A";
             }));
         }
 
