@@ -535,7 +535,7 @@ namespace MELTEVEX
         /// (no wait at all).
         /// </summary>
         private bool? isRead = null;
-        MELTEVEX.Tool.LogMannager.Logger logger;
+        protected MELTEVEX.Tool.LogMannager.Logger logger;
         /// <summary>
         /// Null until the first query. Set true or false by every Query and by the connection
         /// tests.
@@ -843,7 +843,7 @@ namespace MELTEVEX
         /// <summary>
         /// 发送命令并等待应答，返回的前4字节为数据，第5字节为1表示通信成功
         /// </summary>
-        public byte[] Query(AddressEnum addr, CmmdTypeEnum cmdType, CmmdEnum cmd, byte[] dataToWrite)
+        public virtual byte[] Query(AddressEnum addr, CmmdTypeEnum cmdType, CmmdEnum cmd, byte[] dataToWrite)
         {
             // Spins while another call is in flight, then serialises on sp. Without the lock, two
             // threads could interleave frames on the same wire.

@@ -102,7 +102,7 @@ namespace MELTEVEX
             // itself.
             string log_command = string.Format(setting + "." + TryToDecrypt + "：{0}", new string('*', textBox_DecryptionPassword.Text.Length));
             if (Action_CallBack != null) { Action_CallBack(DateTime.Now, log_command); }
-            logger.Save(MELTEVEX.Tool.LogMannager.LogType.Set, log_command);
+            logger.Save(MELTEVEX.Tool.LogMannager.LogType.Handle, log_command);
             textBox_DecryptionPassword.Text = ""; //清空解密密码信息
 
             // A second click while the worker runs still sends the code, but starts no new check.
@@ -286,7 +286,7 @@ namespace MELTEVEX
                 if (isMsg)
                 {
                     if (Action_CallBack != null) { Action_CallBack(DateTime.Now, msg); }
-                    logger.Save(MELTEVEX.Tool.LogMannager.LogType.Error, msg);
+                    logger.Save(MELTEVEX.Tool.LogMannager.LogType.Alarm, msg);
                     MessageBox.Show(msg);
                 }
                 if (isReset)

@@ -439,6 +439,7 @@ namespace MELTEVEX
             this.checkBox_Pump_I7.TabIndex = 84;
             this.checkBox_Pump_I7.Text = "I7";
             this.checkBox_Pump_I7.UseVisualStyleBackColor = true;
+            this.checkBox_Pump_I7.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // checkBox_Pump_I8
             // 
@@ -451,6 +452,7 @@ namespace MELTEVEX
             this.checkBox_Pump_I8.TabIndex = 83;
             this.checkBox_Pump_I8.Text = "I8";
             this.checkBox_Pump_I8.UseVisualStyleBackColor = true;
+            this.checkBox_Pump_I8.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
             // 
             // checkBox_Pump_I5
             // 

@@ -6,10 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using myButtonCheckTest;
 using System.Threading; //引用命名空间
-using Logger;
-using MessageBoxConfig;
 using ZedGraph;
-using LEDLib;
 using System.Reflection;
 
 namespace MELTEVEX
@@ -142,7 +139,7 @@ namespace MELTEVEX
                             // drops the rest of the update.
                             if (modSelected + "_" + c.Name == s)
                             {
-                                ((Label)c).Text = Convert.ToString(dictTemp[s]);
+                                ((System.Windows.Forms.Label)c).Text = Convert.ToString(dictTemp[s]);
                                 break;
                             }
                         }

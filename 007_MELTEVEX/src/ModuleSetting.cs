@@ -186,7 +186,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.EquipmentID = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置主板ID：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置主板ID：{0}", tb.Text));
                         break;
                     case ModuleParamSet.RedLight_Mod:
                         if (!_Compare(tb, 2667))
@@ -196,7 +196,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.RedLightRefVolt_mV = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置红光参考电压：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置红光参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.forwardLight_Mod:
                         if (!_Compare(tb, 2000))
@@ -206,7 +206,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.ForwardOptRefVolt_mV = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置前向光参考电压：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置前向光参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.RtnLight_Mod:
                         if (!_Compare(tb, 2000))
@@ -216,7 +216,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.BackwardOptRefVolt_mV = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置回光参考电压：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置回光参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.OverCurrent_Mod:
                         if (!_Compare(tb, 2000))
@@ -226,7 +226,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.OverCurrentRef_mA = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置过流参考电压：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置过流参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.OverVoltage_Mod:
                         if (!_Compare(tb, 2000))
@@ -236,7 +236,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.OverVoltageRef_mV = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置过压参考电压：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置过压参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.FullPowerCal_Mod:
                         if (!_Compare(tb, 20, -20))
@@ -246,7 +246,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.FullPowerVoltageCal_pecent = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置校准比例：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置校准比例：{0}", tb.Text));
                         break;
 
                     case ModuleParamSet.SN_Mod:
@@ -255,7 +255,7 @@ namespace MELTEVEX
                         string str = tb.Text.Trim();
                         Thread.Sleep(50);
                         FiberLaser.MachineSN = str;
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置.机器SN号：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器SN号：{0}", tb.Text));
                         Thread.Sleep(50);
                         break;
                     case ModuleParamSet.MachineManufacture_Mod:
@@ -264,19 +264,19 @@ namespace MELTEVEX
                         // regional settings.
                         string str4 = dateTimePicker_MachineManufacture_Mod.Value.ToString();
                         FiberLaser.MachineManufactureTime = str4;
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置.出厂日期：{0}", str4));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.出厂日期：{0}", str4));
                         dateTimePicker_MachineManufacture_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineDate_Mod:
                         string str2 = dateTimePicker_MachineDate_Mod.Value.ToString();
                         FiberLaser.MachineDate = str2;
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置.机器日期：{0}", str2));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", str2));
                         dateTimePicker_MachineDate_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineTime_Mod:
                         string str3 = dateTimePicker_MachineTime_Mod.Value.ToString();
                         FiberLaser.MachineTime = str3;
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置.机器时间：{0}", str3));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", str3));
                         dateTimePicker_MachineTime_Mod.Enabled = false;
                         break;
 
@@ -288,7 +288,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.SecurityCode_Date = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, string.Format("设置.限时时间：{0}", tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.限时时间：{0}", tb.Text));
                         break;
                     case ModuleParamSet.SecurityCode_Mod:
                         if (!_Compare(tb)||tb.Text.Length>9)
@@ -298,7 +298,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.SecurityCode_PassWord = Convert.ToInt32(tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.运行操作记录, "设置.厂家密码：******");
+                        logger.Save(Tool.LogMannager.LogType.Handle, "设置.厂家密码：******");
                         break;
                     default:
                         break;
