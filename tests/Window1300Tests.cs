@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using MELTEVEX;
+using myButtonCheckTest;
+using Xunit;
+using ZedGraphControl = ZedGraph.ZedGraphControl;
+
+namespace FiberLaser.Tests
+{
+    /// <summary>
+    /// The 1300 W window as the main program opens it (Show, Refresh, btn_Connect_Click) on the
+    /// stand-in's 1300 W port COM5.
+    /// </summary>
+    public class Window1300Tests
+    {
+        // Mono's WindowsFormsSynchronizationContext sends every post (BackgroundWorker events) to
+        // the first thread that made a control, so all windows here live on one UI thread.
+        static readonly BlockingCollection<Action> uiQueue = new BlockingCollection<Action>();
+
+        static Window1300Tests()
+        {
+            var t = new Thread(() => { foreach (Action a in uiQueue.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+        }
+
+        static void OnUiThread(Action body)
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            uiQueue.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+            done.Wait();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        static bool Pump(Func<bool> done, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        static TeldeDor1300W Open(MyType.UserType user)
+        {
+            var f = new TeldeDor1300W();
+            f.Show();
+            f.Refresh();
+            f.btn_Connect_Click("COM5", MyType.ManufacturerType.Teldedor, user, false, MyType.Language.Chinese);
+            return f;
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        static int Curves(Form f)
+        {
+            return Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Count;
+        }
+
+        [Fact]
+        public void MonitorShowsPumpReadingsAndCurvesFollowTheCheckBoxes()
+        {
+            OnUiThread(() =>
+            {
+                var f = Open(MyType.UserType.Supervisor);
+                try
+                {
+                    Assert.True(Pump(() => Find<Label>(f, "label_T8_Pump").Text == "32"));
+                    for (int i = 1; i <= 8; i++)
+                    {
+                        Assert.Equal((24 + i).ToString(), Find<Label>(f, "label_T" + i + "_Pump").Text);
+                        Assert.Equal((8 + (i - 1) / 10.0).ToString(), Find<Label>(f, "label_I" + i + "_Pump").Text);
+                    }
+                    Assert.Equal("8.35", Find<Label>(f, "label_Iavg_Pump").Text);
+                    Assert.Equal("483", Find<Label>(f, "label_RtnLightCurrent").Text);
+                    Assert.True(Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
+
+                    // Temperatures are drawn from the start, currents once their box is ticked.
+                    Assert.Equal(8, Curves(f));
+                    Find<CheckBox>(f, "checkBox_Pump_I7").Checked = true;
+                    Assert.Equal(9, Curves(f));
+                    Find<CheckBox>(f, "checkBox_Pump_I8").Checked = true;
+                    Assert.Equal(10, Curves(f));
+                    Find<CheckBox>(f, "checkBox_Pump_T1").Checked = false;
+                    Assert.Equal(9, Curves(f));
+                    Assert.True(Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Any(c => c.IsY2Axis && c.Points.Count > 0));
+                }
+                finally { f.Close(); }
+            });
+        }
+
+        [Fact]
+        public void CurrentsAreHiddenFromAClient()
+        {
+            OnUiThread(() =>
+            {
+                var f = Open(MyType.UserType.Client);
+                try
+                {
+                    Assert.True(Pump(() => Find<Label>(f, "label_T8_Pump").Text == "32"));
+                    Assert.False(Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
+                    Assert.False(Find<CheckBox>(f, "checkBox_Pump_I1").Visible);
+                    Find<CheckBox>(f, "checkBox_Pump_I1").Checked = true;
+                    Assert.Equal(8, Curves(f));
+                }
+                finally { f.Close(); }
+            });
+        }
+
+        static void Apply(Control setting, string row, string text)
+        {
+            var button = Find<Button>(setting, "button_" + row);
+            button.PerformClick();
+            Assert.Equal("应用", button.Text);
+            Find<TextBox>(setting, "textBox_" + row).Text = text;
+            button.PerformClick();
+            Assert.Equal("编辑", button.Text);
+        }
+
+        static void Apply(Control setting, string row, DateTime value)
+        {
+            var button = Find<Button>(setting, "button_" + row);
+            button.PerformClick();
+            Find<DateTimePicker>(setting, "dateTimePicker_" + row).Value = value;
+            button.PerformClick();
+        }
+
+        [Fact]
+        public void ModuleSettingRowsAreWrittenAndReadBack()
+        {
+            OnUiThread(() =>
+            {
+                var f = Open(MyType.UserType.Supervisor);
+                try
+                {
+                    var source = new Instr_FiberLaser_1300("COM5");
+                    var setting = Find<ModuleSetting>(f, "ModuleSetting");
+                    Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                    // Filled from the source at connect.
+                    Assert.Equal(source.RedLightRefVolt_mV.ToString(), setting.textBox_RedLight_Mod.Text);
+                    Assert.Equal(source.MachineSN.TrimEnd('\0'), setting.textBox_SN_Mod.Text);
+
+                    // Typed values are stored on the source's 8-bit scale and shown as read back.
+                    Apply(setting, "MainBoardID_Mod", "7");
+                    Apply(setting, "RedLight_Mod", "801");
+                    Apply(setting, "forwardLight_Mod", "401");
+                    Apply(setting, "RtnLight_Mod", "1201");
+                    Apply(setting, "OverCurrent_Mod", "801");
+                    Apply(setting, "OverVoltage_Mod", "1401");
+                    Apply(setting, "FullPowerCal_Mod", "-7");
+                    Apply(setting, "SN_Mod", "FL1300X99");
+                    Apply(setting, "MachineManufacture_Mod", new DateTime(2021, 3, 4));
+                    Apply(setting, "MachineDate_Mod", new DateTime(2022, 5, 6));
+                    Apply(setting, "MachineTime_Mod", DateTime.Today.AddHours(12).AddMinutes(34).AddSeconds(56));
+
+                    Assert.Equal(7, source.EquipmentID);
+                    Assert.Equal(800, source.RedLightRefVolt_mV);
+                    Assert.Equal(400, source.ForwardOptRefVolt_mV);
+                    Assert.Equal(1200, source.BackwardOptRefVolt_mV);
+                    Assert.Equal(800, source.OverCurrentRef_mA);
+                    Assert.Equal(1400, source.OverVoltageRef_mV);
+                    Assert.Equal(-7, source.FullPowerVoltageCal_pecent);
+                    Assert.Equal("FL1300X99", source.MachineSN.TrimEnd('\0'));
+                    Assert.Equal(new DateTime(2021, 3, 4), DateTime.Parse(source.MachineManufactureTime));
+                    Assert.Equal(new DateTime(2022, 5, 6), DateTime.Parse(source.MachineDate));
+                    Assert.Equal(new TimeSpan(12, 34, 56), DateTime.Parse(source.MachineTime).TimeOfDay);
+
+                    Assert.True(Pump(() => setting.textBox_RedLight_Mod.Text == "800"));
+                    Assert.Equal("400", setting.textBox_forwardLight_Mod.Text);
+                    Assert.Equal("1200", setting.textBox_RtnLight_Mod.Text);
+                    Assert.Equal("800", setting.textBox_OverCurrent_Mod.Text);
+                    Assert.Equal("1400", setting.textBox_OverVoltage_Mod.Text);
+                    source.Close();
+                }
+                finally { f.Close(); }
+            });
+        }
+
+        [Fact]
+        public void PackageFlagIsSetAndShown()
+        {
+            OnUiThread(() =>
+            {
+                var f = Open(MyType.UserType.Supervisor);
+                try
+                {
+                    var setting = Find<ModuleSetting>(f, "ModuleSetting");
+                    Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                    Assert.Equal("使用中", setting.textBox_PackageFlage_Mod.Text);
+                    Find<Button>(setting, "button_PackageFlage").PerformClick();
+                    Assert.Equal("已入库", setting.textBox_PackageFlage_Mod.Text);
+                    var source = new Instr_FiberLaser_1300("COM5");
+                    Assert.True(source.GetMark);
+                    source.Close();
+                }
+                finally { f.Close(); }
+            });
+        }
+
+        [Fact]
+        public void UnlockCodeIsSentAndRefused()
+        {
+            OnUiThread(() =>
+            {
+                var f = Open(MyType.UserType.Supervisor);
+                try
+                {
+                    var deciphering = Find<Deciphering>(f, "Deciphering");
+                    Find<TabControl>(f, "tabControl1").SelectedIndex = 2;
+                    var actions = new System.Collections.Generic.List<string>();
+                    deciphering.Action_CallBack += (dt, msg) => actions.Add(msg);
+                    int boxes = 0;
+                    // The refusal ends in a message box; this timer closes it from its modal loop.
+                    var closer = new System.Windows.Forms.Timer { Interval = 50 };
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            boxes++;
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
+
+                    Find<TextBox>(deciphering, "textBox_DecryptionPassword").Text = "123456";
+                    deciphering.button_DecryptionPassword.PerformClick();
+                    Assert.Equal("设置.尝试解密：******", actions.Single());
+
+                    Assert.True(Pump(() => actions.Count == 2 && !deciphering.isDecoding, 15000), string.Join("|", actions) + " boxes=" + boxes + " decoding=" + deciphering.isDecoding);
+                    closer.Stop();
+                    Assert.Equal("解密失败", actions[1]);
+                    Assert.Equal(1, boxes);
+                    Assert.True(deciphering.button_DecryptionPassword.Enabled);
+                }
+                finally { f.Close(); }
+            });
+        }
+    }
+}
