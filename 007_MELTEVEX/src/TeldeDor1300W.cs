@@ -57,6 +57,9 @@ namespace MELTEVEX
                     moduleMonitor = new ModuleMonitor(userType);
                     moduleSetting = new ModuleSetting(FiberLaser, userType, logger);
                     deciphering = new Deciphering(FiberLaser, logger);
+                    moduleMonitor.Dock = DockStyle.Fill;
+                    moduleSetting.Dock = DockStyle.Fill;
+                    deciphering.Dock = DockStyle.Fill;
                     tab_Monitor.Controls.Add(moduleMonitor);
                     tab_Setting.Controls.Add(moduleSetting);
                     tab_Decryption.Controls.Add(deciphering);
