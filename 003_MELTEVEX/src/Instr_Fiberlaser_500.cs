@@ -647,6 +647,9 @@ namespace MELTEVEX
                     Raise(CallBack_MachineDate, machineDate);
                     break;
                 case CmmdEnum.CMD_MachineTime:
+                    // 时、分、秒各占一字节，按有效范围截取，日期取电脑当天
+                    DateTime now = DateTime.Now;
+                    Raise(CallBack_MachineTime, new DateTime(now.Year, now.Month, now.Day, Math.Min((int)data[0], 23), Math.Min((int)data[1], 59), Math.Min((int)data[2], 59)));
                     break;
                 case CmmdEnum.CMD_ManufactureDate:
                     DateTime manufactureDate = DecodeDate(data);
@@ -1288,6 +1291,14 @@ namespace MELTEVEX
             CombineCmd(CmmdTypeEnum.Write, CmmdEnum.CMD_OVER_CURRENT, new byte[] { Convert.ToByte(mv), 0, 0, 0 });
         }
 
+        public void Write_OverVoltageRef(int value)
+        {
+            // The 800 W board keeps its over-voltage reference in register 0x27 (CMD_DA6 of the
+            // 2500 module board), which this table names CMD_ReturnRef; the range is the same
+            // 0..2000 mV, so it is written and read back (Read_ReturnRef) through that register.
+            Write_ReturnRef(value);
+        }
+
         public void Read_OverLimitState()
         {
             ReadCmd(CmmdEnum.CMD_LimitTime_INDEX);
@@ -1329,6 +1340,17 @@ namespace MELTEVEX
         public void Write_MachineDate(DateTime time)
         {
             CombineCmd(CmmdTypeEnum.Write, CmmdEnum.CMD_MachineDate, DateBytes(time));
+        }
+
+        public void Read_MachineTime()
+        {
+            ReadCmd(CmmdEnum.CMD_MachineTime);
+        }
+
+        public void Write_MachineTime(DateTime time)
+        {
+            // 只写时、分、秒，第4字节为0
+            CombineCmd(CmmdTypeEnum.Write, CmmdEnum.CMD_MachineTime, new byte[] { Convert.ToByte(time.Hour), Convert.ToByte(time.Minute), Convert.ToByte(time.Second), 0 });
         }
 
         public void Read_ManufactureDate()

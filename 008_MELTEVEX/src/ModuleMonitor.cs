@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ZedGraph;
-using myButtonCheckTest.MyType;
+using static myButtonCheckTest.MyType;
 
 namespace MELTEVEX
 {
@@ -61,6 +61,7 @@ namespace MELTEVEX
         public ModuleMonitor(UserType userType, System.Resources.ResourceManager resourceManager, ManufacturerType _ManufacturerType)
         {
             InitializeComponent();
+            resManager = resourceManager;
             // Collects this control and every nested child, depth first; label updates, select-all
             // and translation all walk this list.
             FindControls(listCtrls, this);//获取窗体内所有控件
@@ -102,7 +103,7 @@ namespace MELTEVEX
             // table's height to take its place. Other roles keep the default layout.
             switch (userType)
             {
-                case myButtonCheckTest.MyType.UserType.Customer:
+                case myButtonCheckTest.MyType.UserType.Client:
                     {
                         tableLayoutPanel_Current.Visible = false;
                         panel_Current.Visible = false;
@@ -169,7 +170,7 @@ namespace MELTEVEX
                             if (modSelected + "_" + c.Name == strKey)
                             {
                                 //要保证传递进来的key与Control的名字是一致的
-                                ((Label)c).Text = Convert.ToString(dictTemp[strKey]);
+                                ((System.Windows.Forms.Label)c).Text = Convert.ToString(dictTemp[strKey]);
                                 break;
                             }
                         }
@@ -464,9 +465,9 @@ namespace MELTEVEX
             //遍历List
             foreach (Control c in listCtrls)
             {
-                if (c is Label)
+                if (c is System.Windows.Forms.Label)
                 {
-                    Label l = (Label)c;
+                    System.Windows.Forms.Label l = (System.Windows.Forms.Label)c;
                     // A trailing colon, ASCII or full-width, is stripped before the lookup and
                     // added back as ASCII, so "Time:" is looked up as "Time".
                     if (l.Text.EndsWith(":") || l.Text.EndsWith("："))

@@ -13,7 +13,7 @@ namespace MELTEVEX
     {
         private ArrayList listCtrls = new ArrayList();
         private String modSelected;
-        Instr_FiberLaser_800 FiberLaser;
+        Instr_Fiberlaser_500 FiberLaser;
         int sleeptime = 50;
         MELTEVEX.Tool.LogMannager.Logger logger;
 
@@ -21,7 +21,7 @@ namespace MELTEVEX
         {
             set { modSelected = value; }
         }
-        public ModuleSetting(Instr_FiberLaser_800 FiberLaser_800, myButtonCheckTest.MyType.UserType userType, MELTEVEX.Tool.LogMannager.Logger logger)
+        public ModuleSetting(Instr_Fiberlaser_500 FiberLaser_800, myButtonCheckTest.MyType.UserType userType, MELTEVEX.Tool.LogMannager.Logger logger)
         {
             InitializeComponent();
             this.logger = logger;
@@ -189,7 +189,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_ID(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置主板ID：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置主板ID：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.RedLight_Mod:
                         if (!_Compare(_tb, 2000))
@@ -199,7 +199,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_RedCurrent(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置红光参考电压：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置红光参考电压：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.forwardLight_Mod:
                         if (!_Compare(_tb, 2000))
@@ -209,7 +209,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_ForwardRef(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置前向光参考电压：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置前向光参考电压：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.OverCurrent_Mod:
                         if (!_Compare(_tb, 2000))
@@ -219,7 +219,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_OverCurrentRef(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置过流参考电压：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置过流参考电压：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.OverVoltage_Mod:
                         if (!_Compare(_tb, 2000))
@@ -229,7 +229,7 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_OverVoltageRef(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置过压参考电压：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置过压参考电压：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.FullPowerCal_Mod:
                         // The trim value is signed. A MaxLength of 3 on its text box is just
@@ -241,29 +241,29 @@ namespace MELTEVEX
                             return;
                         }
                         FiberLaser.Write_Minitrim_Inner(Convert.ToInt32(_tb.Text.Trim()));
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置校准比例：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置校准比例：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.SN_Mod:
                         // The serial number is not validated here. Its length is capped only by
                         // the text box MaxLength of 12.
                         FiberLaser.Write_SN(_tb.Text.Trim());
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置.机器SN号：{0}", _tb.Text));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器SN号：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.MachineDate_Mod:
                         DateTime dt1 = dateTimePicker_MachineDate_Mod.Value;
                         FiberLaser.Write_MachineDate(dt1);
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置.机器日期：{0}", dt1));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", dt1));
                         dateTimePicker_MachineDate_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineTime_Mod:
                         DateTime dt2 = dateTimePicker_MachineTime_Mod.Value;
                         FiberLaser.Write_MachineTime(dt2);
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置.机器时间：{0}", dt2));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", dt2));
                         dateTimePicker_MachineTime_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.ManufactureDate_Mod:
                         FiberLaser.Write_ManufactureDate(dateTimePicker_ManufactureDate_Mod.Value);
-                        logger.Save(Tool.LogMannager.LogType.OperationLog, string.Format("设置.出厂日期：{0}", dateTimePicker_ManufactureDate_Mod.ToString()));
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.出厂日期：{0}", dateTimePicker_ManufactureDate_Mod.ToString()));
                         dateTimePicker_ManufactureDate_Mod.Enabled = false;
                         break;
                 }
