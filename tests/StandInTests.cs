@@ -81,5 +81,57 @@ namespace FiberLaser.Tests
             Assert.True(WaitFor(() => laser.Connected));
             laser.Close();
         }
+        [Theory]
+        [InlineData("COM6", true, "FL4000240315")]
+        [InlineData("COM7", false, "FL6000240315")]
+        public void Laser2500ConnectsReadsWritesBackAndReadsModules(string port, bool is_2000_4000, string sn)
+        {
+            var laser = new Instr_FiberLaser_2500(port, is_2000_4000);
+            Assert.True(laser.Connected);
+            Assert.Equal(!is_2000_4000, laser.isG3MainBoard);
+            Assert.Equal(sn, laser.MachineSN);
+            try
+            {
+                laser.MachineSN = "TEST00000042";
+                Assert.Equal("TEST00000042", new Instr_FiberLaser_2500(port, is_2000_4000).MachineSN);
+            }
+            finally
+            {
+                laser.MachineSN = sn;
+            }
+            Assert.Equal(25d, laser.GetTemperaturePump(Instr_FiberLaser_2500.AddressEnum.Mod1, Instr_FiberLaser_2500.PumpEnum.pump_1));
+            laser.Close();
+        }
+
+        [Fact]
+        public void SdReaderSwitchesModeAndReadsEveryPackageWithProgress()
+        {
+            var reader = new Instr_SD_Reader("COM8");
+            var progress = new List<string>();
+            reader.Progress_CallBack += (a, b) => progress.Add(a + "/" + b);
+            Assert.True(reader.TestConnected);
+            Assert.True(reader.SwtichMode());
+
+            bool ok, last;
+            List<byte> first = reader.ReadDataPackage(out ok, out last, new DateTime(2024, 3, 15), true);
+            Assert.True(ok);
+            Assert.False(last);
+            // A rejected package comes again.
+            reader.ConfirmFlag(false);
+            Assert.Equal(first, reader.ReadDataPackage(out ok, out last, new DateTime(2024, 3, 15), false));
+            var text = new List<string> { System.Text.Encoding.ASCII.GetString(first.ToArray(), 2, 126).TrimEnd('\0') };
+            while (!last)
+            {
+                reader.ConfirmFlag(ok);
+                List<byte> page = reader.ReadDataPackage(out ok, out last, new DateTime(2024, 3, 15), false);
+                Assert.True(ok);
+                text.Add(System.Text.Encoding.ASCII.GetString(page.ToArray(), 2, 126).TrimEnd('\0'));
+            }
+            reader.ConfirmFlag(true);
+            Assert.Equal(new[] { "1/4", "1/4", "2/4", "3/4", "4/4" }, progress);
+            Assert.Equal(4, text.Count);
+            Assert.StartsWith("2024-03-15 08:00:02 POWER ON", text[0]);
+            Assert.StartsWith("2024-03-15 17:05:51 POWER OFF", text[3]);
+        }
     }
 }
