@@ -9,7 +9,10 @@ namespace FiberLaser.Tests
     /// <summary>
     /// The drivers' own code against the laser stand-in (stubs/LaserStandIn) on its default ports:
     /// COM3 = 500 W, COM4 = 800 W, COM5 = 1300 W, COM6 = 2000-4000 W, COM7 = 6000-10000 W, COM8 = SD reader.
+    /// The sources are shared by the whole test run: tests that write to them sit in this collection,
+    /// so they do not run alongside each other.
     /// </summary>
+    [Collection("Laser stand-in")]
     public class StandInTests
     {
         static bool WaitFor(Func<bool> done, int ms = 3000)
