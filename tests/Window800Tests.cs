@@ -13,7 +13,7 @@ namespace FiberLaser.Tests
     /// The 800 W window as 001 opens it (Show, Refresh, btn_Connect_Click) on the stand-in's 800 W
     /// port COM4.
     /// </summary>
-    [Collection("Windows")]
+    [Collection("Laser stand-in")]
     public class Window800Tests
     {
         static TeldeDor800W Open(MyType.Language language = MyType.Language.English,
