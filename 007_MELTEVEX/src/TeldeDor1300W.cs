@@ -57,6 +57,20 @@ namespace MELTEVEX
                     moduleMonitor = new ModuleMonitor(userType);
                     moduleSetting = new ModuleSetting(FiberLaser, userType, logger);
                     deciphering = new Deciphering(FiberLaser, logger);
+                    // The monitor is laid out for a 6x12 font inside a fixed 721x438 panel; a larger
+                    // system font scales its children past the panel's edge (the curve check boxes),
+                    // so they are scaled back to the designed pixels (as the 800 W window does). The
+                    // chart only had its place scaled, not its size.
+                    SizeF dims = moduleMonitor.CurrentAutoScaleDimensions;
+                    foreach (Control c in moduleMonitor.Controls[0].Controls)
+                    {
+                        Size size = c.Size;
+                        c.Scale(new SizeF(6F / dims.Width, 12F / dims.Height));
+                        if (c is ZedGraphControl)
+                        {
+                            c.Size = size;
+                        }
+                    }
                     moduleMonitor.Dock = DockStyle.Fill;
                     moduleSetting.Dock = DockStyle.Fill;
                     deciphering.Dock = DockStyle.Fill;
