@@ -95,7 +95,7 @@ namespace MELTEVEX
             string Info = string.Format(tab + "." + key + "：{0}", textBox_DecryptionPassword.Text);
             Action_Decryption.Add(DateTime.Now, Info);
             // Save log
-            logger.Save(LogType.ActionRecord, Info);
+            logger.Save(LogType.Handle, Info);
             textBox_DecryptionPassword.Text = "";
             // If any earlier reading was null, the code is still sent and logged, but no poll
             // starts, so the outcome is never shown.
@@ -270,7 +270,7 @@ namespace MELTEVEX
                 if (needShow)
                 {
                     Action_Decryption.Add(DateTime.Now, showString);
-                    logger.Save(LogType.ErrRecord, showString);
+                    logger.Save(LogType.Alarm, showString);
                     MessageBox.Show(showString);
                 }
 

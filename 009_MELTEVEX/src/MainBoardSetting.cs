@@ -202,7 +202,7 @@ namespace MELTEVEX
                             if (!_Compare(tb,  2000)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD1_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
-                            logger.Save( LogType.Message,string.Format("设置.前向光参考电压1：{0}", tb.Text));
+                            logger.Save( LogType.Handle,string.Format("设置.前向光参考电压1：{0}", tb.Text));
                            
                         }
                         break;
@@ -214,7 +214,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD2_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
-                            logger.Save(LogType.Message, string.Format("设置.前向光参考电压2：{0}", tb.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.前向光参考电压2：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -225,7 +225,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD3_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
-                            logger.Save(LogType.Message, string.Format("设置.前向光参考电压3：{0}", tb.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.前向光参考电压3：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -236,7 +236,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD4_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
-                            logger.Save(LogType.Message, string.Format("设置.前向光参考电压4：{0}", tb.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.前向光参考电压4：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -247,7 +247,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, ParamSpec.minPowerAdjust, ParamSpec.maxPowerAdjust)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.Set_Inner_PowerAdjust(Convert.ToInt32(tb.Text.Trim()));
-                            logger.Save(LogType.Message,string.Format("设置.内控满功率微调：{0}", tb.Text));
+                            logger.Save(LogType.Handle,string.Format("设置.内控满功率微调：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -258,7 +258,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, 0, 99)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.Set_Outer_PowerAdjust(Convert.ToInt32(tb.Text.Trim()));
-                            logger.Save(LogType.Message, string.Format("设置.外控满功率微调：{0}", tb.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.外控满功率微调：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -269,7 +269,7 @@ namespace MELTEVEX
                             if (!_Compare(tb, ParamSpec.maxRefVolt_Return_MainBoard_mV)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.Set_Return_Alarm_Thr(Convert.ToInt32(tb.Text.Trim()));
-                            logger.Save(LogType.Message,string.Format("设置.回光参考电压：{0}", tb.Text));
+                            logger.Save(LogType.Handle,string.Format("设置.回光参考电压：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -278,7 +278,7 @@ namespace MELTEVEX
                         {
                             //发送命令
                             FiberLaser.MachineSN = tb.Text.Trim();
-                            logger.Save(LogType.Message, string.Format("设置.机器SN号：{0}", tb.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.机器SN号：{0}", tb.Text));
                         }
                         break;
                     #endregion
@@ -291,7 +291,7 @@ namespace MELTEVEX
                                 //发送命令
                                 FiberLaser.POUT_K = Convert.ToDouble(tb.Text.Trim());
 
-                                logger.Save(LogType.Message, string.Format("设置.输出功率PD定标K：{0}", tb.Text));
+                                logger.Save(LogType.Handle, string.Format("设置.输出功率PD定标K：{0}", tb.Text));
                             }
                             catch
                             {
@@ -311,7 +311,7 @@ namespace MELTEVEX
                                //发送命令
                                 FiberLaser.POUT_B = Convert.ToDouble(tb.Text.Trim());
 
-                                logger.Save(LogType.Message, string.Format("设置.输出功率PD定标B：{0}", tb.Text));
+                                logger.Save(LogType.Handle, string.Format("设置.输出功率PD定标B：{0}", tb.Text));
                             }
                             catch
                             {
@@ -480,7 +480,7 @@ namespace MELTEVEX
                     case MBoardSetting.FactureDate:
                         {
                             FiberLaser.FactureDate = dt;
-                            logger.Save(LogType.Message,string.Format("设置.出厂日期：{0}", dt.ToString("yyyy/MM/dd")));
+                            logger.Save(LogType.Handle,string.Format("设置.出厂日期：{0}", dt.ToString("yyyy/MM/dd")));
                         }
                         break;
                     #endregion
@@ -488,7 +488,7 @@ namespace MELTEVEX
                     case MBoardSetting.MachineDate:
                         {
                             FiberLaser.MachineDate = dt;
-                            logger.Save(LogType.Message, string.Format("设置.机器日期：{0}", dt.ToString("yyyy/MM/dd")));
+                            logger.Save(LogType.Handle, string.Format("设置.机器日期：{0}", dt.ToString("yyyy/MM/dd")));
                         }
                         break;
                     #endregion
@@ -496,7 +496,7 @@ namespace MELTEVEX
                     case MBoardSetting.MachineTime:
                         {
                             FiberLaser.MachineTime = dt;
-                            logger.Save(LogType.Message, string.Format("设置.机器时间：{0}", dt.ToString("HH:mm:ss")));
+                            logger.Save(LogType.Handle, string.Format("设置.机器时间：{0}", dt.ToString("HH:mm:ss")));
                         }
                         break;
                     #endregion
@@ -531,7 +531,7 @@ namespace MELTEVEX
                 bool isEnable = text == "开" ? true : false;
 
                 FiberLaser.Set_QBH_Check_Alarm_Enable(isEnable);
-                logger.Save(LogType.Message, string.Format("设置.QBH检通报警使能：{0}", text));
+                logger.Save(LogType.Handle, string.Format("设置.QBH检通报警使能：{0}", text));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBH_Check_Alarm_Enable.Text = "编辑";
                 comboBox_QBH_Check_Alarm_Enable.Enabled = false;
@@ -590,7 +590,7 @@ namespace MELTEVEX
                 bool isEnable = text == "开" ? true : false;
 
                 FiberLaser.Set_QBHT_Alarm_Enable(isEnable);
-                logger.Save(LogType.Message, string.Format("设置.QBH温度报警使能：{0}", text));
+                logger.Save(LogType.Handle, string.Format("设置.QBH温度报警使能：{0}", text));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBH_Temp_Alarm_Enable.Text = "编辑";
                 comboBox_QBH_Temp_Alarm_Enable.Enabled = false;
@@ -701,7 +701,7 @@ namespace MELTEVEX
                 double value = (double)numerUpDown_Water_Thr.Value;
 
                 FiberLaser.Set_WaterFlow_Thr(value);
-                logger.Save(LogType.Message, string.Format("设置.水流量阈值：{0}L/Min", value));
+                logger.Save(LogType.Handle, string.Format("设置.水流量阈值：{0}L/Min", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 button_Water_Thr.Text = "编辑";
                 numerUpDown_Water_Thr.Enabled = false;
@@ -725,7 +725,7 @@ namespace MELTEVEX
                 double value = (double)numerUpDown_QBHT_Thr.Value;
 
                 FiberLaser.Set_QBHT_Thr(value);
-                logger.Save(LogType.Message, string.Format("设置.QBH温度报警门限：{0}℃", value));
+                logger.Save(LogType.Handle, string.Format("设置.QBH温度报警门限：{0}℃", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBHT_Thr.Text = "编辑";
                 numerUpDown_QBHT_Thr.Enabled = false;
@@ -754,7 +754,7 @@ namespace MELTEVEX
                 bool isEnable = text == "开" ? true : false;
 
                 FiberLaser.Set_Return_Alarm_Enable(isEnable);
-                logger.Save(LogType.Message, string.Format("设置.回光报警使能：{0}", text));
+                logger.Save(LogType.Handle, string.Format("设置.回光报警使能：{0}", text));
                 System.Threading.Thread.Sleep(sleeptime);
                 button_Return_Alarm_Enable.Text = "编辑";
                 comboBox_Return_Alarm_Enable.Enabled = false;
@@ -804,7 +804,7 @@ namespace MELTEVEX
 
                 // The spinner's Minimum 1 and Maximum 10 bound the value sent to 1-10 ms.
                 FiberLaser.Ser_Return_Alarm_Delay(value);
-                logger.Save(LogType.Message, string.Format("设置.回光报警延迟：{0}ms",value ));
+                logger.Save(LogType.Handle, string.Format("设置.回光报警延迟：{0}ms",value ));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_ReturnAlarmDelay.Text = "编辑";
                 numericUpDown_ReturnAlarmDelay.Enabled = false;

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using UserMessageBox;
 using ZedGraph;
-using Instr_FiberLaser_2500;
 
 namespace MELTEVEX
 {
@@ -26,53 +24,53 @@ namespace MELTEVEX
             get { return modSelected; }
         }
         private TableLayoutPanel tableLayoutPanel4;
-        public Label label_FWVerModCtrlBoard;
-        public Label label_FwVerModDriBoard;
-        public Label label_HumidityOpticMod;
-        public Label label_TemperatureCooledMod;
-        public Label label_HumidityEleMod;
-        public Label label_TemperatureEleMod;
-        private Label label15;
-        private Label label23;
-        private Label label12;
-        private Label label17;
-        private Label label18;
-        public Label label_TemperatureOpticMod;
-        private Label label16;
-        private Label label11;
+        public System.Windows.Forms.Label label_FWVerModCtrlBoard;
+        public System.Windows.Forms.Label label_FwVerModDriBoard;
+        public System.Windows.Forms.Label label_HumidityOpticMod;
+        public System.Windows.Forms.Label label_TemperatureCooledMod;
+        public System.Windows.Forms.Label label_HumidityEleMod;
+        public System.Windows.Forms.Label label_TemperatureEleMod;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        public System.Windows.Forms.Label label_TemperatureOpticMod;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label11;
         public TableLayoutPanel tableLayoutPanel5;
-        private Label label20;
-        public Label label_I1_Pump;
-        private Label label2;
-        private Label label61;
-        private Label label1;
-        private Label label60;
-        private Label label3;
-        private Label label4;
-        private Label label5;
-        private Label label6;
-        private Label label7;
-        private Label label8;
-        private Label label9;
-        private Label label10;
-        private Label label19;
-        public Label label_I2_Pump;
-        public Label label_I3_Pump;
+        private System.Windows.Forms.Label label20;
+        public System.Windows.Forms.Label label_I1_Pump;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label19;
+        public System.Windows.Forms.Label label_I2_Pump;
+        public System.Windows.Forms.Label label_I3_Pump;
         private CheckBox checkBox_Pump_I5;
         private CheckBox checkBox_Pump_I2;
         private CheckBox checkBox_Pump_I6;
         private CheckBox checkBox_Pump_I3;
         private CheckBox checkBox_Pump_I4;
         private CheckBox checkBox_Pump_I1;
-        public Label label_I4_Pump;
-        public Label label_I5_Pump;
-        public Label label_I6_Pump;
-        public Label label_T1_Pump;
-        public Label label_T2_Pump;
-        public Label label_T3_Pump;
-        public Label label_T4_Pump;
-        public Label label_T5_Pump;
-        public Label label_T6_Pump;
+        public System.Windows.Forms.Label label_I4_Pump;
+        public System.Windows.Forms.Label label_I5_Pump;
+        public System.Windows.Forms.Label label_I6_Pump;
+        public System.Windows.Forms.Label label_T1_Pump;
+        public System.Windows.Forms.Label label_T2_Pump;
+        public System.Windows.Forms.Label label_T3_Pump;
+        public System.Windows.Forms.Label label_T4_Pump;
+        public System.Windows.Forms.Label label_T5_Pump;
+        public System.Windows.Forms.Label label_T6_Pump;
         private CheckBox checkBox_Pump_T1;
         private CheckBox checkBox_Pump_T4;
         private CheckBox checkBox_Pump_T2;
@@ -81,14 +79,14 @@ namespace MELTEVEX
         private CheckBox checkBox_Pump_T5;
         private CheckBox checkBox_Pump_T8;
         private CheckBox checkBox_Pump_T7;
-        private Label label24;
-        private Label label25;
-        private Label label_I7_Pump;
-        private Label label_T7_Pump;
-        private Label label28;
-        private Label label29;
-        private Label label_I8_Pump;
-        private Label label_T8_Pump;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label_I7_Pump;
+        private System.Windows.Forms.Label label_T7_Pump;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label_I8_Pump;
+        private System.Windows.Forms.Label label_T8_Pump;
         private CheckBox checkBox_Pump_I7;
         private CheckBox checkBox_Pump_I8;
         private Panel panel1;
@@ -118,6 +116,7 @@ namespace MELTEVEX
         {
             InitializeComponent();
 
+            PumpCounts = 8;//泵源的个数
             initZEDGraph_Chart();
 
             // Keys must be "I" or "T" plus a 1-based pump number; UpdateZEDGraph_Chart builds
@@ -135,8 +134,6 @@ namespace MELTEVEX
             dictCurveColor.Add("T4", Color.DodgerBlue);
             dictCurveColor.Add("T5", Color.RoyalBlue);
             dictCurveColor.Add("T6", Color.MediumBlue);
-
-            PumpCounts = 8;//泵源的个数
 
             dictCurveColor.Add("I7", Color.BlueViolet);
             dictCurveColor.Add("I8", Color.MediumOrchid);

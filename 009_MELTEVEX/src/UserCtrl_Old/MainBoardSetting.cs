@@ -174,7 +174,7 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.RefVolt_PD1_MainBoard_mV = Convert.ToInt32(txt.Text.Trim());
-                        logger.Save(LogType.OPT, string.Format("设置.前向光参考电压1：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.前向光参考电压1：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD2_MainBoard:
                         if (!_Compare(txt, 2000))
@@ -184,7 +184,7 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.RefVolt_PD2_MainBoard_mV = Convert.ToInt32(txt.Text.Trim());
-                        logger.Save(LogType.OPT, string.Format("设置.前向光参考电压2：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.前向光参考电压2：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD3_MainBoard:
                         if (!_Compare(txt, 2000))
@@ -194,7 +194,7 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.RefVolt_PD3_MainBoard_mV = Convert.ToInt32(txt.Text.Trim());
-                        logger.Save(LogType.OPT, string.Format("设置.前向光参考电压3：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.前向光参考电压3：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD4_MainBoard:
                         if (!_Compare(txt, 2000))
@@ -204,7 +204,7 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.RefVolt_PD4_MainBoard_mV = Convert.ToInt32(txt.Text.Trim());
-                        logger.Save(LogType.OPT, string.Format("设置.前向光参考电压4：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.前向光参考电压4：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD5_MainBoard:
                         if (!_Compare(txt, 2000))
@@ -214,7 +214,7 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.RefVolt_PD5_MainBoard_mV = Convert.ToInt32(txt.Text.Trim());
-                        logger.Save(LogType.OPT, string.Format("设置.前向光参考电压5：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.前向光参考电压5：{0}", txt.Text));
                         break;
                     case MBoardSetting.Inner_FullPower_Adjust:
                         if (!_Compare(txt, ParamSpec.minPowerAdjust, ParamSpec.maxPowerAdjust))
@@ -223,8 +223,8 @@ namespace MELTEVEX.UserCtrl_Old
                             txt.Focus();
                             return;
                         }
-                        FiberLaser.Set_PowerAdjust(Instr_FiberLaser_2500.AddressEnum.Address254, Convert.ToInt32(txt.Text.Trim()));
-                        logger.Save(LogType.OPT, string.Format("设置.内控满功率微调：{0}", txt.Text));
+                        FiberLaser.Set_PowerAdjust(Instr_FiberLaser_2500.AddressEnum.MainBoard, Convert.ToInt32(txt.Text.Trim()));
+                        logger.Save(LogType.Handle, string.Format("设置.内控满功率微调：{0}", txt.Text));
                         break;
                     case MBoardSetting.RtnLight:
                         if (!_Compare(txt, ParamSpec.maxRefVolt_Return_MainBoard_mV))
@@ -234,19 +234,19 @@ namespace MELTEVEX.UserCtrl_Old
                             return;
                         }
                         FiberLaser.Set_Return_Alarm_Thr(Convert.ToInt32(txt.Text.Trim()));
-                        logger.Save(LogType.OPT, string.Format("设置.回光参考电压：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.回光参考电压：{0}", txt.Text));
                         break;
                     // The serial number is sent with no format check; only the box's MaxLength of
                     // 12 limits it, and Trim removes surrounding spaces.
                     case MBoardSetting.MachineSN:
                         FiberLaser.MachineSN = txt.Text.Trim();
-                        logger.Save(LogType.OPT, string.Format("设置.机器SN号：{0}", txt.Text));
+                        logger.Save(LogType.Handle, string.Format("设置.机器SN号：{0}", txt.Text));
                         break;
                     case MBoardSetting.POUT_K:
                         try
                         {
                             FiberLaser.POUT_K = Convert.ToDouble(txt.Text.Trim());
-                            logger.Save(LogType.OPT, string.Format("设置.输出功率PD定标K：{0}", txt.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.输出功率PD定标K：{0}", txt.Text));
                         }
                         catch
                         {
@@ -259,7 +259,7 @@ namespace MELTEVEX.UserCtrl_Old
                         try
                         {
                             FiberLaser.POUT_B = Convert.ToDouble(txt.Text.Trim());
-                            logger.Save(LogType.OPT, string.Format("设置.输出功率PD定标B：{0}", txt.Text));
+                            logger.Save(LogType.Handle, string.Format("设置.输出功率PD定标B：{0}", txt.Text));
                         }
                         catch
                         {
@@ -389,15 +389,15 @@ namespace MELTEVEX.UserCtrl_Old
                 {
                     case MBoardSetting.FactureDate:
                         FiberLaser.FactureDate = dt;
-                        logger.Save(LogType.OPT, string.Format("设置.出厂日期：{0}", dt.ToString("yyyy/MM/dd")));
+                        logger.Save(LogType.Handle, string.Format("设置.出厂日期：{0}", dt.ToString("yyyy/MM/dd")));
                         break;
                     case MBoardSetting.MachineDate:
                         FiberLaser.MachineDate = dt;
-                        logger.Save(LogType.OPT, string.Format("设置.机器日期：{0}", dt.ToString("yyyy/MM/dd")));
+                        logger.Save(LogType.Handle, string.Format("设置.机器日期：{0}", dt.ToString("yyyy/MM/dd")));
                         break;
                     case MBoardSetting.MachineTime:
                         FiberLaser.MachineTime = dt;
-                        logger.Save(LogType.OPT, string.Format("设置.机器时间：{0}", dt.ToString("HH:mm:ss")));
+                        logger.Save(LogType.Handle, string.Format("设置.机器时间：{0}", dt.ToString("HH:mm:ss")));
                         break;
                 }
                 btn.Text = "编辑";
@@ -423,7 +423,7 @@ namespace MELTEVEX.UserCtrl_Old
                 string value = comboBox_QBH_Check_Alarm_Enable.SelectedItem.ToString();
                 bool isEnable = value == "开" ? true : false;
                 FiberLaser.Set_QBH_Check_Alarm_Enable(isEnable);
-                logger.Save(LogType.OPT, string.Format("设置.QBH检通报警使能：{0}", value));
+                logger.Save(LogType.Handle, string.Format("设置.QBH检通报警使能：{0}", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBH_Check_Alarm_Enable.Text = "编辑";
                 comboBox_QBH_Check_Alarm_Enable.Enabled = false;
@@ -466,7 +466,7 @@ namespace MELTEVEX.UserCtrl_Old
                 string value = comboBox_QBH_Temp_Alarm_Enable.SelectedItem.ToString();
                 bool isEnable = value == "开" ? true : false;
                 FiberLaser.Set_QBHT_Alarm_Enable(isEnable);
-                logger.Save(LogType.OPT, string.Format("设置.QBH温度报警使能：{0}", value));
+                logger.Save(LogType.Handle, string.Format("设置.QBH温度报警使能：{0}", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBH_Temp_Alarm_Enable.Text = "编辑";
                 comboBox_QBH_Temp_Alarm_Enable.Enabled = false;
@@ -558,7 +558,7 @@ namespace MELTEVEX.UserCtrl_Old
                     numerUpDown_Water_Thr.Value = 8;
                 double value = (double)numerUpDown_Water_Thr.Value;
                 FiberLaser.Set_WaterFlow_Thr(value);
-                logger.Save(LogType.OPT, string.Format("设置.水流量阈值：{0}L/Min", value));
+                logger.Save(LogType.Handle, string.Format("设置.水流量阈值：{0}L/Min", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 button_Water_Thr.Text = "编辑";
                 numerUpDown_Water_Thr.Enabled = false;
@@ -578,7 +578,7 @@ namespace MELTEVEX.UserCtrl_Old
             {
                 double value = (double)numerUpDown_QBHT_Thr.Value;
                 FiberLaser.Set_QBHT_Thr(value);
-                logger.Save(LogType.OPT, string.Format("设置.QBH温度报警门限：{0}℃", value));
+                logger.Save(LogType.Handle, string.Format("设置.QBH温度报警门限：{0}℃", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 btn_QBHT_Thr.Text = "编辑";
                 numerUpDown_QBHT_Thr.Enabled = false;
@@ -600,7 +600,7 @@ namespace MELTEVEX.UserCtrl_Old
                 string value = comboBox_Return_Alarm_Enable.SelectedItem.ToString();
                 bool isEnable = value == "开" ? true : false;
                 FiberLaser.Set_Return_Alarm_Enable(isEnable);
-                logger.Save(LogType.OPT, string.Format("设置.回光报警使能：{0}", value));
+                logger.Save(LogType.Handle, string.Format("设置.回光报警使能：{0}", value));
                 System.Threading.Thread.Sleep(sleeptime);
                 button_Return_Alarm_Enable.Text = "编辑";
                 comboBox_Return_Alarm_Enable.Enabled = false;
@@ -642,7 +642,7 @@ namespace MELTEVEX.UserCtrl_Old
             {
                 int delay = (int)numericUpDown_ReturnAlarmDelay.Value;
                 FiberLaser.Ser_Return_Alarm_Delay(delay);
-                logger.Save(LogType.OPT, string.Format("设置.回光报警延迟：{0}ms", delay));
+                logger.Save(LogType.Handle, string.Format("设置.回光报警延迟：{0}ms", delay));
 
                 System.Threading.Thread.Sleep(sleeptime);
 

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MELTEVEX.Tool.LogMannager;
-using myButtonCheckTest.MyType;
+using static myButtonCheckTest.MyType;
 using System.Text.RegularExpressions;
 using System.Threading;
-using MELTEVEX.UserCtrl.DataShow;
 using System.Data.OleDb;
 
 namespace MELTEVEX.UserCtrl_Old
@@ -135,35 +134,35 @@ namespace MELTEVEX.UserCtrl_Old
                         }
                         // The log entry is written only after the set call returns, so a throwing
                         // call leaves no log record.
-                        FiberLaser.SetModRedLightRefVolt_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Even, string.Format("设置.模块" + modSelected + "红光参考电压：{0}", textBox.Text));
+                        FiberLaser.SetModRedLightRefVolt_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Handle, string.Format("设置.模块" + modSelected + "红光参考电压：{0}", textBox.Text));
                         break;
                     case ModuleParamSet.forwardLight_Mod://有光状态下设置前向光
                         if (!_Compare(textBox, 600))
                         {
                             textBox.Text = ""; textBox.Focus(); return;
                         }
-                        FiberLaser.SetModForwardOptRefVolt_mV( address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Even, string.Format("设置.模块" + modSelected + "前向光参考电压：{0}", textBox.Text));
+                        FiberLaser.SetModForwardOptRefVolt_mV( address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Handle, string.Format("设置.模块" + modSelected + "前向光参考电压：{0}", textBox.Text));
                         break;
                     case ModuleParamSet.OverCurrent_Mod:
                         if (!_Compare(textBox, ParamSpec.maxOverCurrentRef_mv, 100))
                         {
                             textBox.Text = ""; textBox.Focus(); return;
                         }
-                        FiberLaser.SetModOverCurrentRef_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Even, string.Format("设置.模块" + modSelected + "过流参考电压：{0}", textBox.Text));
+                        FiberLaser.SetModOverCurrentRef_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Handle, string.Format("设置.模块" + modSelected + "过流参考电压：{0}", textBox.Text));
                         break;
                     case ModuleParamSet.OverVoltage_Mod:
                         if (!_Compare(textBox, ParamSpec.maxOverVoltageRef_mV, 100))
                         {
                             textBox.Text = ""; textBox.Focus(); return;
                         }
-                        FiberLaser.SetModOverVoltageRef_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Even, string.Format("设置.模块" + modSelected + "过压参考电压：{0}", textBox.Text));
+                        FiberLaser.SetModOverVoltageRef_mV(address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Handle, string.Format("设置.模块" + modSelected + "过压参考电压：{0}", textBox.Text));
                         break;
                     case ModuleParamSet.FullPowerCal:
                         if (!_Compare(textBox, ParamSpec.maxPowerAdjust, ParamSpec.minPowerAdjust))
                         {
                             textBox.Text = ""; textBox.Focus(); return;
                         }
-                        FiberLaser.Set_PowerAdjust( address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Even, string.Format("设置.模块" + modSelected + "满功率微调：{0}", textBox.Text));
+                        FiberLaser.Set_PowerAdjust( address_Mod, Convert.ToInt32(textBox.Text.Trim())); logger.Save(LogType.Handle, string.Format("设置.模块" + modSelected + "满功率微调：{0}", textBox.Text));
                         break;
                     default: break;
                 }
