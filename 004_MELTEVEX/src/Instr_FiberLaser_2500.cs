@@ -276,12 +276,13 @@ namespace MELTEVEX
         }
         /// <summary>
         /// Chooses which password register SecurityCode_PassWord writes to: CMD_PASSWORD for
-        /// Manufactor, CMD_PASSWORD1 for Supplier.
+        /// Manufactor, CMD_PASSWORD1 for Supplier and VALID_PASSWORD (unlock-code entry).
         /// </summary>
         public enum SecurityType
         {
             Manufactor = 0,
-            Supplier = 1
+            Supplier = 1,
+            VALID_PASSWORD = 2
         }
 
         /// <summary>
