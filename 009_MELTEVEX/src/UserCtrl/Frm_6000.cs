@@ -342,6 +342,7 @@ namespace MELTEVEX.UserCtrl
             tabControl1.TabPages.AddRange(new TabPage[] { tab_MainBoard, tab_Summary, tab_Monitor, tab_Deciphering });
 
             comboBox_Mod = new ComboBox();
+            comboBox_Mod.Name = "comboBox_Mod";
             comboBox_Mod.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox_Mod.Items.AddRange(new object[] { "Mod1", "Mod2", "Mod3", "Mod4", "Mod5", "Mod6", "Mod7" });
             comboBox_Mod.Location = new System.Drawing.Point(690, 4);

@@ -1,0 +1,291 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MELTEVEX;
+using MELTEVEX.UserCtrl;
+using myButtonCheckTest;
+using Xunit;
+using ZedGraph;
+using Label = System.Windows.Forms.Label;
+
+namespace FiberLaser.Tests
+{
+    /// <summary>
+    /// The 6000-10000 W window (009 MELTEVEX.UserCtrl.Frm_6000) as 001 opens it, on the stand-in's COM7.
+    /// </summary>
+    public class Window6000Tests : IDisposable
+    {
+        const string Port = "COM7";
+        readonly Frm_6000 frm;
+        readonly Instr_FiberLaser_2500 source;
+
+        public Window6000Tests()
+        {
+            frm = new Frm_6000();
+            frm.Show();
+            frm.Refresh();
+            frm.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, MyType.UserType.Manufacturer, false, MyType.Language.Chinese);
+            // A second driver on the same port reads the source back.
+            source = new Instr_FiberLaser_2500(Port, false);
+            Assert.True(source.Connected);
+        }
+
+        public void Dispose()
+        {
+            frm.Close();
+            frm.Dispose();
+            source.Close();
+        }
+
+        T Find<T>(string name) where T : Control
+        {
+            return (T)frm.Controls.Find(name, true).First();
+        }
+
+        static bool WaitFor(Func<bool> done, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (done()) return true;
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        void SelectTab(string text)
+        {
+            TabControl tabs = frm.Controls.OfType<TabControl>().First();
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == text);
+            Application.DoEvents();
+        }
+
+        /// <summary>编辑, type, 应用 as the user does.</summary>
+        void Apply(string name, string text)
+        {
+            Button b = Find<Button>("button_" + name);
+            b.PerformClick();
+            Find<TextBox>("textBox_" + name).Text = text;
+            b.PerformClick();
+            Assert.Equal("编辑", b.Text);
+        }
+
+        [Fact]
+        public void MainBoardTextSettingsAreShownWrittenAndReadBack()
+        {
+            // Shown from the source after connect.
+            Assert.Equal(source.RefVolt_PD1_MainBoard_mV.ToString(), Find<TextBox>("textBox_RefVolt_PD1_MainBoard").Text);
+            Assert.Equal(source.MachineSN.TrimEnd((char)0), Find<TextBox>("textBox_MachineSN").Text.TrimEnd((char)0));
+
+            Apply("RefVolt_PD1_MainBoard", "400");
+            Apply("RefVolt_PD2_MainBoard", "800");
+            Apply("RefVolt_PD3_MainBoard", "1200");
+            Apply("RefVolt_PD4_MainBoard", "1600");
+            Apply("Inner_FullPower_Adjust", "180");
+            Apply("Outer_FullPower_Adjust", "77");
+            Apply("RtnLight", "600");
+            Apply("MachineSN", "SN6000-TEST1");
+            Apply("POUT_K", "1.25");
+            Apply("POUT_B", "-3.5");
+
+            Assert.Equal(400, source.RefVolt_PD1_MainBoard_mV);
+            Assert.Equal(800, source.RefVolt_PD2_MainBoard_mV);
+            Assert.Equal(1200, source.RefVolt_PD3_MainBoard_mV);
+            Assert.Equal(1600, source.RefVolt_PD4_MainBoard_mV);
+            Assert.Equal(180, source.Get_Inner_PowerAdjust());
+            Assert.Equal(77, source.Get_Outer_PowerAdjust());
+            bool enable; double thr; int delay;
+            source.Get_Return_Enable_Thr_Delay(out enable, out thr, out delay);
+            Assert.Equal(600d, thr);
+            Assert.Equal("SN6000-TEST1", source.MachineSN);
+            Assert.Equal(1.25, source.POUT_K);
+            Assert.Equal(-3.5, source.POUT_B);
+        }
+
+        [Fact]
+        public void MainBoardDatesAndTimeAreWrittenAndReadBack()
+        {
+            Assert.Equal(source.FactureDate, Find<DateTimePicker>("dateTimePicker_FactureDate").Value);
+            foreach (var item in new[] {
+                Tuple.Create("FactureDate", new DateTime(2025, 6, 30)),
+                Tuple.Create("MachineDate", new DateTime(2026, 1, 2)),
+                Tuple.Create("MachineTime", DateTime.Today.AddHours(13).AddMinutes(14).AddSeconds(15)) })
+            {
+                Button b = Find<Button>("button_" + item.Item1);
+                b.PerformClick();
+                Find<DateTimePicker>("dateTimePicker_" + item.Item1).Value = item.Item2;
+                b.PerformClick();
+            }
+            Assert.Equal(new DateTime(2025, 6, 30), source.FactureDate);
+            Assert.Equal(new DateTime(2026, 1, 2), source.MachineDate);
+            Assert.Equal(new TimeSpan(13, 14, 15), source.MachineTime.TimeOfDay);
+        }
+
+        [Fact]
+        public void MainBoardFlagsAlarmsAndThresholdsAreWrittenAndReadBack()
+        {
+            // The package flag button writes 5A5A5A5A and shows what the board then reports.
+            Find<Button>("button_PackageFlage").PerformClick();
+            Assert.True(source.Get_Flag());
+            Assert.Equal("已入库", Find<TextBox>("textBox_PackageFlage").Text);
+
+            void Combo(string button, string combo, string item)
+            {
+                Find<Button>(button).PerformClick();
+                Find<ComboBox>(combo).SelectedItem = item;
+                Find<Button>(button).PerformClick();
+            }
+            void Spin(string button, string spinner, decimal value)
+            {
+                Find<Button>(button).PerformClick();
+                Find<NumericUpDown>(spinner).Value = value;
+                Find<Button>(button).PerformClick();
+            }
+            // The driver sets enable and threshold (or delay) together from its last reading, so
+            // the second of a pair waits for the window's next poll, as a user would.
+            Combo("btn_QBH_Check_Alarm_Enable", "comboBox_QBH_Check_Alarm_Enable", "关");
+            Combo("btn_QBH_Temp_Alarm_Enable", "comboBox_QBH_Temp_Alarm_Enable", "关");
+            NextPoll();
+            Spin("btn_QBHT_Thr", "numerUpDown_QBHT_Thr", 70);
+            Spin("button_Water_Thr", "numerUpDown_Water_Thr", 9);
+            Combo("button_Return_Alarm_Enable", "comboBox_Return_Alarm_Enable", "关");
+            NextPoll();
+            Spin("btn_ReturnAlarmDelay", "numericUpDown_ReturnAlarmDelay", 7);
+
+            Assert.False(source.Get_QBH_Check_Alarm_Enable());
+            bool? qbhEnable; double? qbhThr;
+            source.Get_QBH_Temp_Thr_And_Enable(out qbhEnable, out qbhThr);
+            Assert.False(qbhEnable);
+            Assert.Equal(70d, qbhThr);
+            Assert.Equal(9d, source.Get_WaterFlow_Thr());
+            bool enable; double thr; int delay;
+            source.Get_Return_Enable_Thr_Delay(out enable, out thr, out delay);
+            Assert.False(enable);
+            Assert.Equal(7, delay);
+            // The next poll shows the board's values again.
+            Assert.True(WaitFor(() => Find<ComboBox>("comboBox_QBH_Check_Alarm_Enable").Text == "关"
+                && Find<NumericUpDown>("numerUpDown_Water_Thr").Value == 9));
+        }
+
+        int polls;
+        /// <summary>Waits until the window has read the main board again (it shows a new SN).</summary>
+        void NextPoll()
+        {
+            string marker = "POLL" + (++polls);
+            source.MachineSN = marker;
+            Assert.True(WaitFor(() => Find<TextBox>("textBox_MachineSN").Text == marker));
+        }
+
+        [Fact]
+        public void KBCalibrationWritesKAndBFromTwoConfirmedReadings()
+        {
+            // As MainBoardSetting opens it after the confirmation.
+            var kb = new Frm_KB();
+            kb.Init((Instr_FiberLaser_2500)typeof(Frm_6000).GetField("FiberLaser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm));
+            kb.Show();
+            try
+            {
+                SetPoutAD(1000);
+                Assert.True(WaitFor(() => kb.label_POUT_AD.Text == "1000"));
+                Assert.Equal(source.POUT + " W", kb.label_POUT.Text);
+                kb.textBox_Power1.Text = "1600";
+                kb.btn_Point1.PerformClick();
+                SetPoutAD(3000);
+                Assert.True(WaitFor(() => kb.label_POUT_AD.Text == "3000"));
+                kb.textBox_Power2.Text = "4600";
+                kb.btn_Point2.PerformClick();
+                kb.btn_Write.PerformClick();
+
+                Assert.Equal(1.5, source.POUT_K);
+                Assert.Equal(100d, source.POUT_B);
+                Assert.Equal("1.5", kb.label_K.Text);
+                Assert.Equal("100", kb.label_B.Text);
+            }
+            finally
+            {
+                kb.Close();
+            }
+        }
+
+        /// <summary>The source's live AD reading (a read-only value of the board) set on the stand-in.</summary>
+        void SetPoutAD(int ad)
+        {
+            source.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, Instr_FiberLaser_2500.CmmdTypeEnum.Write,
+                Instr_FiberLaser_2500.CmmdEnum.CMD_POUT_AD, BitConverter.GetBytes(ad));
+        }
+
+        [Fact]
+        public void ModuleSummaryFillsTheModulesThatAreOn()
+        {
+            SelectTab("模块汇总");
+            int switches = source.Get_ModSwitch();
+            int on = Enumerable.Range(1, 7).First(n => ((switches >> (n - 1)) & 1) == 1);
+            int off = Enumerable.Range(1, 7).First(n => ((switches >> (n - 1)) & 1) == 0);
+            var addr = (Instr_FiberLaser_2500.AddressEnum)((int)Instr_FiberLaser_2500.AddressEnum.Mod1 + on - 1);
+            Label current = Find<Label>("label_Mod" + on + "_I8_Pump");
+            Assert.True(WaitFor(() => current.Text != "未查询"));
+            Assert.True(current.Enabled);
+            Assert.Equal(source.GetCurrentPump(addr, Instr_FiberLaser_2500.PumpEnum.pump_8).ToString("0.00"), current.Text);
+            Assert.Equal(source.GetTemperaturePump(addr, Instr_FiberLaser_2500.PumpEnum.pump_1).ToString("0.0"), Find<Label>("label_Mod" + on + "_T1_Pump").Text);
+            Assert.Equal(source.GetModFirmWareVersion(addr).ControlBoardVer, Find<Label>("label_Mod" + on + "_FWVerModCtrlBoard").Text);
+            Assert.Equal(source.GetHumidityOptiModule_pencent(addr).ToString("0.0"), Find<Label>("label_Mod" + on + "_HumidityOpticMod").Text);
+            Assert.False(Find<Label>("label_Mod" + off + "_I1_Pump").Enabled);
+            Assert.Equal("未查询", Find<Label>("label_Mod" + off + "_I1_Pump").Text);
+        }
+
+        [Fact]
+        public void ModuleMonitorChartsTheChosenModuleWithItsCheckBoxes()
+        {
+            SelectTab("模块监控");
+            ZedGraphControl zed = Find<ZedGraphControl>("zedGraphControl1");
+            Label i8 = Find<Label>("label_I8_Pump");
+            // Two polls: the second rebuilds the chart over the first (8 pumps x current and temperature).
+            Assert.True(WaitFor(() => zed.GraphPane.CurveList.Count == 16 && zed.GraphPane.CurveList[0].Points.Count >= 2, 6000));
+            Assert.StartsWith("模块-1", zed.GraphPane.Title.Text);
+            Assert.Equal(source.GetCurrentPump(Instr_FiberLaser_2500.AddressEnum.Mod1, Instr_FiberLaser_2500.PumpEnum.pump_8).ToString("0.00"), i8.Text);
+
+            CheckBox i7 = Find<CheckBox>("checkBox_Pump_I7");
+            i7.Checked = false;
+            Assert.Equal(15, zed.GraphPane.CurveList.Count);
+            i7.Checked = true;
+            Assert.Equal(16, zed.GraphPane.CurveList.Count);
+
+            Find<ComboBox>("comboBox_Mod").SelectedItem = "Mod2";
+            Assert.True(WaitFor(() => zed.GraphPane.Title.Text.StartsWith("模块-2")));
+        }
+
+        [Fact]
+        public void UnlockCodeIsSentAndTheRefusalReported()
+        {
+            SelectTab("解密");
+            Deciphering d = Find<Deciphering>("Deciphering");
+            TextBox code = Find<TextBox>("textBox_DecryptionPassword");
+            source.Read_KVP();
+            int? countBefore = source.Valid_Pwd_Count_Agent();
+            code.Text = "123456789";
+            string shown = null;
+            // The outcome comes in a message box; a timer on this thread reads and closes it.
+            using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Modal);
+                    if (box == null) return;
+                    shown = string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text));
+                    box.Close();
+                };
+                closer.Start();
+                d.button_DecryptionPassword.PerformClick();
+                Assert.Single(d.Action_Decryption);
+                Assert.True(WaitFor(() => shown != null, 30000));
+            }
+            Assert.Equal(2, d.Action_Decryption.Count);
+            Assert.Equal("失败", d.Action_Decryption.Values.Last());
+            Assert.True(d.button_DecryptionPassword.Enabled);
+            source.Read_KVP();
+            Assert.Equal(countBefore, source.Valid_Pwd_Count_Agent());
+        }
+    }
+}
