@@ -14,11 +14,16 @@ namespace FiberLaser.Tests
     /// <summary>
     /// The 6000-10000 W window (009 MELTEVEX.UserCtrl.Frm_6000) as 001 opens it, on the stand-in's COM7.
     /// </summary>
+    [Collection("Laser stand-in")]
     public class Window6000Tests : IDisposable
     {
         const string Port = "COM7";
         readonly Frm_6000 frm;
         readonly Instr_FiberLaser_2500 source;
+        // Main-board registers the tests write, put back afterwards: the source is shared by the run.
+        static readonly byte[] Written = { 0xA5, 0xA6, 0xA7, 0xA8, 0xCC, 0x2C, 0xAA, 0x66, 0x67, 0x68, 0xCD, 0xCE,
+            0x69, 0x6A, 0x6B, 0xB7, 0xF5, 0xBA, 0xAB, 0xCF, 0xC4 };
+        readonly byte[][] saved = new byte[Written.Length][];
 
         public Window6000Tests()
         {
@@ -29,13 +34,22 @@ namespace FiberLaser.Tests
             // A second driver on the same port reads the source back.
             source = new Instr_FiberLaser_2500(Port, false);
             Assert.True(source.Connected);
+            for (int i = 0; i < Written.Length; i++)
+                saved[i] = Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, Written[i], new byte[4]);
         }
 
         public void Dispose()
         {
             frm.Close();
             frm.Dispose();
+            for (int i = 0; i < Written.Length; i++)
+                Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, Written[i], saved[i]);
             source.Close();
+        }
+
+        byte[] Register(Instr_FiberLaser_2500.CmmdTypeEnum type, byte cmd, byte[] data)
+        {
+            return source.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, type, (Instr_FiberLaser_2500.CmmdEnum)cmd, data);
         }
 
         T Find<T>(string name) where T : Control
@@ -212,17 +226,17 @@ namespace FiberLaser.Tests
         /// <summary>The source's live AD reading (a read-only value of the board) set on the stand-in.</summary>
         void SetPoutAD(int ad)
         {
-            source.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, Instr_FiberLaser_2500.CmmdTypeEnum.Write,
-                Instr_FiberLaser_2500.CmmdEnum.CMD_POUT_AD, BitConverter.GetBytes(ad));
+            Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, 0xCF, BitConverter.GetBytes(ad));
         }
 
         [Fact]
         public void ModuleSummaryFillsTheModulesThatAreOn()
         {
+            // Module 7 switched off on the source for this test.
+            source.Get_ModSwitch();
+            source.Set_ModSwitch(Instr_FiberLaser_2500.AddressEnum.Mod7, false);
             SelectTab("模块汇总");
-            int switches = source.Get_ModSwitch();
-            int on = Enumerable.Range(1, 7).First(n => ((switches >> (n - 1)) & 1) == 1);
-            int off = Enumerable.Range(1, 7).First(n => ((switches >> (n - 1)) & 1) == 0);
+            int on = 1, off = 7;
             var addr = (Instr_FiberLaser_2500.AddressEnum)((int)Instr_FiberLaser_2500.AddressEnum.Mod1 + on - 1);
             Label current = Find<Label>("label_Mod" + on + "_I8_Pump");
             Assert.True(WaitFor(() => current.Text != "未查询"));

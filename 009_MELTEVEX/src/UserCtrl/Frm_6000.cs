@@ -30,6 +30,7 @@ namespace MELTEVEX.UserCtrl
         /// 模块汇总每次只读一个模块，轮流读取开着的模块
         /// </summary>
         private int summaryMod = 0;
+        private bool isKVPRead = false;
         /// <summary>
         /// 每个模块曲线保留的点数
         /// </summary>
@@ -83,8 +84,6 @@ namespace MELTEVEX.UserCtrl
                 // 设置前必须先读：回光使能/阈值/延迟、QBH温度阈值/使能、模块开关
                 Read_MainBoard();
                 Read_ModSwitch();
-                // 解密前需读取密码表
-                FiberLaser.Read_KVP();
 
                 timer_Update.Start();
             }
@@ -280,6 +279,20 @@ namespace MELTEVEX.UserCtrl
         #endregion
 
         #region 事件
+        /// <summary>
+        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
+        /// </summary>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser != null && !isKVPRead)
+            {
+                this.Cursor = Cursors.WaitCursor;
+                FiberLaser.Read_KVP();
+                isKVPRead = true;
+                this.Cursor = Cursors.Default;
+            }
+        }
+
         private void comboBox_Mod_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (moduleMonitor != null && comboBox_Mod.SelectedItem != null)
@@ -340,6 +353,7 @@ namespace MELTEVEX.UserCtrl
             tab_Deciphering = new TabPage("解密");
             tabControl1.Dock = DockStyle.Fill;
             tabControl1.TabPages.AddRange(new TabPage[] { tab_MainBoard, tab_Summary, tab_Monitor, tab_Deciphering });
+            tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
 
             comboBox_Mod = new ComboBox();
             comboBox_Mod.Name = "comboBox_Mod";
