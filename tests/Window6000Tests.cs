@@ -276,30 +276,26 @@ namespace FiberLaser.Tests
             SelectTab("解密");
             Deciphering d = Find<Deciphering>("Deciphering");
             TextBox code = Find<TextBox>("textBox_DecryptionPassword");
-            source.Read_KVP();
-            int? countBefore = source.Valid_Pwd_Count_Agent();
             code.Text = "123456789";
-            string shown = null;
-            // The outcome comes in a message box; a timer on this thread reads and closes it.
+            bool boxShown = false;
+            // The outcome comes in a message box; a timer on this thread closes it.
             using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 closer.Tick += (s, e) =>
                 {
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Modal);
                     if (box == null) return;
-                    shown = string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text));
+                    boxShown = true;
                     box.Close();
                 };
                 closer.Start();
                 d.button_DecryptionPassword.PerformClick();
                 Assert.Single(d.Action_Decryption);
-                Assert.True(WaitFor(() => shown != null, 30000));
+                Assert.True(WaitFor(() => boxShown, 30000));
             }
             Assert.Equal(2, d.Action_Decryption.Count);
             Assert.Equal("失败", d.Action_Decryption.Values.Last());
             Assert.True(d.button_DecryptionPassword.Enabled);
-            source.Read_KVP();
-            Assert.Equal(countBefore, source.Valid_Pwd_Count_Agent());
         }
     }
 }

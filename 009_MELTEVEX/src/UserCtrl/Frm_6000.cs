@@ -78,6 +78,10 @@ namespace MELTEVEX.UserCtrl
                 comboBox_Mod.BringToFront();
                 tab_Deciphering.Controls.Add(deciphering);
                 comboBox_Mod.SelectedIndex = 0;
+                // 控件随字体缩放，窗口按其大小放大
+                System.Drawing.Size page = tabControl1.DisplayRectangle.Size;
+                this.ClientSize = new System.Drawing.Size(ClientSize.Width + Math.Max(0, mainBoardSetting.Width - page.Width),
+                    ClientSize.Height + Math.Max(0, mainBoardSetting.Height - page.Height));
 
                 this.Text = "G3 6000-10000W  " + portName;
 
