@@ -1,8 +1,9 @@
+extern alias G2_1300W;
 using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using MELTEVEX;
+using G2_1300W::MELTEVEX;
 using myButtonCheckTest;
 using Xunit;
 using ZedGraphControl = ZedGraph.ZedGraphControl;

@@ -86,9 +86,9 @@ namespace MELTEVEX
             if (Decode_CallBack != null) { Decode_CallBack(true); }
 
             // The current security type is saved so it can be restored after the code is written
-            // in Mold mode.
+            // in VALID_PASSWORD (unlock-code) mode.
             Instr_FiberLaser_1300.SecurityType SecurityType = FiberLaser.Securitytype;
-            FiberLaser.Securitytype = Instr_FiberLaser_1300.SecurityType.Mold;                          //解密只能在模式下解密
+            FiberLaser.Securitytype = Instr_FiberLaser_1300.SecurityType.VALID_PASSWORD;                          //解密只能在模式下解密
             System.Threading.Thread.Sleep(300);    //一次发送之间不能太短，否则数据会出错
             // The regex has already limited the text to digits. MaxLength 9 keeps it within int
             // range (at most 999,999,999).

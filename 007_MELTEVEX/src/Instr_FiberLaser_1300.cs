@@ -15,18 +15,6 @@ namespace MELTEVEX
         /// </summary>
         public const AddressEnum Mod = (AddressEnum)0xFF;
 
-        /// <summary>
-        /// Manufactor writes CMD_PASSWORD / CMD_TIME_LIMIT; every other value (Supplier, and Mold
-        /// used for decryption) writes CMD_PASSWORD1 / CMD_TIME_LIMIT1, as in the base driver.
-        /// </summary>
-        public new enum SecurityType
-        {
-            Manufactor = 0,
-            Supplier = 1,
-            Mold = 2
-        }
-        private SecurityType _securitytype;
-
         public Instr_FiberLaser_1300(string portName) : base(portName, true)
         {
             logger = new Tool.LogMannager.Logger(Tool.LogMannager.MachineType._1300W);
@@ -35,16 +23,6 @@ namespace MELTEVEX
         public override byte[] Query(AddressEnum addr, CmmdTypeEnum cmdType, CmmdEnum cmd, byte[] dataToWrite)
         {
             return base.Query(Mod, cmdType, cmd, dataToWrite);
-        }
-
-        public new SecurityType Securitytype
-        {
-            get { return _securitytype; }
-            set
-            {
-                _securitytype = value;
-                base.Securitytype = value == SecurityType.Manufactor ? Instr_FiberLaser_2500.SecurityType.Manufactor : Instr_FiberLaser_2500.SecurityType.Supplier;
-            }
         }
 
         /// <summary>
@@ -151,7 +129,7 @@ namespace MELTEVEX
         {
             set
             {
-                CmmdEnum cmd = _securitytype == SecurityType.Manufactor ? CmmdEnum.CMD_TIME_LIMIT : CmmdEnum.CMD_TIME_LIMIT1;
+                CmmdEnum cmd = Securitytype == SecurityType.Manufactor ? CmmdEnum.CMD_TIME_LIMIT : CmmdEnum.CMD_TIME_LIMIT1;
                 Query(Mod, CmmdTypeEnum.Write, cmd, BitConverter.GetBytes(value));
             }
         }
