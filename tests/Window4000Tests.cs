@@ -1,0 +1,307 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MELTEVEX;
+using MELTEVEX.UserCtrl_Old;
+using MainBoardSetting = MELTEVEX.UserCtrl_Old.MainBoardSetting;
+using ModuleSummary = MELTEVEX.UserCtrl_Old.ModuleSummary;
+using myButtonCheckTest;
+using Xunit;
+
+namespace FiberLaser.Tests
+{
+    /// <summary>
+    /// The 2000-4000 W window as 001 opens it: new Frm_4000, Show, Refresh, btn_Connect_Click on the
+    /// stand-in's 4000 W port (COM6). Each test drives one job through the window's controls and
+    /// checks what the timer read back from the source.
+    /// </summary>
+    [Collection("Windows")]
+    public class Window4000Tests
+    {
+        const string Port = "COM6";
+
+        static Frm_4000 Open()
+        {
+            var f = new Frm_4000();
+            f.Show();
+            f.Refresh();
+            f.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, MyType.UserType.Client, false, MyType.Language.Chinese);
+            return f;
+        }
+
+        /// <summary>
+        /// The window's own driver, to read the source directly.
+        /// </summary>
+        static Instr_FiberLaser_2500 Laser(Frm_4000 f)
+        {
+            var field = typeof(Frm_4000).GetField("FiberLaser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return (Instr_FiberLaser_2500)field.GetValue(f);
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        static void PumpUntil(Func<bool> done, int timeoutMs = 8000)
+        {
+            var until = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < until, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        static void Select(Frm_4000 f, string tab)
+        {
+            var tabs = Find<TabControl>(f, "tabControl1");
+            tabs.SelectedTab = Find<TabPage>(f, tab);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers the next message box the code shows (the K/B confirm, the unlock result).
+        /// </summary>
+        static System.Windows.Forms.Timer AnswerBox(DialogResult answer)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                    if (o.GetType().Name == "MessageBoxForm") { t.Stop(); o.DialogResult = answer; }
+            };
+            t.Start();
+            return t;
+        }
+
+        /// <summary>
+        /// "编辑" then "应用" on a text-box setting of a control.
+        /// </summary>
+        static void Apply(Control ctrl, string name, string value)
+        {
+            var btn = Find<Button>(ctrl, "button_" + name);
+            var txt = Find<TextBox>(ctrl, "textBox_" + name);
+            btn.PerformClick();
+            Assert.False(txt.ReadOnly);
+            txt.Text = value;
+            btn.PerformClick();
+            Assert.True(txt.ReadOnly);
+        }
+
+        [Fact]
+        public void MainBoardSettingsAreWrittenAndReadBack()
+        {
+            var f = Open();
+            try
+            {
+                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
+                PumpUntil(() => mb.textBox_RefVolt_PD1_MainBoard.Text != "");
+
+                // PD 0-2000 mV go out as one byte (x255/2000), so these values read back exactly.
+                Apply(mb, "RefVolt_PD1_MainBoard", "400");
+                Apply(mb, "RefVolt_PD2_MainBoard", "800");
+                Apply(mb, "RefVolt_PD3_MainBoard", "1200");
+                Apply(mb, "RefVolt_PD4_MainBoard", "1600");
+                Apply(mb, "RefVolt_PD5_MainBoard", "2000");
+                Apply(mb, "Inner_FullPower_Adjust", "201");
+                Apply(mb, "MachineSN", "G2T4000A01");
+                Apply(mb, "POUT_K", "1.25");
+                Apply(mb, "POUT_B", "3.5");
+                var date = new DateTime(2023, 5, 6);
+                foreach (var name in new[] { "FactureDate", "MachineDate" })
+                {
+                    var btn = Find<Button>(mb, "button_" + name);
+                    btn.PerformClick();
+                    Find<DateTimePicker>(mb, "dateTimePicker_" + name).Value = date;
+                    btn.PerformClick();
+                }
+                var time = Find<Button>(mb, "button_MachineTime");
+                time.PerformClick();
+                mb.dateTimePicker_MachineTime.Value = DateTime.Today.AddHours(13).AddMinutes(14).AddSeconds(15);
+                time.PerformClick();
+                Find<Button>(mb, "button_PackageFlage").PerformClick();
+                Assert.Equal("已入库", mb.textBox_PackageFlage.Text);
+
+                var qbh = Find<Button>(mb, "btn_QBH_Check_Alarm_Enable");
+                qbh.PerformClick();
+                Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex = 1;
+                qbh.PerformClick();
+                var water = Find<Button>(mb, "button_Water_Thr");
+                water.PerformClick();
+                mb.numerUpDown_Water_Thr.Value = 10.5m;
+                water.PerformClick();
+
+                // The return-light threshold, enable and delay share one register; the driver
+                // writes each one with the other two as last read, so each waits for a read.
+                Apply(mb, "RtnLight", "1000");
+                PumpUntil(() => mb.textBox_RtnLight.Text == "1000");
+                var rtnEnable = Find<ComboBox>(mb, "comboBox_Return_Alarm_Enable");
+                var btnRtn = Find<Button>(mb, "button_Return_Alarm_Enable");
+                int enable = rtnEnable.SelectedIndex == 1 ? 0 : 1;
+                btnRtn.PerformClick();
+                rtnEnable.SelectedIndex = enable;
+                btnRtn.PerformClick();
+                PumpUntil(() => rtnEnable.SelectedIndex == enable);
+                var delay = Find<Button>(mb, "btn_ReturnAlarmDelay");
+                delay.PerformClick();
+                mb.numericUpDown_ReturnAlarmDelay.Value = 7;
+                delay.PerformClick();
+                // QBH temperature alarm: threshold, then enable (the same kind of shared register).
+                var qbht = Find<Button>(mb, "btn_QBHT_Thr");
+                Assert.True(qbht.Visible);
+                qbht.PerformClick();
+                mb.numerUpDown_QBHT_Thr.Value = 66;
+                qbht.PerformClick();
+                PumpUntil(() => mb.numerUpDown_QBHT_Thr.Value == 66 && !mb.numerUpDown_QBHT_Thr.Enabled);
+                var qbhtEnable = Find<ComboBox>(mb, "comboBox_QBH_Temp_Alarm_Enable");
+                var btnQbhtEnable = Find<Button>(mb, "btn_QBH_Temp_Alarm_Enable");
+                int tEnable = qbhtEnable.SelectedIndex == 1 ? 0 : 1;
+                btnQbhtEnable.PerformClick();
+                qbhtEnable.SelectedIndex = tEnable;
+                btnQbhtEnable.PerformClick();
+
+                // Blank the boxes so the next poll has to fill them again from the source.
+                foreach (var t in new[] { mb.textBox_RefVolt_PD1_MainBoard, mb.textBox_RefVolt_PD5_MainBoard, mb.textBox_MachineSN, mb.textBox_POUT_B })
+                    t.Text = "";
+                mb.dateTimePicker_FactureDate.Value = DateTime.Today;
+                PumpUntil(() => mb.textBox_POUT_B.Text != "" && mb.dateTimePicker_FactureDate.Value == date);
+                PumpUntil(() => qbhtEnable.SelectedIndex == tEnable && mb.numericUpDown_ReturnAlarmDelay.Value == 7);
+
+                Assert.Equal("400", mb.textBox_RefVolt_PD1_MainBoard.Text);
+                Assert.Equal("800", mb.textBox_RefVolt_PD2_MainBoard.Text);
+                Assert.Equal("1200", mb.textBox_RefVolt_PD3_MainBoard.Text);
+                Assert.Equal("1600", mb.textBox_RefVolt_PD4_MainBoard.Text);
+                Assert.Equal("2000", mb.textBox_RefVolt_PD5_MainBoard.Text);
+                Assert.Equal("201", mb.textBox_Inner_FullPower_Adjust.Text);
+                Assert.Equal("G2T4000A01", mb.textBox_MachineSN.Text);
+                Assert.Equal("1.25", mb.textBox_POUT_K.Text);
+                Assert.Equal("3.5", mb.textBox_POUT_B.Text);
+                Assert.Equal("1000", mb.textBox_RtnLight.Text);
+                Assert.Equal(date, mb.dateTimePicker_FactureDate.Value);
+                Assert.Equal(date, mb.dateTimePicker_MachineDate.Value);
+                Assert.Equal(new TimeSpan(13, 14, 15), mb.dateTimePicker_MachineTime.Value.TimeOfDay);
+                Assert.Equal("已入库", mb.textBox_PackageFlage.Text);
+                Assert.Equal(1, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex);
+                Assert.Equal(10.5m, mb.numerUpDown_Water_Thr.Value);
+                Assert.Equal(enable, rtnEnable.SelectedIndex);
+                Assert.Equal(66, mb.numerUpDown_QBHT_Thr.Value);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void KBCalibrationWritesKAndBFromTwoPoints()
+        {
+            var f = Open();
+            try
+            {
+                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
+                var laser = Laser(f);
+                AnswerBox(DialogResult.Yes);
+                mb.btn_Check_KB.PerformClick();
+                var kb = Application.OpenForms.OfType<MELTEVEX.UserCtrl.Frm_KB>().Single();
+                try
+                {
+                    PumpUntil(() => mb.isCheckKB && kb.label_POUT_AD.Text != "");
+                    double ad1 = double.Parse(kb.label_POUT_AD.Text);
+                    kb.textBox_Power1.Text = "100";
+                    kb.btn_Point1.PerformClick();
+                    // The laser moves to another power: the source's POUT_AD goes up by 200.
+                    laser.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, Instr_FiberLaser_2500.CmmdTypeEnum.Write,
+                        Instr_FiberLaser_2500.CmmdEnum.CMD_POUT_AD, BitConverter.GetBytes((int)ad1 + 200));
+                    PumpUntil(() => kb.label_POUT_AD.Text == (ad1 + 200).ToString());
+                    kb.textBox_Power2.Text = "300";
+                    kb.btn_Point2.PerformClick();
+                    kb.btn_Write.PerformClick();
+                    // K = (300 - 100) / 200 = 1, B = 100 - ad1
+                    Assert.Equal(1.0, laser.POUT_K);
+                    Assert.Equal(100 - ad1, laser.POUT_B);
+                    Assert.Equal("1", kb.label_K.Text);
+                }
+                finally { kb.Close(); }
+                Assert.False(mb.isCheckKB);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void ModuleSettingsAreWrittenAndReadBackForTheChosenModule()
+        {
+            var f = Open();
+            try
+            {
+                Select(f, "tab_Module");
+                var combo = Find<ComboBox>(f, "comboBox_ModSelected");
+                combo.SelectedItem = "Mod3";
+                var ms = Find<ModuleSetting>(f, "moduleSetting");
+                Assert.Equal("模块_3", Find<Label>(ms, "label_ModSelected").Text);
+                PumpUntil(() => ms.textBox_RedLight_Mod.Text != "");
+
+                Apply(ms, "RedLight_Mod", "1200");
+                Apply(ms, "forwardLight_Mod", "400");
+                Apply(ms, "OverCurrent_Mod", "800");
+                Apply(ms, "OverVoltage_Mod", "1400");
+                Apply(ms, "FullPowerCal", "188");
+                ms.ClearUI();
+                PumpUntil(() => ms.textBox_FullPowerCal.Text != "");
+
+                Assert.Equal("1200", ms.textBox_RedLight_Mod.Text);
+                Assert.Equal("400", ms.textBox_forwardLight_Mod.Text);
+                Assert.Equal("800", ms.textBox_OverCurrent_Mod.Text);
+                Assert.Equal("1400", ms.textBox_OverVoltage_Mod.Text);
+                Assert.Equal("188", ms.textBox_FullPowerCal.Text);
+
+                // Another module keeps its own values.
+                combo.SelectedItem = "Mod1";
+                PumpUntil(() => ms.textBox_FullPowerCal.Text != "");
+                Assert.NotEqual("188", ms.textBox_FullPowerCal.Text);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void ModuleSummaryShowsTheFourModules()
+        {
+            var f = Open();
+            try
+            {
+                Select(f, "tab_Summary");
+                var sum = Find<ModuleSummary>(f, "moduleSummary");
+                var i1 = Find<System.Windows.Forms.Label>(sum, "label_Mod1_I1_Pump");
+                var t6 = Find<System.Windows.Forms.Label>(sum, "label_Mod4_T6_Pump");
+                var ver = Find<System.Windows.Forms.Label>(sum, "label_Mod2_FWVerModCtrlBoard");
+                PumpUntil(() => i1.Text != "未查询" && t6.Text != "未查询");
+                Assert.True(i1.Enabled);
+                Assert.EndsWith("A", i1.Text);
+                Assert.EndsWith("℃", t6.Text);
+                Assert.NotEqual("未查询", ver.Text);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void UnlockCodeIsSentAndRefused()
+        {
+            var f = Open();
+            try
+            {
+                Select(f, "tab_Deciphering");
+                var dec = Find<Deciphering>(f, "deciphering");
+                var laser = Laser(f);
+                PumpUntil(() => laser.KVP != null, 15000);
+                int? before = laser.Valid_Pwd_Count_Manf();
+
+                Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
+                AnswerBox(DialogResult.OK);
+                dec.button_DecryptionPassword.PerformClick();
+                PumpUntil(() => dec.Action_Decryption.Count == 2, 20000);
+                Assert.Equal("failure", dec.Action_Decryption.Values.Last());
+                Assert.Equal(before, laser.Valid_Pwd_Count_Manf());
+            }
+            finally { f.Close(); }
+        }
+    }
+}
