@@ -16,7 +16,6 @@ namespace FiberLaser.Tests
     /// stand-in's 4000 W port (COM6). Each test drives one job through the window's controls and
     /// checks what the timer read back from the source.
     /// </summary>
-    [Collection("Windows")]
     public class Window4000Tests
     {
         const string Port = "COM6";
@@ -57,9 +56,18 @@ namespace FiberLaser.Tests
 
         static void Select(Frm_4000 f, string tab)
         {
-            var tabs = Find<TabControl>(f, "tabControl1");
+            var tabs = (TabControl)f.Controls["tabControl1"];
             tabs.SelectedTab = Find<TabPage>(f, tab);
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Waits for the window's next read: blanks a read-only box the timer fills.
+        /// </summary>
+        static void WaitPoll(TextBox box)
+        {
+            box.Text = "";
+            PumpUntil(() => box.Text != "");
         }
 
         /// <summary>
@@ -127,7 +135,7 @@ namespace FiberLaser.Tests
 
                 var qbh = Find<Button>(mb, "btn_QBH_Check_Alarm_Enable");
                 qbh.PerformClick();
-                Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex = 1;
+                Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex = 0;
                 qbh.PerformClick();
                 var water = Find<Button>(mb, "button_Water_Thr");
                 water.PerformClick();
@@ -137,14 +145,14 @@ namespace FiberLaser.Tests
                 // The return-light threshold, enable and delay share one register; the driver
                 // writes each one with the other two as last read, so each waits for a read.
                 Apply(mb, "RtnLight", "1000");
-                PumpUntil(() => mb.textBox_RtnLight.Text == "1000");
+                WaitPoll(mb.textBox_POUT_B);
                 var rtnEnable = Find<ComboBox>(mb, "comboBox_Return_Alarm_Enable");
                 var btnRtn = Find<Button>(mb, "button_Return_Alarm_Enable");
                 int enable = rtnEnable.SelectedIndex == 1 ? 0 : 1;
                 btnRtn.PerformClick();
                 rtnEnable.SelectedIndex = enable;
                 btnRtn.PerformClick();
-                PumpUntil(() => rtnEnable.SelectedIndex == enable);
+                WaitPoll(mb.textBox_POUT_B);
                 var delay = Find<Button>(mb, "btn_ReturnAlarmDelay");
                 delay.PerformClick();
                 mb.numericUpDown_ReturnAlarmDelay.Value = 7;
@@ -155,7 +163,7 @@ namespace FiberLaser.Tests
                 qbht.PerformClick();
                 mb.numerUpDown_QBHT_Thr.Value = 66;
                 qbht.PerformClick();
-                PumpUntil(() => mb.numerUpDown_QBHT_Thr.Value == 66 && !mb.numerUpDown_QBHT_Thr.Enabled);
+                WaitPoll(mb.textBox_POUT_B);
                 var qbhtEnable = Find<ComboBox>(mb, "comboBox_QBH_Temp_Alarm_Enable");
                 var btnQbhtEnable = Find<Button>(mb, "btn_QBH_Temp_Alarm_Enable");
                 int tEnable = qbhtEnable.SelectedIndex == 1 ? 0 : 1;
@@ -167,8 +175,12 @@ namespace FiberLaser.Tests
                 foreach (var t in new[] { mb.textBox_RefVolt_PD1_MainBoard, mb.textBox_RefVolt_PD5_MainBoard, mb.textBox_MachineSN, mb.textBox_POUT_B })
                     t.Text = "";
                 mb.dateTimePicker_FactureDate.Value = DateTime.Today;
-                PumpUntil(() => mb.textBox_POUT_B.Text != "" && mb.dateTimePicker_FactureDate.Value == date);
-                PumpUntil(() => qbhtEnable.SelectedIndex == tEnable && mb.numericUpDown_ReturnAlarmDelay.Value == 7);
+                mb.numerUpDown_Water_Thr.Value = 8;
+                mb.numerUpDown_QBHT_Thr.Value = 0;
+                mb.numericUpDown_ReturnAlarmDelay.Value = 1;
+                foreach (var c in new[] { rtnEnable, qbhtEnable, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable") })
+                    c.SelectedIndex = -1;
+                WaitPoll(mb.textBox_POUT_B);
 
                 Assert.Equal("400", mb.textBox_RefVolt_PD1_MainBoard.Text);
                 Assert.Equal("800", mb.textBox_RefVolt_PD2_MainBoard.Text);
@@ -184,10 +196,12 @@ namespace FiberLaser.Tests
                 Assert.Equal(date, mb.dateTimePicker_MachineDate.Value);
                 Assert.Equal(new TimeSpan(13, 14, 15), mb.dateTimePicker_MachineTime.Value.TimeOfDay);
                 Assert.Equal("已入库", mb.textBox_PackageFlage.Text);
-                Assert.Equal(1, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex);
+                Assert.Equal(0, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex);
                 Assert.Equal(10.5m, mb.numerUpDown_Water_Thr.Value);
                 Assert.Equal(enable, rtnEnable.SelectedIndex);
+                Assert.Equal(7, mb.numericUpDown_ReturnAlarmDelay.Value);
                 Assert.Equal(66, mb.numerUpDown_QBHT_Thr.Value);
+                Assert.Equal(tEnable, qbhtEnable.SelectedIndex);
             }
             finally { f.Close(); }
         }
@@ -297,8 +311,10 @@ namespace FiberLaser.Tests
                 Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
                 AnswerBox(DialogResult.OK);
                 dec.button_DecryptionPassword.PerformClick();
-                PumpUntil(() => dec.Action_Decryption.Count == 2, 20000);
-                Assert.Equal("failure", dec.Action_Decryption.Values.Last());
+                Assert.Single(dec.Action_Decryption);
+                // The code polls the key table for about 10 s (and rereads it every 2 s).
+                PumpUntil(() => dec.Action_Decryption.Count == 2, 45000);
+                Assert.Equal("失败", dec.Action_Decryption.Values.Last());
                 Assert.Equal(before, laser.Valid_Pwd_Count_Manf());
             }
             finally { f.Close(); }

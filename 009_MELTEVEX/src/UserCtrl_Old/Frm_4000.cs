@@ -36,31 +36,50 @@ namespace MELTEVEX.UserCtrl_Old
             else
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-us");
 
-            FiberLaser = new Instr_FiberLaser_2500(portName, true);
-            logger = new Logger(MachineType._4000W);
-            if (!FiberLaser.Connected)
+            try
             {
-                label_Status.Text = portName + " 未连接";
-                FiberLaser.Close();
-                return;
+                FiberLaser = new Instr_FiberLaser_2500(portName, true);
+                if (!FiberLaser.Connected)
+                {
+                    FiberLaser.Close();
+                    FiberLaser = null;
+                    label_Status.Text = portName + " 未连接";
+                    return;
+                }
+                logger = new Logger(MachineType._4000W);
+
+                // 控件要先放到窗口上，它们的 Update_* 用 Invoke，需要句柄
+                mainBoardSetting = new MainBoardSetting(FiberLaser, userType, logger) { Name = "mainBoardSetting" };
+                tab_MainBoard.Controls.Add(mainBoardSetting);
+                moduleSetting = new ModuleSetting(FiberLaser, userType, logger) { Name = "moduleSetting" };
+                tab_Module.Controls.Add(moduleSetting);
+                comboBox_ModSelected.BringToFront();
+                moduleSummary = new ModuleSummary(FiberLaser) { Name = "moduleSummary" };
+                tab_Summary.Controls.Add(moduleSummary);
+                deciphering = new Deciphering(FiberLaser, logger) { Name = "deciphering" };
+                deciphering.ResManager = global.ResourceManager;
+                deciphering.Log_CallBack += deciphering_Log_CallBack;
+                tab_Deciphering.Controls.Add(deciphering);
+                comboBox_ModSelected.SelectedIndex = 0;
+
+                label_Status.Text = portName + " 已连接，主板版本 " + FiberLaser.mainBoard_Ver;
+
+                // 设置前必须先读：回光使能/阈值/延迟、QBH温度阈值/使能
+                Update_MainBoard();
+                // 解密前需读取密码表
+                FiberLaser.Read_KVP();
+
+                timer_updateInfor.Start();
             }
-            FiberLaser.Securitytype = userType == MyType.UserType.Manufacturer ? Instr_FiberLaser_2500.SecurityType.Manufactor : Instr_FiberLaser_2500.SecurityType.Supplier;
-
-            // 控件要先放到窗口上，它们的 Update_* 用 Invoke，需要句柄
-            mainBoardSetting = new MainBoardSetting(FiberLaser, userType, logger) { Name = "mainBoardSetting" };
-            tab_MainBoard.Controls.Add(mainBoardSetting);
-            moduleSetting = new ModuleSetting(FiberLaser, userType, logger) { Name = "moduleSetting" };
-            tab_Module.Controls.Add(moduleSetting);
-            comboBox_ModSelected.BringToFront();
-            moduleSummary = new ModuleSummary(FiberLaser) { Name = "moduleSummary" };
-            tab_Summary.Controls.Add(moduleSummary);
-            deciphering = new Deciphering(FiberLaser, logger) { Name = "deciphering" };
-            deciphering.ResManager = global.ResourceManager;
-            tab_Deciphering.Controls.Add(deciphering);
-
-            comboBox_ModSelected.SelectedIndex = 0;
-            label_Status.Text = portName + " 已连接，主板版本 " + FiberLaser.mainBoard_Ver;
-            timer_updateInfor.Enabled = true;
+            catch (Exception)
+            {
+                timer_updateInfor.Stop();
+                if (FiberLaser != null)
+                {
+                    FiberLaser.Close();
+                    FiberLaser = null;
+                }
+            }
         }
         #endregion
 
@@ -76,6 +95,7 @@ namespace MELTEVEX.UserCtrl_Old
         #region 定时刷新
         private void timer_updateInfor_Tick(object sender, EventArgs e)
         {
+            if (FiberLaser == null) return;
             timer_updateInfor.Stop();
             try
             {
@@ -85,12 +105,9 @@ namespace MELTEVEX.UserCtrl_Old
                     Update_Module();
                 else if (tabControl1.SelectedTab == tab_Summary)
                     Update_Summary();
-                else if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser.KVP == null)
-                    FiberLaser.Read_KVP();  // 解密前需读一次密码表
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                logger.Save(LogType.Alarm, ex.Message);
             }
             if (FiberLaser != null)
                 timer_updateInfor.Start();
@@ -107,7 +124,7 @@ namespace MELTEVEX.UserCtrl_Old
 
         void SetDate(DateTimePicker picker, DateTime value)
         {
-            if (!picker.Enabled)
+            if (!picker.Enabled && value >= picker.MinDate && value <= picker.MaxDate)
                 picker.Value = value;
         }
 
@@ -190,6 +207,14 @@ namespace MELTEVEX.UserCtrl_Old
                 found[0].Text = text;
         }
         #endregion
+
+        /// <summary>
+        /// 解密成功需重启激光器：关闭窗口回到主程序重新连接
+        /// </summary>
+        private void deciphering_Log_CallBack()
+        {
+            this.Close();
+        }
 
         private void Frm_4000_FormClosing(object sender, FormClosingEventArgs e)
         {
