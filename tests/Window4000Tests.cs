@@ -6,6 +6,7 @@ using MELTEVEX;
 using MELTEVEX.UserCtrl_Old;
 using MainBoardSetting = MELTEVEX.UserCtrl_Old.MainBoardSetting;
 using ModuleSummary = MELTEVEX.UserCtrl_Old.ModuleSummary;
+using ModuleSetting = MELTEVEX.UserCtrl_Old.ModuleSetting;
 using myButtonCheckTest;
 using Xunit;
 
@@ -16,9 +17,43 @@ namespace FiberLaser.Tests
     /// stand-in's 4000 W port (COM6). Each test drives one job through the window's controls and
     /// checks what the timer read back from the source.
     /// </summary>
-    public class Window4000Tests
+    [Collection("Laser stand-in")]
+    public class Window4000Tests : IDisposable
     {
         const string Port = "COM6";
+        // Registers the tests write (main board FE, module 3), put back afterwards: the source is
+        // shared by the run.
+        static readonly int[][] Written =
+        {
+            new[] { 0xFE, 0xA5 }, new[] { 0xFE, 0xA6 }, new[] { 0xFE, 0xA7 }, new[] { 0xFE, 0xA8 }, new[] { 0xFE, 0xA9 },
+            new[] { 0xFE, 0xCC }, new[] { 0xFE, 0x66 }, new[] { 0xFE, 0x67 }, new[] { 0xFE, 0x68 }, new[] { 0xFE, 0xCD },
+            new[] { 0xFE, 0xCE }, new[] { 0xFE, 0x69 }, new[] { 0xFE, 0x6A }, new[] { 0xFE, 0x6B }, new[] { 0xFE, 0xB7 },
+            new[] { 0xFE, 0xF5 }, new[] { 0xFE, 0xAB }, new[] { 0xFE, 0xAA }, new[] { 0xFE, 0xBA }, new[] { 0xFE, 0xCF },
+            new[] { 0xFE, 0xCA }, new[] { 0x67, 0x0D }, new[] { 0x67, 0x02 }, new[] { 0x67, 0x25 }, new[] { 0x67, 0x27 },
+        };
+        readonly byte[][] saved = new byte[Written.Length][];
+        readonly Instr_FiberLaser_2500 source;
+
+        public Window4000Tests()
+        {
+            // A second driver on the same port reads the source back.
+            source = new Instr_FiberLaser_2500(Port, true);
+            Assert.True(source.Connected);
+            for (int i = 0; i < Written.Length; i++)
+                saved[i] = Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, Written[i], new byte[4]);
+        }
+
+        public void Dispose()
+        {
+            for (int i = 0; i < Written.Length; i++)
+                Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, Written[i], saved[i]);
+            source.Close();
+        }
+
+        byte[] Register(Instr_FiberLaser_2500.CmmdTypeEnum type, int[] reg, byte[] data)
+        {
+            return source.Query((Instr_FiberLaser_2500.AddressEnum)reg[0], type, (Instr_FiberLaser_2500.CmmdEnum)reg[1], data);
+        }
 
         static Frm_4000 Open()
         {
@@ -213,7 +248,6 @@ namespace FiberLaser.Tests
             try
             {
                 var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
-                var laser = Laser(f);
                 AnswerBox(DialogResult.Yes);
                 mb.btn_Check_KB.PerformClick();
                 var kb = Application.OpenForms.OfType<MELTEVEX.UserCtrl.Frm_KB>().Single();
@@ -224,15 +258,14 @@ namespace FiberLaser.Tests
                     kb.textBox_Power1.Text = "100";
                     kb.btn_Point1.PerformClick();
                     // The laser moves to another power: the source's POUT_AD goes up by 200.
-                    laser.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, Instr_FiberLaser_2500.CmmdTypeEnum.Write,
-                        Instr_FiberLaser_2500.CmmdEnum.CMD_POUT_AD, BitConverter.GetBytes((int)ad1 + 200));
+                    Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, new[] { 0xFE, 0xCF }, BitConverter.GetBytes((int)ad1 + 200));
                     PumpUntil(() => kb.label_POUT_AD.Text == (ad1 + 200).ToString());
                     kb.textBox_Power2.Text = "300";
                     kb.btn_Point2.PerformClick();
                     kb.btn_Write.PerformClick();
                     // K = (300 - 100) / 200 = 1, B = 100 - ad1
-                    Assert.Equal(1.0, laser.POUT_K);
-                    Assert.Equal(100 - ad1, laser.POUT_B);
+                    Assert.Equal(1.0, source.POUT_K);
+                    Assert.Equal(100 - ad1, source.POUT_B);
                     Assert.Equal("1", kb.label_K.Text);
                 }
                 finally { kb.Close(); }

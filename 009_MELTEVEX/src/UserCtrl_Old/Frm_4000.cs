@@ -19,6 +19,7 @@ namespace MELTEVEX.UserCtrl_Old
         ModuleSummary moduleSummary;
         Deciphering deciphering;
         string modSelected = "Mod1";
+        bool isKVPRead = false;
 
         public Frm_4000()
         {
@@ -66,8 +67,6 @@ namespace MELTEVEX.UserCtrl_Old
 
                 // 设置前必须先读：回光使能/阈值/延迟、QBH温度阈值/使能
                 Update_MainBoard();
-                // 解密前需读取密码表
-                FiberLaser.Read_KVP();
 
                 timer_updateInfor.Start();
             }
@@ -82,6 +81,20 @@ namespace MELTEVEX.UserCtrl_Old
             }
         }
         #endregion
+
+        /// <summary>
+        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
+        /// </summary>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser != null && !isKVPRead)
+            {
+                this.Cursor = Cursors.WaitCursor;
+                FiberLaser.Read_KVP();
+                isKVPRead = true;
+                this.Cursor = Cursors.Default;
+            }
+        }
 
         private void comboBox_ModSelected_SelectedIndexChanged(object sender, EventArgs e)
         {
