@@ -30,6 +30,7 @@ namespace FiberLaser.Tests
             new[] { 0xFE, 0xCE }, new[] { 0xFE, 0x69 }, new[] { 0xFE, 0x6A }, new[] { 0xFE, 0x6B }, new[] { 0xFE, 0xB7 },
             new[] { 0xFE, 0xF5 }, new[] { 0xFE, 0xAB }, new[] { 0xFE, 0xAA }, new[] { 0xFE, 0xBA }, new[] { 0xFE, 0xCF },
             new[] { 0xFE, 0xCA }, new[] { 0x67, 0x0D }, new[] { 0x67, 0x02 }, new[] { 0x67, 0x25 }, new[] { 0x67, 0x27 },
+            new[] { 0xFE, 0xC5 },
         };
         readonly byte[][] saved = new byte[Written.Length][];
         readonly Instr_FiberLaser_2500 source;
@@ -310,8 +311,10 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
-        public void ModuleSummaryShowsTheFourModules()
+        public void ModuleSummaryFillsTheModulesThatAreOn()
         {
+            // Module 2 switched off on the source (55 = off).
+            Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, new[] { 0xFE, 0xC5 }, new byte[] { 0x55, 0, 0, 0 });
             var f = Open();
             try
             {
@@ -319,12 +322,15 @@ namespace FiberLaser.Tests
                 var sum = Find<ModuleSummary>(f, "moduleSummary");
                 var i1 = Find<System.Windows.Forms.Label>(sum, "label_Mod1_I1_Pump");
                 var t6 = Find<System.Windows.Forms.Label>(sum, "label_Mod4_T6_Pump");
-                var ver = Find<System.Windows.Forms.Label>(sum, "label_Mod2_FWVerModCtrlBoard");
-                PumpUntil(() => i1.Text != "未查询" && t6.Text != "未查询");
+                var ver = Find<System.Windows.Forms.Label>(sum, "label_Mod3_FWVerModCtrlBoard");
+                var off = Find<System.Windows.Forms.Label>(sum, "label_Mod2_I1_Pump");
+                PumpUntil(() => i1.Text != "未查询" && t6.Text != "未查询" && ver.Text != "未查询", 10000);
                 Assert.True(i1.Enabled);
-                Assert.EndsWith("A", i1.Text);
+                Assert.Equal("8A", i1.Text);
                 Assert.EndsWith("℃", t6.Text);
-                Assert.NotEqual("未查询", ver.Text);
+                Assert.Equal("2.05", ver.Text);
+                Assert.False(off.Enabled);
+                Assert.Equal("未查询", off.Text);
             }
             finally { f.Close(); }
         }

@@ -20,6 +20,10 @@ namespace MELTEVEX.UserCtrl_Old
         Deciphering deciphering;
         string modSelected = "Mod1";
         bool isKVPRead = false;
+        /// <summary>
+        /// 模块信息每次只读一个模块
+        /// </summary>
+        int summaryMod = 0;
 
         public Frm_4000()
         {
@@ -186,31 +190,44 @@ namespace MELTEVEX.UserCtrl_Old
         }
 
         /// <summary>
-        /// 4 个模块 × 6 个泵。Get_ModSwitch 的回调让模块信息里开着的模块列可用、关着的变灰。
+        /// 4 个模块 × 6 个泵。Get_ModSwitch 的回调让模块信息里开着的模块列可用、关着的变灰；
+        /// 每次只读一个开着的模块，轮流读取。
         /// The value labels are private to ModuleSummary, so they are found by name.
         /// </summary>
         void Update_Summary()
         {
+            bool[] isOn = new bool[4];
             for (int mod = 1; mod <= 4; mod++)
+                isOn[mod - 1] = FiberLaser.Get_ModSwitch(Instr_FiberLaser_2500.AddressEnum.Mod1 + (mod - 1)) == Instr_FiberLaser_2500.ModSwitch.ON;
+            for (int i = 0; i < 4; i++)
             {
-                var addr = Instr_FiberLaser_2500.AddressEnum.Mod1 + (mod - 1);
-                FiberLaser.Get_ModSwitch(addr);
-                string m = "label_Mod" + mod + "_";
-                for (int pump = 1; pump <= 6; pump++)
+                summaryMod = summaryMod % 4 + 1;
+                if (isOn[summaryMod - 1])
                 {
-                    var pumpNum = (Instr_FiberLaser_2500.PumpEnum)pump;
-                    SetLabel(m + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
-                    SetLabel(m + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
+                    Read_Module(summaryMod);
+                    return;
                 }
-                var ver = FiberLaser.GetModFirmWareVersion(addr);
-                SetLabel(m + "FWVerModCtrlBoard", ver.ControlBoardVer);
-                SetLabel(m + "FwVerModDriBoard", ver.DriverBoardVer);
-                SetLabel(m + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
-                SetLabel(m + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
-                SetLabel(m + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
-                SetLabel(m + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
-                SetLabel(m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
             }
+        }
+
+        void Read_Module(int mod)
+        {
+            var addr = Instr_FiberLaser_2500.AddressEnum.Mod1 + (mod - 1);
+            string m = "label_Mod" + mod + "_";
+            for (int pump = 1; pump <= 6; pump++)
+            {
+                var pumpNum = (Instr_FiberLaser_2500.PumpEnum)pump;
+                SetLabel(m + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
+                SetLabel(m + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
+            }
+            var ver = FiberLaser.GetModFirmWareVersion(addr);
+            SetLabel(m + "FWVerModCtrlBoard", ver.ControlBoardVer);
+            SetLabel(m + "FwVerModDriBoard", ver.DriverBoardVer);
+            SetLabel(m + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
+            SetLabel(m + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
+            SetLabel(m + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
+            SetLabel(m + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
+            SetLabel(m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
         }
 
         void SetLabel(string name, string text)
