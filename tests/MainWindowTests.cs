@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Global_G2;
+using Xunit;
+
+namespace FiberLaser.Tests
+{
+    [Collection("Laser stand-in")]
+    public class MainWindowTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static bool PumpUntil(Func<bool> done, int ms)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done() && sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        static TeldeDor_G2 ConnectOn(string port)
+        {
+            var main = new TeldeDor_G2();
+            main.Show();
+            Field<ComboBox>(main, "comboBox1").Text = port;
+            Field<Button>(main, "ConnectBtn").PerformClick();
+            return main;
+        }
+
+        [Theory]
+        [InlineData("COM3", "Instr_500W.TeldedorFiberLaser500W")]
+        [InlineData("COM4", "MELTEVEX.TeldeDor800W")]
+        [InlineData("COM5", "MELTEVEX.TeldeDor1300W")]
+        [InlineData("COM6", "MELTEVEX.UserCtrl_Old.Frm_4000")]
+        [InlineData("COM7", "MELTEVEX.UserCtrl.Frm_6000")]
+        public void ConnectProbesTheSourceAndOpensItsModelsWindow(string port, string window)
+        {
+            var main = ConnectOn(port);
+            Form opened = null;
+            Assert.True(PumpUntil(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main)) != null, 15000));
+            Assert.Equal(window, opened.GetType().FullName);
+            Assert.False(main.Visible);
+            var flags = new[] { Instr_FiberLaser_G2.is_500, Instr_FiberLaser_G2.is_800, Instr_FiberLaser_G2.is_1300, Instr_FiberLaser_G2.is_2000_4000, Instr_FiberLaser_G2.is_6000_10000 };
+            Assert.Equal(1, flags.Count(f => f));
+            // Closing the model window ends the program: the main window closes with it.
+            opened.Close();
+            Assert.True(PumpUntil(() => main.IsDisposed, 5000));
+        }
+
+        [Fact]
+        public void ConnectOnAPortWithNoSourceShowsNoConnect()
+        {
+            var main = ConnectOn("COM8");
+            var status = Field<Label>(main, "lb_Status");
+            Assert.True(PumpUntil(() => status.BackColor == Color.Red, 5000));
+            Assert.Equal("No Connect", status.Text);
+            Assert.Single(Application.OpenForms);
+            main.Close();
+        }
+
+        [Fact]
+        public void PortListHoldsTheSourcesPorts()
+        {
+            var main = new TeldeDor_G2();
+            var ports = Field<ComboBox>(main, "comboBox1").Items.Cast<string>();
+            Assert.Equal(new[] { "COM3", "COM4", "COM5", "COM6", "COM7", "COM8" }, ports.OrderBy(p => p));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void HighPowerWindowIsRefusedWhileTheSdCardReaderRuns()
+        {
+            string exe = Path.Combine(Path.GetTempPath(), "TeldedorLaser SD Card-Reader");
+            File.Copy("/bin/sleep", exe, true);
+            var reader = Process.Start(exe, "30");
+            try
+            {
+                TeldeDor_G2 main = null;
+                bool boxShown = false;
+                // The refusal is told in a message box; a timer on this thread closes it.
+                using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    closer.Tick += (s, e) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && f.Modal);
+                        if (box == null) return;
+                        boxShown = true;
+                        box.Close();
+                    };
+                    closer.Start();
+                    main = ConnectOn("COM7");
+                    Assert.True(PumpUntil(() => boxShown, 10000));
+                }
+                Assert.Equal("No Connect", Field<Label>(main, "lb_Status").Text);
+                Assert.Same(main, Application.OpenForms.Cast<Form>().Single());
+                main.Close();
+            }
+            finally
+            {
+                reader.Kill();
+            }
+        }
+
+        [Fact]
+        public void LanguageRadioButtonsSwitchEveryText()
+        {
+            var main = new TeldeDor_G2();
+            main.Show();
+            var connect = Field<Button>(main, "ConnectBtn");
+            Field<RadioButton>(main, "radioChinese").PerformClick();
+            Assert.Equal("连接", connect.Text);
+            Assert.StartsWith("光纤激光器", main.Text);
+            Field<RadioButton>(main, "radioEnglish").PerformClick();
+            Assert.Equal("Connect", connect.Text);
+            Assert.StartsWith("Fiber Laser", main.Text);
+            main.Close();
+        }
+    }
+}
