@@ -66,6 +66,7 @@ namespace FiberLaser.Tests
             var status = Field<Label>(main, "lb_Status");
             Assert.True(PumpUntil(() => status.BackColor == Color.Red, 5000));
             Assert.Equal("No Connect", status.Text);
+            Assert.False(Instr_FiberLaser_G2.is_500 || Instr_FiberLaser_G2.is_800 || Instr_FiberLaser_G2.is_1300 || Instr_FiberLaser_G2.is_2000_4000 || Instr_FiberLaser_G2.is_6000_10000);
             Assert.Single(Application.OpenForms);
             main.Close();
         }
