@@ -86,9 +86,9 @@ namespace MELTEVEX
             if (Decode_CallBack != null) { Decode_CallBack(true); }
 
             // The current security type is saved so it can be restored after the code is written
-            // in Mold mode.
+            // in VALID_PASSWORD (unlock-code) mode.
             Instr_FiberLaser_1300.SecurityType SecurityType = FiberLaser.Securitytype;
-            FiberLaser.Securitytype = Instr_FiberLaser_1300.SecurityType.Mold;                          //解密只能在模式下解密
+            FiberLaser.Securitytype = Instr_FiberLaser_1300.SecurityType.VALID_PASSWORD;                          //解密只能在模式下解密
             System.Threading.Thread.Sleep(300);    //一次发送之间不能太短，否则数据会出错
             // The regex has already limited the text to digits. MaxLength 9 keeps it within int
             // range (at most 999,999,999).
@@ -102,7 +102,7 @@ namespace MELTEVEX
             // itself.
             string log_command = string.Format(setting + "." + TryToDecrypt + "：{0}", new string('*', textBox_DecryptionPassword.Text.Length));
             if (Action_CallBack != null) { Action_CallBack(DateTime.Now, log_command); }
-            logger.Save(MELTEVEX.Tool.LogMannager.LogType.Set, log_command);
+            logger.Save(MELTEVEX.Tool.LogMannager.LogType.Handle, log_command);
             textBox_DecryptionPassword.Text = ""; //清空解密密码信息
 
             // A second click while the worker runs still sends the code, but starts no new check.
@@ -286,7 +286,7 @@ namespace MELTEVEX
                 if (isMsg)
                 {
                     if (Action_CallBack != null) { Action_CallBack(DateTime.Now, msg); }
-                    logger.Save(MELTEVEX.Tool.LogMannager.LogType.Error, msg);
+                    logger.Save(MELTEVEX.Tool.LogMannager.LogType.Alarm, msg);
                     MessageBox.Show(msg);
                 }
                 if (isReset)
