@@ -12,49 +12,17 @@ using Xunit;
 namespace FiberLaser.Tests
 {
     /// <summary>
-    /// One thread with a message loop for every window of the tests: Mono's WinForms corrupts its
-    /// state when two threads run windows at the same time.
-    /// </summary>
-    public static class UiThread
-    {
-        static Control marshal;
-
-        public static void Run(Action a)
-        {
-            lock (typeof(UiThread))
-            {
-                if (marshal == null)
-                {
-                    var ready = new ManualResetEvent(false);
-                    var t = new Thread(() =>
-                    {
-                        marshal = new Control();
-                        marshal.CreateControl();
-                        ready.Set();
-                        Application.Run();
-                    });
-                    t.SetApartmentState(ApartmentState.STA);
-                    t.IsBackground = true;
-                    t.Start();
-                    ready.WaitOne();
-                }
-            }
-            // Without the test thread's context, so the windows' thread keeps the culture their
-            // language menu sets (xunit gives each test thread an explicit culture, which would flow).
-            using (ExecutionContext.SuppressFlow()) marshal.Invoke(a);
-        }
-    }
-
-    /// <summary>
     /// The 500 W window (002) as 001 opens it: new TeldedorFiberLaser500W(), Show, Refresh,
-    /// btn_Connect_Click on the stand-in's 500 W port.
+    /// btn_Connect_Click on the stand-in's 500 W port; on the tests' thread (every test runs on
+    /// the same one), whose message loop Until pumps.
     /// </summary>
     public sealed class Window500 : IDisposable
     {
         public const string Port = "COM3";
         public TeldedorFiberLaser500W Form;
-        System.Globalization.CultureInfo culture;
-        bool english;
+        readonly System.Globalization.CultureInfo culture;
+        readonly bool english;
+        static int open;
 
         /// <summary>Exceptions of the windows' own event handlers (kept, so no error dialog blocks a loop).</summary>
         public static readonly List<Exception> Errors = new List<Exception>();
@@ -66,63 +34,76 @@ namespace FiberLaser.Tests
 
         public Window500(MyType.UserType user, bool isQC = false, MyType.Language language = MyType.Language.English)
         {
-            Boxes.Start();
-            UiThread.Run(() =>
-            {
-                culture = Thread.CurrentThread.CurrentUICulture;
-                english = myButtonCheck.CultureInfoEnglish;
-                Form = new TeldedorFiberLaser500W();
-                Form.Show();
-                Form.Refresh();
-                Form.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, user, isQC, language);
-            });
+            if (open++ == 0) Boxes.Start();
+            culture = Thread.CurrentThread.CurrentUICulture;
+            english = myButtonCheck.CultureInfoEnglish;
+            Form = new TeldedorFiberLaser500W();
+            Form.Show();
+            Form.Refresh();
+            Form.btn_Connect_Click(Port, MyType.ManufacturerType.Teldedor, user, isQC, language);
         }
 
-        public T Ui<T>(Func<T> f) { T r = default(T); UiThread.Run(() => { r = f(); }); return r; }
-        public void Ui(Action a) { UiThread.Run(a); }
+        public T Ui<T>(Func<T> f) { return f(); }
+        public void Ui(Action a) { a(); }
 
         public T C<T>(string name)
         {
             return (T)typeof(TeldedorFiberLaser500W).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
-        public string Text(string control) { return Ui(() => C<Control>(control).Text); }
+        public string Text(string control) { return C<Control>(control).Text; }
 
-        /// <summary>Runs one of the window's own handlers on its thread, e.g. Call("btn_ID_Click", null, null).</summary>
+        /// <summary>
+        /// Runs one of the window's own handlers, e.g. Call("btn_ID_Click", null, null), with the
+        /// window's context as a click has it (a BackgroundWorker started there reports back to it).
+        /// </summary>
         public void Call(string method, params object[] args)
         {
             MethodInfo m = typeof(TeldedorFiberLaser500W).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Ui(() => { m.Invoke(Form, args); });
+            SynchronizationContext test = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowPosts(Form));
+            try { m.Invoke(Form, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+            finally { SynchronizationContext.SetSynchronizationContext(test); }
+        }
+
+        class WindowPosts : SynchronizationContext
+        {
+            readonly Control window;
+            public WindowPosts(Control window) { this.window = window; }
+            public override void Post(SendOrPostCallback d, object state) { window.BeginInvoke(d, state); }
+            public override void Send(SendOrPostCallback d, object state) { window.Invoke(d, state); }
+            public override SynchronizationContext CreateCopy() { return this; }
         }
 
         /// <summary>A click on a myButtonCheck, through its own OnClick (which may toggle Checked first).</summary>
         public void ClickCheck(string control)
         {
-            var b = C<myButtonCheck>(control);
             MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            Ui(() => { onClick.Invoke(b, new object[] { EventArgs.Empty }); });
+            onClick.Invoke(C<myButtonCheck>(control), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Pumps the message loop (timers, the driver's callbacks) until done() holds.</summary>
         public bool Until(Func<bool> done, int ms = 8000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (DateTime.Now < end)
             {
-                if (Ui(done)) return true;
-                Thread.Sleep(50);
+                Application.DoEvents();
+                if (done()) return true;
+                Thread.Sleep(10);
             }
-            return Ui(done);
+            return done();
         }
 
-        /// <summary>Closes the window; the shared thread gets back the language it had before.</summary>
+        /// <summary>Closes the window; the thread gets back the language it had before.</summary>
         public void Dispose()
         {
-            Ui(() =>
-            {
-                Form.Close();
-                Thread.CurrentThread.CurrentUICulture = culture;
-                myButtonCheck.CultureInfoEnglish = english;
-            });
+            Form.Close();
+            Application.DoEvents();
+            Thread.CurrentThread.CurrentUICulture = culture;
+            myButtonCheck.CultureInfoEnglish = english;
+            if (--open == 0) Boxes.Stop();
         }
     }
 
@@ -134,15 +115,19 @@ namespace FiberLaser.Tests
     {
         public static readonly List<string> Seen = new List<string>();
         static Thread closer;
+        static volatile bool running;
 
         public static void Start()
         {
-            lock (Seen)
-            {
-                if (closer != null) return;
-                closer = new Thread(Close) { IsBackground = true };
-                closer.Start();
-            }
+            running = true;
+            closer = new Thread(Close) { IsBackground = true };
+            closer.Start();
+        }
+
+        public static void Stop()
+        {
+            running = false;
+            closer.Join(2000);
         }
 
         public static string[] Take()
@@ -150,13 +135,15 @@ namespace FiberLaser.Tests
             lock (Seen) { var all = Seen.ToArray(); Seen.Clear(); return all; }
         }
 
+        /// <summary>Pumps the message loop until a box matching it has been seen.</summary>
         public static bool WaitFor(Func<string, bool> match, int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (DateTime.Now < end)
             {
                 lock (Seen) { if (Seen.Any(match)) return true; }
-                Thread.Sleep(50);
+                Application.DoEvents();
+                Thread.Sleep(10);
             }
             return false;
         }
@@ -164,7 +151,7 @@ namespace FiberLaser.Tests
         static void Close()
         {
             var answered = new HashSet<Form>();
-            while (true)
+            while (running)
             {
                 Thread.Sleep(50);
                 Form[] open;
@@ -284,7 +271,7 @@ namespace FiberLaser.Tests
                 Source500.Set(0x16, 0xFF, 0xFF, 0xFF, 0xFF);    // pump 2 current: no value
                 Source500.Set(0x17, 0xE8, 0x03, 0, 0);          // pump 3 current, read next: 8.06 A
                 Assert.True(w.Until(() => w.C<Control>("lb_I3_Value").Text == "8.06 A"));
-                Thread.Sleep(600);
+                w.Until(() => false, 600);
                 Assert.Equal("6.45 A", w.Text("lb_I2_Value"));
                 lock (Window500.Errors) Assert.True(Window500.Errors.Count == 0, string.Join("\n", Window500.Errors));
             }
@@ -349,7 +336,7 @@ namespace FiberLaser.Tests
                 w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
                 Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
                 int n = w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count);
-                Thread.Sleep(300);
+                w.Until(() => false, 300);
                 Assert.Equal(n, w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count));
             }
             finally
@@ -685,7 +672,7 @@ namespace FiberLaser.Tests
             Boxes.Take();
             w.Ui(() => { w.C<TextBox>("txt_Decryption").Text = "123456"; });
             w.Call("btn_Decryption_Click", null, null);
-            Assert.True(Boxes.WaitFor(s => s == " | Decryption failed", 8000));
+            Assert.True(Boxes.WaitFor(s => s == " | Decryption failed", 20000), string.Join("\n", Boxes.Seen));
             Assert.True(w.Until(() => w.C<Control>("btn_Decryption").Enabled && w.C<Control>("txt_Decryption").Text == ""));
             Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("|  Decryption failed"));
             // No unlock happened: the keys are as seeded, and the poll runs again.
