@@ -244,7 +244,8 @@ namespace FiberLaser.Tests
                 { "txt_Set_ID", "1" }, { "txt_Set_RedCur", "75" }, { "txt_Set_Over_Current", "2000" }, { "txt_Set_FullPower", "0" },
                 { "txt_Set_PR", "10" }, { "txt_Set_TenPercent", "50" }, { "textBox_PackageFlage_Mod", "Used" },
             };
-            w.Until(() => expected.All(e => w.C<Control>(e.Key).Text == e.Value) && w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date == new DateTime(2024, 3, 15));
+            w.Until(() => expected.All(e => w.C<Control>(e.Key).Text == e.Value) && w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date == new DateTime(2024, 3, 15)
+                && w.C<DateTimePicker>("dateTimePicker_FactoryTime").Value.Date == new DateTime(2023, 11, 20));
             foreach (var e in expected)
             {
                 Assert.Equal(e.Key + " " + e.Value, e.Key + " " + w.Text(e.Key));
@@ -620,6 +621,7 @@ namespace FiberLaser.Tests
                 Assert.Equal("Edit", w.Text(button));
             }
             finally { Source500.Set(cmd, seed); }
+            Assert.True(w.Until(() => p.Value.Date == new DateTime(seed[0] + 256 * seed[1], seed[2], seed[3])));
         }
 
         [Fact]
@@ -638,6 +640,8 @@ namespace FiberLaser.Tests
         public void DatePickerFollowsItsOwnRowOnly()
         {
             var machine = w.C<DateTimePicker>("dateTimePicker_MachineTime");
+            var factory = w.C<DateTimePicker>("dateTimePicker_FactoryTime");
+            Assert.True(w.Until(() => factory.Value.Date == new DateTime(2023, 11, 20)));
             try
             {
                 // While the factory-date row is being edited, the machine-date picker still follows the source.
@@ -650,6 +654,7 @@ namespace FiberLaser.Tests
                 Source500.Set(0x69, 0xE8, 0x07, 3, 15);
                 w.Call("btn_Set_Manufacture_Time_Click", null, null);
             }
+            // Applying the untouched row writes back what it showed.
             Assert.Equal("E7-07-0B-14", Hex(Source500.Get(0x6B)));
         }
 
