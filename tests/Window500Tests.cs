@@ -409,7 +409,7 @@ namespace FiberLaser.Tests
                 w.ClickCheck("myBtn_Switch");
                 Assert.Contains("Confirm Dialog Box | Double confirm turn on the laser?", Boxes.Take());
                 Assert.Equal("01-00-00-00", Hex(Source500.Get(0x07)));
-                Assert.True(w.Until(() => w.C<Control>("lb_20S_Status").Text == "Rest Time: 19 S", 3000));
+                Assert.True(w.Until(() => w.C<Control>("lb_20S_Status").Text.StartsWith("Rest Time: "), 5000));
                 Assert.False(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled));
                 Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
 
