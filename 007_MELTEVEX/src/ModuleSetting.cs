@@ -339,15 +339,20 @@ namespace MELTEVEX
         }
 
         /// <summary>
-        /// Marks the unit, waits 100 ms, then reads the flag back. A true result shows "已入库", false
-        /// shows "使用中", and any other value (for example null, if GetMark returns bool?) shows
-        /// "未出厂".
+        /// Marks the unit, waits 100 ms, then reads the flag back and shows it.
         /// </summary>
         private void button_PackageFlage_Click(object sender, EventArgs e)
         {
             var a = FiberLaser.Marking();
             Thread.Sleep(100);
-            a = FiberLaser.GetMark;
+            Update_PackageFlag(FiberLaser.GetMark);
+        }
+
+        /// <summary>
+        /// A true flag shows "已入库", false shows "使用中", and any other value (null) shows "未出厂".
+        /// </summary>
+        public void Update_PackageFlag(bool? a)
+        {
             string str = "";
             Color co;
             if (a == true)

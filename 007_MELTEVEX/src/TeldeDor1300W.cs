@@ -157,10 +157,7 @@ namespace MELTEVEX
             Fill(moduleSetting.dateTimePicker_MachineManufacture_Mod, () => FiberLaser.MachineManufactureTime);
             Fill(moduleSetting.dateTimePicker_MachineDate_Mod, () => FiberLaser.MachineDate);
             Fill(moduleSetting.dateTimePicker_MachineTime_Mod, () => FiberLaser.MachineTime);
-
-            bool? mark = FiberLaser.GetMark;
-            moduleSetting.textBox_PackageFlage_Mod.Text = mark == true ? "已入库" : mark == false ? "使用中" : "未出厂";
-            moduleSetting.textBox_PackageFlage_Mod.BackColor = mark == true ? Color.DarkOrange : mark == false ? Color.GreenYellow : Color.Red;
+            moduleSetting.Update_PackageFlag(FiberLaser.GetMark);
         }
 
         private void Fill(TextBox tb, Func<string> read)

@@ -258,18 +258,24 @@ namespace MELTEVEX.UserCtrl
         }
         #endregion
 
-        #region 辅助
-        private static void SetText(TextBox tb, string text)
+        #region 辅助（Frm_4000 同用）
+        /// <summary>
+        /// 正在编辑的框不刷新（编辑时 ReadOnly 为 false）
+        /// </summary>
+        internal static void SetText(TextBox tb, object value)
         {
-            if (tb.ReadOnly) tb.Text = text;
+            if (tb.ReadOnly) tb.Text = value.ToString();
         }
 
-        private static void SetDate(DateTimePicker picker, DateTime value)
+        internal static void SetDate(DateTimePicker picker, DateTime value)
         {
             if (!picker.Enabled && value >= picker.MinDate && value <= picker.MaxDate) picker.Value = value;
         }
 
-        private static void SetLabel(Control root, string name, string text)
+        /// <summary>
+        /// 控件的数值标签是私有的，按名称查找
+        /// </summary>
+        internal static void SetLabel(Control root, string name, string text)
         {
             Control[] found = root.Controls.Find(name, true);
             if (found.Length > 0) found[0].Text = text;

@@ -2,6 +2,7 @@ using MELTEVEX.Tool.LogMannager;
 using myButtonCheckTest;
 using System;
 using System.Windows.Forms;
+using static MELTEVEX.UserCtrl.Frm_6000;
 
 namespace MELTEVEX.UserCtrl_Old
 {
@@ -130,21 +131,6 @@ namespace MELTEVEX.UserCtrl_Old
                 timer_updateInfor.Start();
         }
 
-        /// <summary>
-        /// 正在编辑的框不刷新（编辑时 ReadOnly 为 false）
-        /// </summary>
-        void SetText(TextBox txt, object value)
-        {
-            if (txt.ReadOnly)
-                txt.Text = value.ToString();
-        }
-
-        void SetDate(DateTimePicker picker, DateTime value)
-        {
-            if (!picker.Enabled && value >= picker.MinDate && value <= picker.MaxDate)
-                picker.Value = value;
-        }
-
         void Update_MainBoard()
         {
             SetText(mainBoardSetting.textBox_RefVolt_PD1_MainBoard, FiberLaser.RefVolt_PD1_MainBoard_mV);
@@ -192,7 +178,6 @@ namespace MELTEVEX.UserCtrl_Old
         /// <summary>
         /// 4 个模块 × 6 个泵。Get_ModSwitch 的回调让模块信息里开着的模块列可用、关着的变灰；
         /// 每次只读一个开着的模块，轮流读取。
-        /// The value labels are private to ModuleSummary, so they are found by name.
         /// </summary>
         void Update_Summary()
         {
@@ -217,24 +202,17 @@ namespace MELTEVEX.UserCtrl_Old
             for (int pump = 1; pump <= 6; pump++)
             {
                 var pumpNum = (Instr_FiberLaser_2500.PumpEnum)pump;
-                SetLabel(m + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
-                SetLabel(m + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
+                SetLabel(moduleSummary, m + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
+                SetLabel(moduleSummary, m + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
             }
             var ver = FiberLaser.GetModFirmWareVersion(addr);
-            SetLabel(m + "FWVerModCtrlBoard", ver.ControlBoardVer);
-            SetLabel(m + "FwVerModDriBoard", ver.DriverBoardVer);
-            SetLabel(m + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
-            SetLabel(m + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
-            SetLabel(m + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
-            SetLabel(m + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
-            SetLabel(m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
-        }
-
-        void SetLabel(string name, string text)
-        {
-            Control[] found = moduleSummary.Controls.Find(name, true);
-            if (found.Length > 0)
-                found[0].Text = text;
+            SetLabel(moduleSummary, m + "FWVerModCtrlBoard", ver.ControlBoardVer);
+            SetLabel(moduleSummary, m + "FwVerModDriBoard", ver.DriverBoardVer);
+            SetLabel(moduleSummary, m + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
+            SetLabel(moduleSummary, m + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
+            SetLabel(moduleSummary, m + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
+            SetLabel(moduleSummary, m + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
+            SetLabel(moduleSummary, m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
         }
         #endregion
 
