@@ -150,6 +150,33 @@ namespace FiberLaser.Tests
             }
         }
 
+        /// <summary>
+        /// Cancel (inside its panel, so it can be clicked) after typing: the box is locked and
+        /// filled again with the source's value, nothing written.
+        /// </summary>
+        [Fact]
+        public void CancelRestoresTheSourceValue()
+        {
+            var f = Open();
+            try
+            {
+                var cancel = Find<Button>(f, "button_Cancel");
+                var box = Find<TextBox>(f, "textBox_RedLight_Mod");
+                Assert.True(cancel.Parent.ClientRectangle.Contains(cancel.Bounds), "cancel at " + cancel.Bounds);
+                Assert.True(Until(() => box.Text != ""));
+                string value = box.Text;
+                Find<Button>(f, "button_RedLight_Mod").PerformClick();
+                box.Text = value + "1";
+                cancel.PerformClick();
+                Assert.True(box.ReadOnly);
+                Assert.True(Until(() => box.Text == value), "read back " + box.Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
         [Theory]
         [InlineData("MachineDate", "2025-06-01 00:00:00")]
         [InlineData("MachineTime", "2000-01-01 13:45:30")]

@@ -101,19 +101,8 @@ namespace MELTEVEX
             moduleMonitor.Location = new Point(0, 0);
             moduleSetting = new ModuleSetting(FiberLaser, userType, logger);
             moduleSetting.Location = new Point(0, moduleMonitor.Height);
-            // The monitor is laid out for a 6x12 font inside a fixed 721x459 panel; a larger system
-            // font scales its children past the panel's edge (the curve check boxes), so they are
-            // scaled back to the designed pixels. The chart only had its place scaled, not its size.
-            SizeF dims = moduleMonitor.CurrentAutoScaleDimensions;
-            foreach (Control c in moduleMonitor.Controls[0].Controls)
-            {
-                Size size = c.Size;
-                c.Scale(new SizeF(6F / dims.Width, 12F / dims.Height));
-                if (c is ZedGraphControl)
-                {
-                    c.Size = size;
-                }
-            }
+            ScaleBack(moduleMonitor);
+            ScaleBack(moduleSetting);
             this.Controls.Add(moduleMonitor);
             this.Controls.Add(moduleSetting);
             moduleMonitor.ChangeLanguage();
@@ -122,6 +111,26 @@ namespace MELTEVEX
             FiberLaser.TestConnect();
             ReadSetting();
             timer1.Enabled = true;
+        }
+
+        /// <summary>
+        /// The monitor and the setting are laid out for a 6x12 font inside fixed panels (721x459,
+        /// 701x417); a larger system font scales their children past the panel's edge (the curve
+        /// check boxes, the cancel button), so they are scaled back to the designed pixels. The
+        /// chart only had its place scaled, not its size.
+        /// </summary>
+        private void ScaleBack(UserControl ctrl)
+        {
+            SizeF dims = ctrl.CurrentAutoScaleDimensions;
+            foreach (Control c in ctrl.Controls[0].Controls)
+            {
+                Size size = c.Size;
+                c.Scale(new SizeF(6F / dims.Width, 12F / dims.Height));
+                if (c is ZedGraphControl)
+                {
+                    c.Size = size;
+                }
+            }
         }
 
         private void InitCallBack()
