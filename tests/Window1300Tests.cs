@@ -42,12 +42,12 @@ namespace FiberLaser.Tests
             return true;
         }
 
-        static TeldeDor1300W Open(MyType.UserType user)
+        static TeldeDor1300W Open(MyType.UserType user, MyType.Language language = MyType.Language.Chinese)
         {
             var f = new TeldeDor1300W();
             f.Show();
             f.Refresh();
-            f.btn_Connect_Click("COM5", MyType.ManufacturerType.Teldedor, user, false, MyType.Language.Chinese);
+            f.btn_Connect_Click("COM5", MyType.ManufacturerType.Teldedor, user, false, language);
             return f;
         }
 
@@ -106,6 +106,22 @@ namespace FiberLaser.Tests
                 Assert.Equal(8, Curves(f));
             }
             finally { f.Close(); }
+        }
+
+        [Fact]
+        public void ChartTitleInEnglish()
+        {
+            var ui = Thread.CurrentThread.CurrentUICulture;
+            var f = Open(MyType.UserType.Supervisor, MyType.Language.English);
+            try
+            {
+                Assert.Equal("Pump temperature", Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.Title.Text);
+            }
+            finally
+            {
+                f.Close();
+                Thread.CurrentThread.CurrentUICulture = ui;
+            }
         }
 
         static void Apply(Control setting, string row, string text)

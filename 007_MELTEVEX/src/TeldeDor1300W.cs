@@ -55,6 +55,7 @@ namespace MELTEVEX
                 if (FiberLaser.Connected)
                 {
                     moduleMonitor = new ModuleMonitor(userType);
+                    moduleMonitor.PaneText(global.ResourceManager.GetString("PumpTemperature"), global.ResourceManager.GetString("Points"), global.ResourceManager.GetString("Temperature"));
                     moduleSetting = new ModuleSetting(FiberLaser, userType, logger);
                     deciphering = new Deciphering(FiberLaser, logger);
                     // The monitor is laid out for a 6x12 font inside a fixed 721x438 panel; a larger
