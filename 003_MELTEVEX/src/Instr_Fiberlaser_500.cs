@@ -1296,9 +1296,7 @@ namespace MELTEVEX
 
         public void Write_OverVoltageRef(int value)
         {
-            // The 800 W board keeps its over-voltage reference in register 0x27 (CMD_DA6 of the
-            // 2500 module board), which this table names CMD_ReturnRef; the range is the same
-            // 0..2000 mV, so it is written and read back (Read_ReturnRef) through that register.
+            // Register 0x27 (CMD_ReturnRef, return light reference) is inferred from the host's over-voltage row.
             Write_ReturnRef(value);
         }
 
