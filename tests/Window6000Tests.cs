@@ -193,6 +193,20 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
+        public void ReturnAlarmEnableKeepsTheThreshold()
+        {
+            // The enable goes out with the threshold as read (seeded 80, shown 1505).
+            byte before = Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, 0xAA, new byte[4])[0];
+            string shown = Find<TextBox>("textBox_RtnLight").Text;
+            Find<Button>("button_Return_Alarm_Enable").PerformClick();
+            Find<ComboBox>("comboBox_Return_Alarm_Enable").SelectedItem = "关";
+            Find<Button>("button_Return_Alarm_Enable").PerformClick();
+            Assert.Equal(before, Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, 0xAA, new byte[4])[0]);
+            NextPoll();
+            Assert.Equal(shown, Find<TextBox>("textBox_RtnLight").Text);
+        }
+
+        [Fact]
         public void KBCalibrationWritesKAndBFromTwoConfirmedReadings()
         {
             // As MainBoardSetting opens it after the confirmation.

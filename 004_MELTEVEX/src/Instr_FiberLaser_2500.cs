@@ -2690,9 +2690,9 @@ namespace MELTEVEX
                 thr = 0;
             }
             byte[] writeData = new byte[4] { 0, 0, 0, 0 };
-            // Example: 1505 gives 127.9, and the byte cast truncates to 127. A delay above 255 is
-            // cut down to its low byte.
-            writeData[0] = (byte)(thr * 255 / 3000d);
+            // Rounded to the nearest byte, so a value read back (128 reads as 1505, 127.9) is
+            // written as the same byte. A delay above 255 is cut down to its low byte.
+            writeData[0] = (byte)Math.Round(thr * 255 / 3000d);
             if (isEnable) { writeData[2] = 0x55; }
             writeData[3] = (byte)delay;
 
