@@ -243,6 +243,24 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
+        public void QBHTemperatureThresholdAbove100IsShown()
+        {
+            var f = Open();
+            try
+            {
+                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
+                var qbht = Find<Button>(mb, "btn_QBHT_Thr");
+                qbht.PerformClick();
+                mb.numerUpDown_QBHT_Thr.Value = 110;
+                qbht.PerformClick();
+                mb.numerUpDown_QBHT_Thr.Value = 0;
+                WaitPoll(mb.textBox_POUT_B);
+                Assert.Equal(110, mb.numerUpDown_QBHT_Thr.Value);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
         public void KBCalibrationWritesKAndBFromTwoPoints()
         {
             var f = Open();

@@ -663,11 +663,11 @@ namespace MELTEVEX
                 else
                 {
 
-                    // Clamped to 0-100 before assignment because NumericUpDown.Value throws
-                    // outside Minimum 0 and Maximum 120; e.g. 130 shows as 100.
-                    if (value > 100)
+                    // Clamped to 0-120 before assignment because NumericUpDown.Value throws
+                    // outside Minimum 0 and Maximum 120; e.g. 130 shows as 120.
+                    if (value > 120)
                     {
-                        value = 100;
+                        value = 120;
                     }
                     else if (value < 0)
                     {

@@ -526,12 +526,12 @@ namespace MELTEVEX.UserCtrl_Old
                 }
                 else
                 {
-                    // The value is clamped to 0–100 before it is assigned, so a device value
+                    // The value is clamped to 0–120 before it is assigned, so a device value
                     // outside the range can't throw from the NumericUpDown setter, whose Maximum
                     // is 120 and Minimum is 0.
-                    if (value.Value > 100)
+                    if (value.Value > 120)
                     {
-                        value = 100;
+                        value = 120;
                     }
                     else if (value.Value < 0)
                     {
