@@ -106,7 +106,8 @@ namespace MELTEVEX.UserCtrl
         #region 定时读取
         private void timer_Update_Tick(object sender, EventArgs e)
         {
-            if (FiberLaser == null) return;
+            // K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器
+            if (FiberLaser == null || mainBoardSetting.isCheckKB) return;
             // 读取期间停表，避免慢速读取时事件堆积
             timer_Update.Stop();
             try

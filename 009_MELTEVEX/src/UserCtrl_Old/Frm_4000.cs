@@ -113,7 +113,8 @@ namespace MELTEVEX.UserCtrl_Old
         #region 定时刷新
         private void timer_updateInfor_Tick(object sender, EventArgs e)
         {
-            if (FiberLaser == null) return;
+            // K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器
+            if (FiberLaser == null || mainBoardSetting.isCheckKB) return;
             timer_updateInfor.Stop();
             try
             {
