@@ -218,11 +218,11 @@ namespace MELTEVEX.UserCtrl_Old
         #endregion
 
         /// <summary>
-        /// 解密成功需重启激光器：关闭窗口回到主程序重新连接
+        /// 解密成功（需重启激光器）：重读密码表，窗口保持打开
         /// </summary>
         private void deciphering_Log_CallBack()
         {
-            this.Close();
+            FiberLaser.Read_KVP();
         }
 
         private void Frm_4000_FormClosing(object sender, FormClosingEventArgs e)
