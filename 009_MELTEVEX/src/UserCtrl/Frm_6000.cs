@@ -70,7 +70,8 @@ namespace MELTEVEX.UserCtrl
                 moduleMonitor.ModSelected = "Mod1";
                 deciphering = new Deciphering(FiberLaser, logger);
                 deciphering.ResManager = global.ResourceManager;
-                deciphering.Log_CallBack += deciphering_Log_CallBack;
+                // 解密成功（需重启激光器）：重读密码表，窗口保持打开
+                deciphering.Log_CallBack += () => FiberLaser.Read_KVP();
                 tab_MainBoard.Controls.Add(mainBoardSetting);
                 tab_Summary.Controls.Add(moduleSummary);
                 tab_Monitor.Controls.Add(moduleMonitor);
@@ -106,11 +107,7 @@ namespace MELTEVEX.UserCtrl
         #region 定时读取
         private void timer_Update_Tick(object sender, EventArgs e)
         {
-            // K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器
-            if (FiberLaser == null || mainBoardSetting.isCheckKB) return;
-            // 读取期间停表，避免慢速读取时事件堆积
-            timer_Update.Stop();
-            try
+            Poll(timer_Update, () => FiberLaser != null, mainBoardSetting.isCheckKB, delegate
             {
                 if (tabControl1.SelectedTab == tab_MainBoard)
                 {
@@ -125,11 +122,7 @@ namespace MELTEVEX.UserCtrl
                 {
                     Read_Monitor();
                 }
-            }
-            catch (Exception)
-            {
-            }
-            if (FiberLaser != null) timer_Update.Start();
+            });
         }
 
         /// <summary>
@@ -282,6 +275,38 @@ namespace MELTEVEX.UserCtrl
             if (found.Length > 0) found[0].Text = text;
         }
 
+        /// <summary>
+        /// 定时读取：K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器；
+        /// 读取期间停表，避免慢速读取时事件堆积
+        /// </summary>
+        internal static void Poll(System.Windows.Forms.Timer timer, Func<bool> isConnected, bool isCheckKB, Action read)
+        {
+            if (!isConnected() || isCheckKB) return;
+            timer.Stop();
+            try
+            {
+                read();
+            }
+            catch (Exception)
+            {
+            }
+            if (isConnected()) timer.Start();
+        }
+
+        /// <summary>
+        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
+        /// </summary>
+        internal static void Read_KVP_First(Form form, bool isDecipheringShown, Instr_FiberLaser_2500 laser, ref bool isKVPRead)
+        {
+            if (isDecipheringShown && laser != null && !isKVPRead)
+            {
+                form.Cursor = Cursors.WaitCursor;
+                laser.Read_KVP();
+                isKVPRead = true;
+                form.Cursor = Cursors.Default;
+            }
+        }
+
         private static void AddPoint(PointPairList list, double x, double y)
         {
             list.Add(x, y);
@@ -290,18 +315,9 @@ namespace MELTEVEX.UserCtrl
         #endregion
 
         #region 事件
-        /// <summary>
-        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
-        /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser != null && !isKVPRead)
-            {
-                this.Cursor = Cursors.WaitCursor;
-                FiberLaser.Read_KVP();
-                isKVPRead = true;
-                this.Cursor = Cursors.Default;
-            }
+            Read_KVP_First(this, tabControl1.SelectedTab == tab_Deciphering, FiberLaser, ref isKVPRead);
         }
 
         private void comboBox_Mod_SelectedIndexChanged(object sender, EventArgs e)
@@ -310,14 +326,6 @@ namespace MELTEVEX.UserCtrl
             {
                 moduleMonitor.ModSelected = comboBox_Mod.SelectedItem.ToString();
             }
-        }
-
-        /// <summary>
-        /// 解密成功（需重启激光器）：重读密码表，窗口保持打开
-        /// </summary>
-        private void deciphering_Log_CallBack()
-        {
-            FiberLaser.Read_KVP();
         }
 
         private void Frm_6000_FormClosed(object sender, FormClosedEventArgs e)

@@ -64,7 +64,8 @@ namespace MELTEVEX.UserCtrl_Old
                 tab_Summary.Controls.Add(moduleSummary);
                 deciphering = new Deciphering(FiberLaser, logger) { Name = "deciphering" };
                 deciphering.ResManager = global.ResourceManager;
-                deciphering.Log_CallBack += deciphering_Log_CallBack;
+                // 解密成功（需重启激光器）：重读密码表，窗口保持打开
+                deciphering.Log_CallBack += () => FiberLaser.Read_KVP();
                 tab_Deciphering.Controls.Add(deciphering);
                 comboBox_ModSelected.SelectedIndex = 0;
 
@@ -87,18 +88,9 @@ namespace MELTEVEX.UserCtrl_Old
         }
         #endregion
 
-        /// <summary>
-        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
-        /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser != null && !isKVPRead)
-            {
-                this.Cursor = Cursors.WaitCursor;
-                FiberLaser.Read_KVP();
-                isKVPRead = true;
-                this.Cursor = Cursors.Default;
-            }
+            Read_KVP_First(this, tabControl1.SelectedTab == tab_Deciphering, FiberLaser, ref isKVPRead);
         }
 
         private void comboBox_ModSelected_SelectedIndexChanged(object sender, EventArgs e)
@@ -113,10 +105,7 @@ namespace MELTEVEX.UserCtrl_Old
         #region 定时刷新
         private void timer_updateInfor_Tick(object sender, EventArgs e)
         {
-            // K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器
-            if (FiberLaser == null || mainBoardSetting.isCheckKB) return;
-            timer_updateInfor.Stop();
-            try
+            Poll(timer_updateInfor, () => FiberLaser != null, mainBoardSetting.isCheckKB, delegate
             {
                 if (tabControl1.SelectedTab == tab_MainBoard)
                     Update_MainBoard();
@@ -124,12 +113,7 @@ namespace MELTEVEX.UserCtrl_Old
                     Update_Module();
                 else if (tabControl1.SelectedTab == tab_Summary)
                     Update_Summary();
-            }
-            catch (Exception)
-            {
-            }
-            if (FiberLaser != null)
-                timer_updateInfor.Start();
+            });
         }
 
         void Update_MainBoard()
@@ -216,14 +200,6 @@ namespace MELTEVEX.UserCtrl_Old
             SetLabel(moduleSummary, m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
         }
         #endregion
-
-        /// <summary>
-        /// 解密成功（需重启激光器）：重读密码表，窗口保持打开
-        /// </summary>
-        private void deciphering_Log_CallBack()
-        {
-            FiberLaser.Read_KVP();
-        }
 
         private void Frm_4000_FormClosing(object sender, FormClosingEventArgs e)
         {
