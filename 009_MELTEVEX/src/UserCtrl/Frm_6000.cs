@@ -70,7 +70,8 @@ namespace MELTEVEX.UserCtrl
                 moduleMonitor.ModSelected = "Mod1";
                 deciphering = new Deciphering(FiberLaser, logger);
                 deciphering.ResManager = global.ResourceManager;
-                deciphering.Log_CallBack += deciphering_Log_CallBack;
+                // 解密成功（需重启激光器）：重读密码表，窗口保持打开
+                deciphering.Log_CallBack += () => FiberLaser.Read_KVP();
                 tab_MainBoard.Controls.Add(mainBoardSetting);
                 tab_Summary.Controls.Add(moduleSummary);
                 tab_Monitor.Controls.Add(moduleMonitor);
@@ -106,10 +107,7 @@ namespace MELTEVEX.UserCtrl
         #region 定时读取
         private void timer_Update_Tick(object sender, EventArgs e)
         {
-            if (FiberLaser == null) return;
-            // 读取期间停表，避免慢速读取时事件堆积
-            timer_Update.Stop();
-            try
+            Poll(timer_Update, () => FiberLaser != null, mainBoardSetting.isCheckKB, delegate
             {
                 if (tabControl1.SelectedTab == tab_MainBoard)
                 {
@@ -124,11 +122,7 @@ namespace MELTEVEX.UserCtrl
                 {
                     Read_Monitor();
                 }
-            }
-            catch (Exception)
-            {
-            }
-            if (FiberLaser != null) timer_Update.Start();
+            });
         }
 
         /// <summary>
@@ -281,6 +275,38 @@ namespace MELTEVEX.UserCtrl
             if (found.Length > 0) found[0].Text = text;
         }
 
+        /// <summary>
+        /// 定时读取：K/B 校准窗口打开期间（isCheckKB）不读，由校准窗口读激光器；
+        /// 读取期间停表，避免慢速读取时事件堆积
+        /// </summary>
+        internal static void Poll(System.Windows.Forms.Timer timer, Func<bool> isConnected, bool isCheckKB, Action read)
+        {
+            if (!isConnected() || isCheckKB) return;
+            timer.Stop();
+            try
+            {
+                read();
+            }
+            catch (Exception)
+            {
+            }
+            if (isConnected()) timer.Start();
+        }
+
+        /// <summary>
+        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
+        /// </summary>
+        internal static void Read_KVP_First(Form form, bool isDecipheringShown, Instr_FiberLaser_2500 laser, ref bool isKVPRead)
+        {
+            if (isDecipheringShown && laser != null && !isKVPRead)
+            {
+                form.Cursor = Cursors.WaitCursor;
+                laser.Read_KVP();
+                isKVPRead = true;
+                form.Cursor = Cursors.Default;
+            }
+        }
+
         private static void AddPoint(PointPairList list, double x, double y)
         {
             list.Add(x, y);
@@ -289,18 +315,9 @@ namespace MELTEVEX.UserCtrl
         #endregion
 
         #region 事件
-        /// <summary>
-        /// 解密前需读取密码表（耗时数秒），第一次打开解密页时读取
-        /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabControl1.SelectedTab == tab_Deciphering && FiberLaser != null && !isKVPRead)
-            {
-                this.Cursor = Cursors.WaitCursor;
-                FiberLaser.Read_KVP();
-                isKVPRead = true;
-                this.Cursor = Cursors.Default;
-            }
+            Read_KVP_First(this, tabControl1.SelectedTab == tab_Deciphering, FiberLaser, ref isKVPRead);
         }
 
         private void comboBox_Mod_SelectedIndexChanged(object sender, EventArgs e)
@@ -311,14 +328,6 @@ namespace MELTEVEX.UserCtrl
             }
         }
 
-        /// <summary>
-        /// 解密成功需重启激光器：关闭窗口回到主程序重新连接
-        /// </summary>
-        private void deciphering_Log_CallBack()
-        {
-            this.Close();
-        }
-
         private void Frm_6000_FormClosed(object sender, FormClosedEventArgs e)
         {
             timer_Update.Stop();
@@ -327,57 +336,6 @@ namespace MELTEVEX.UserCtrl
                 FiberLaser.Close();
                 FiberLaser = null;
             }
-        }
-        #endregion
-
-        #region 界面
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Timer timer_Update;
-        private TabControl tabControl1;
-        private TabPage tab_MainBoard;
-        private TabPage tab_Summary;
-        private TabPage tab_Monitor;
-        private TabPage tab_Deciphering;
-        private ComboBox comboBox_Mod;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            components = new System.ComponentModel.Container();
-            timer_Update = new System.Windows.Forms.Timer(components);
-            timer_Update.Interval = 1000;
-            timer_Update.Tick += new EventHandler(timer_Update_Tick);
-
-            tabControl1 = new TabControl();
-            tab_MainBoard = new TabPage("主板设置");
-            tab_Summary = new TabPage("模块汇总");
-            tab_Monitor = new TabPage("模块监控");
-            tab_Deciphering = new TabPage("解密");
-            tabControl1.Dock = DockStyle.Fill;
-            tabControl1.TabPages.AddRange(new TabPage[] { tab_MainBoard, tab_Summary, tab_Monitor, tab_Deciphering });
-            tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
-
-            comboBox_Mod = new ComboBox();
-            comboBox_Mod.Name = "comboBox_Mod";
-            comboBox_Mod.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox_Mod.Items.AddRange(new object[] { "Mod1", "Mod2", "Mod3", "Mod4", "Mod5", "Mod6", "Mod7" });
-            comboBox_Mod.Location = new System.Drawing.Point(690, 4);
-            comboBox_Mod.Width = 80;
-            comboBox_Mod.SelectedIndexChanged += new EventHandler(comboBox_Mod_SelectedIndexChanged);
-
-            this.Controls.Add(tabControl1);
-            this.ClientSize = new System.Drawing.Size(800, 460);
-            this.Text = "G3 6000-10000W";
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.FormClosed += new FormClosedEventHandler(Frm_6000_FormClosed);
         }
         #endregion
     }
