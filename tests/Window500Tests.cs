@@ -729,6 +729,27 @@ namespace FiberLaser.Tests
                 Boxes.Take();
             }
         }
+
+        [Fact]
+        public void ReadingGoesOnWhileTheReminderIsOpen()
+        {
+            Boxes.Stop();
+            try
+            {
+                Source500.Seed(0xB8, 10, 0, 0, 0);
+                Assert.True(w.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 40000));
+                Source500.Set(0x15, 0xE8, 0x03, 0, 0);      // pump 1 current: 8.06 A
+                Assert.True(w.Until(() => w.C<Control>("lb_I1_Value").Text == "8.06 A", 2000));
+            }
+            finally
+            {
+                Source500.Seed(0xB8, 0x78, 0, 0, 0);
+                Source500.Set(0x15, 0x2A, 0x03, 0, 0);
+                Boxes.Start();
+                Boxes.WaitFor(s => s.StartsWith("Is about to expire"), 2000);
+                Boxes.Take();
+            }
+        }
     }
 
     [CollectionDefinition("Window500Roles", DisableParallelization = true)]

@@ -313,8 +313,9 @@ namespace Instr_500W
 
         /// <summary>
         /// Runs on the driver's callback thread and is not marshalled through Invoke, unlike the
-        /// other handlers. The MessageBox therefore blocks that thread until the operator closes
-        /// it, and it reads item_Chinese.Checked off the UI thread.
+        /// other handlers. The port raises no further DataReceived until that thread returns, so
+        /// the MessageBox is shown on a thread-pool thread of its own, and it reads
+        /// item_Chinese.Checked off the UI thread.
         /// </summary>
         private void FiberLaser_CallBack_RemainingDays(Object obj)
         {
@@ -362,20 +363,23 @@ namespace Instr_500W
                     {
                         if (Compare_CPM_Time())
                         {
-                            // This is cleared before MessageBox.Show, which blocks. Callbacks that
+                            // This is cleared before the box is shown. Callbacks that
                             // arrive while the box is open therefore fall into the else branch and
                             // cannot open a second box.
                             this.firstTip = false;
-                            if (this.item_Chinese.Checked)
+                            System.Threading.ThreadPool.QueueUserWorkItem(state =>
                             {
-                                MessageBox.Show("加密时间还剩 " + Result + " 天,请联系厂商或供应商!", "即将到期", MessageBoxButtons.OK,
-                                MessageBoxIcon.Warning);
-                            }
-                            else
-                            {
-                                MessageBox.Show("The encryption time remaining " + Result + " Days,Please contact the manufacturer or supplier!"
-                                    , "Is about to expire", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            }
+                                if (this.item_Chinese.Checked)
+                                {
+                                    MessageBox.Show("加密时间还剩 " + Result + " 天,请联系厂商或供应商!", "即将到期", MessageBoxButtons.OK,
+                                    MessageBoxIcon.Warning);
+                                }
+                                else
+                                {
+                                    MessageBox.Show("The encryption time remaining " + Result + " Days,Please contact the manufacturer or supplier!"
+                                        , "Is about to expire", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                }
+                            });
                         }
                     }
                     else
