@@ -327,12 +327,17 @@ namespace FiberLaser.Tests
             Assert.True(w.Ui(() => graph.GraphPane.CurveList["I1"].Points[graph.GraphPane.CurveList["I1"].Points.Count - 1].Y == 6.53));
 
             var track = w.C<TrackBar>("trackBar1");
+            Func<double> lastI1 = () => { var p = graph.GraphPane.CurveList["I1"].Points; return p[p.Count - 1].X; };
+            double before = lastI1();
             try
             {
                 w.Ui(() => { track.Value = 5; });
                 w.Call("trackBar1_Scroll", track, EventArgs.Empty);
                 Assert.Equal("300 Sec", w.Text("lb_ZED_trackvalue"));
                 Assert.Equal(300d, w.Ui(() => graph.GraphPane.XAxis.Scale.Max - graph.GraphPane.XAxis.Scale.Min));
+                // The six curves stay six and time goes on from where it was.
+                Assert.Equal(6, graph.GraphPane.CurveList.Count);
+                Assert.True(w.Until(() => lastI1() > before + 0.2, 1000));
 
                 w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
                 Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));

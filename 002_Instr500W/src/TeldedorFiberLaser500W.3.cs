@@ -884,8 +884,8 @@ namespace Instr_500W
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
             // Trackbar units are minutes, and the window is stored in seconds, so a value of 3
-            // gives 180. The chart is rebuilt, and whether existing points survive depends on
-            // initZEDGraph_Chart.
+            // gives 180. initZEDGraph_Chart sets the axis range again and keeps the curves and
+            // their points.
             zedgraphXAxisLength = ((TrackBar)sender).Value * 60;
             lb_ZED_trackvalue.Text = this.zedgraphXAxisLength.ToString() + " " + myResource.GetString("Sec");
             var logMsg = string.Format(myResource.GetString("X Axis Range Adjust") + "：{0}", lb_ZED_trackvalue.Text); ;

@@ -330,10 +330,10 @@ namespace Instr_500W
             zedGraphControl1.GraphPane.YAxis.MajorGrid.IsVisible = true;
             zedGraphControl1.GraphPane.YAxis.MinorGrid.IsVisible = true;
 
-            // List Capacity is the backing store size, not the number of curves, so this check is
-            // not the same as counting the curves already added.
-            if (zedGraphControl1.GraphPane.CurveList.Capacity > 8)
-                return;  // 曲线容量大于8  不再添加
+            // The six curves are added on the first call only; later calls (the track bar) keep
+            // them, their points and the time base.
+            if (zedGraphControl1.GraphPane.CurveList.Count > 0)
+                return;  // 已有曲线  不再添加
 
             // The three currents go on the right-hand Y2 axis (0 to 13 A) and the three
             // temperatures stay on the left Y axis (0 to 100). Two curves share an axis only when
