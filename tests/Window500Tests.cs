@@ -773,6 +773,9 @@ namespace FiberLaser.Tests
                 Assert.True(w.Until(() => w.C<Control>("gb_PassWordInfor").Visible));
                 // Manufacturer keys as seeded (1, 3, 6, 12 months), passwords unset.
                 Assert.True(w.Until(() => w.C<Control>("label101").Text == "1" && w.C<Control>("label104").Text == "12" && w.C<Control>("label201").Text == "0"));
+                // Each column header stands over its own column: Item, LimitTime(Months), PassWord.
+                Assert.Equal(new[] { "Item", "LimitTime(Months)", "PassWord" }, new[] { "label23", "label101", "label201" }.Select(
+                    below => w.C<TableLayoutPanel>("tableLayoutPanel6").Controls.Cast<Control>().Single(c => c.Top < 10 && c.Left == w.C<Control>(below).Left).Text));
                 Assert.Equal("Fiber Laser APP Manufacturers Edition", w.Ui(() => w.Form.Text.Split(':')[0]));
             }
         }
