@@ -327,12 +327,17 @@ namespace FiberLaser.Tests
             Assert.True(w.Ui(() => graph.GraphPane.CurveList["I1"].Points[graph.GraphPane.CurveList["I1"].Points.Count - 1].Y == 6.53));
 
             var track = w.C<TrackBar>("trackBar1");
+            Func<double> lastI1 = () => { var p = graph.GraphPane.CurveList["I1"].Points; return p[p.Count - 1].X; };
+            double before = lastI1();
             try
             {
                 w.Ui(() => { track.Value = 5; });
                 w.Call("trackBar1_Scroll", track, EventArgs.Empty);
                 Assert.Equal("300 Sec", w.Text("lb_ZED_trackvalue"));
                 Assert.Equal(300d, w.Ui(() => graph.GraphPane.XAxis.Scale.Max - graph.GraphPane.XAxis.Scale.Min));
+                // The six curves stay six and time goes on from where it was.
+                Assert.Equal(6, graph.GraphPane.CurveList.Count);
+                Assert.True(w.Until(() => lastI1() > before + 0.2, 1000));
 
                 w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
                 Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
@@ -729,6 +734,27 @@ namespace FiberLaser.Tests
                 Boxes.Take();
             }
         }
+
+        [Fact]
+        public void ReadingGoesOnWhileTheReminderIsOpen()
+        {
+            Boxes.Stop();
+            try
+            {
+                Source500.Seed(0xB8, 10, 0, 0, 0);
+                Assert.True(w.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 40000));
+                Source500.Set(0x15, 0xE8, 0x03, 0, 0);      // pump 1 current: 8.06 A
+                Assert.True(w.Until(() => w.C<Control>("lb_I1_Value").Text == "8.06 A", 2000));
+            }
+            finally
+            {
+                Source500.Seed(0xB8, 0x78, 0, 0, 0);
+                Source500.Set(0x15, 0x2A, 0x03, 0, 0);
+                Boxes.Start();
+                Boxes.WaitFor(s => s.StartsWith("Is about to expire"), 2000);
+                Boxes.Take();
+            }
+        }
     }
 
     [CollectionDefinition("Window500Roles", DisableParallelization = true)]
@@ -747,6 +773,9 @@ namespace FiberLaser.Tests
                 Assert.True(w.Until(() => w.C<Control>("gb_PassWordInfor").Visible));
                 // Manufacturer keys as seeded (1, 3, 6, 12 months), passwords unset.
                 Assert.True(w.Until(() => w.C<Control>("label101").Text == "1" && w.C<Control>("label104").Text == "12" && w.C<Control>("label201").Text == "0"));
+                // Each column header stands over its own column: Item, LimitTime(Months), PassWord.
+                Assert.Equal(new[] { "Item", "LimitTime(Months)", "PassWord" }, new[] { "label23", "label101", "label201" }.Select(
+                    below => w.C<TableLayoutPanel>("tableLayoutPanel6").Controls.Cast<Control>().Single(c => c.Top < 10 && c.Left == w.C<Control>(below).Left).Text));
                 Assert.Equal("Fiber Laser APP Manufacturers Edition", w.Ui(() => w.Form.Text.Split(':')[0]));
             }
         }
