@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Global_G2;
 using Xunit;
@@ -17,17 +16,6 @@ namespace FiberLaser.Tests
         static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static bool PumpUntil(Func<bool> done, int ms)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return done();
         }
 
         static TeldeDor_G2 ConnectOn(string port)
@@ -49,14 +37,14 @@ namespace FiberLaser.Tests
         {
             var main = ConnectOn(port);
             Form opened = null;
-            Assert.True(PumpUntil(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main)) != null, 15000));
+            Assert.True(Ui.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main)) != null, 15000));
             Assert.Equal(window, opened.GetType().FullName);
             Assert.False(main.Visible);
             var flags = new[] { Instr_FiberLaser_G2.is_500, Instr_FiberLaser_G2.is_800, Instr_FiberLaser_G2.is_1300, Instr_FiberLaser_G2.is_2000_4000, Instr_FiberLaser_G2.is_6000_10000 };
             Assert.Equal(1, flags.Count(f => f));
             // Closing the model window ends the program: the main window closes with it.
             opened.Close();
-            Assert.True(PumpUntil(() => main.IsDisposed, 5000));
+            Assert.True(Ui.Until(() => main.IsDisposed, 5000));
         }
 
         [Fact]
@@ -64,7 +52,7 @@ namespace FiberLaser.Tests
         {
             var main = ConnectOn("COM8");
             var status = Field<Label>(main, "lb_Status");
-            Assert.True(PumpUntil(() => status.BackColor == Color.Red, 5000));
+            Assert.True(Ui.Until(() => status.BackColor == Color.Red, 5000));
             Assert.Equal("No Connect", status.Text);
             Assert.False(Instr_FiberLaser_G2.is_500 || Instr_FiberLaser_G2.is_800 || Instr_FiberLaser_G2.is_1300 || Instr_FiberLaser_G2.is_2000_4000 || Instr_FiberLaser_G2.is_6000_10000);
             Assert.Single(Application.OpenForms);
@@ -102,7 +90,7 @@ namespace FiberLaser.Tests
                     };
                     closer.Start();
                     main = ConnectOn("COM7");
-                    Assert.True(PumpUntil(() => boxShown, 10000));
+                    Assert.True(Ui.Until(() => boxShown, 10000));
                 }
                 Assert.Equal("No Connect", Field<Label>(main, "lb_Status").Text);
                 Assert.Same(main, Application.OpenForms.Cast<Form>().Single());

@@ -15,17 +15,6 @@ namespace FiberLaser.Tests
     [Collection("Laser stand-in")]
     public class StandInTests
     {
-        static bool WaitFor(Func<bool> done, int ms = 3000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > end) return false;
-                Thread.Sleep(10);
-            }
-            return true;
-        }
-
         [Fact]
         public void Laser500ReadsRaiseCallBacksWithTheSeededValues()
         {
@@ -37,7 +26,7 @@ namespace FiberLaser.Tests
             laser.Read_Version();
             laser.Read_Temperature(Instr_Fiberlaser_500.TemperatureEnum.pump_1);
             laser.Read_SN();
-            Assert.True(WaitFor(() => version != null && t1 != null && sn != null));
+            Assert.True(Ui.Until(() => version != null && t1 != null && sn != null));
             Assert.Equal("2.05", version);
             Assert.Equal(25d, (double?)t1);
             Assert.Equal("FL0500240315", sn);
@@ -55,7 +44,7 @@ namespace FiberLaser.Tests
                 object power = null;
                 reader.CallBack_PowerPecent_Inner += v => power = v;
                 reader.Read_Power_Inner();
-                Assert.True(WaitFor(() => power != null));
+                Assert.True(Ui.Until(() => power != null));
                 Assert.Equal(80, power);
                 reader.Close();
             }
@@ -71,7 +60,7 @@ namespace FiberLaser.Tests
         {
             var laser = new Instr_Fiberlaser_500("COM3");
             laser.TestConnect();
-            Assert.True(WaitFor(() => laser.Connected));
+            Assert.True(Ui.Until(() => laser.Connected));
             // Forward/return light readings are not on the 500 W board: no reply.
             DateTime end = DateTime.Now.AddMilliseconds(1300);
             while (DateTime.Now < end)
@@ -81,7 +70,7 @@ namespace FiberLaser.Tests
             }
             Assert.False(laser.Connected);
             laser.TestConnect();
-            Assert.True(WaitFor(() => laser.Connected));
+            Assert.True(Ui.Until(() => laser.Connected));
             laser.Close();
         }
         [Theory]

@@ -17,31 +17,6 @@ namespace FiberLaser.Tests
     [Collection("Laser stand-in")]
     public class Window1300Tests
     {
-        /// <summary>
-        /// Mono's WindowsFormsSynchronizationContext sends every post to one control made by the
-        /// first thread that made any control, which in a test run may be another test's thread.
-        /// In the program that is the one UI thread; here posts are sent to the window itself.
-        /// </summary>
-        class WindowContext : SynchronizationContext
-        {
-            readonly Control window;
-            public WindowContext(Control window) { this.window = window; }
-            public override void Post(SendOrPostCallback d, object state) { window.BeginInvoke(d, state); }
-            public override void Send(SendOrPostCallback d, object state) { window.Invoke(d, state); }
-        }
-
-        static bool Pump(Func<bool> done, int ms = 5000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done())
-            {
-                if (DateTime.Now > end) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
-
         static TeldeDor1300W Open(MyType.UserType user, MyType.Language language = MyType.Language.Chinese)
         {
             var f = new TeldeDor1300W();
@@ -51,14 +26,9 @@ namespace FiberLaser.Tests
             return f;
         }
 
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         static int Curves(Form f)
         {
-            return Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Count;
+            return Ui.Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Count;
         }
 
         [Fact]
@@ -70,25 +40,25 @@ namespace FiberLaser.Tests
                 // The seed's raw readings as the driver converts them (seed/1300W.txt).
                 string[] tem = { "25", "26", "25", "26", "25", "26", "25", "25" };
                 string[] current = { "8", "7.94", "8.06", "7.97", "8.03", "7.9", "8", "7.97" };
-                Assert.True(Pump(() => Find<Label>(f, "label_I2_Pump").Text == "7.94"));
+                Assert.True(Ui.Until(() => Ui.Find<Label>(f, "label_I2_Pump").Text == "7.94"));
                 for (int i = 1; i <= 8; i++)
                 {
-                    Assert.Equal(tem[i - 1], Find<Label>(f, "label_T" + i + "_Pump").Text);
-                    Assert.Equal(current[i - 1], Find<Label>(f, "label_I" + i + "_Pump").Text);
+                    Assert.Equal(tem[i - 1], Ui.Find<Label>(f, "label_T" + i + "_Pump").Text);
+                    Assert.Equal(current[i - 1], Ui.Find<Label>(f, "label_I" + i + "_Pump").Text);
                 }
-                Assert.Equal("7.98", Find<Label>(f, "label_Iavg_Pump").Text);
-                Assert.Equal("483", Find<Label>(f, "label_RtnLightCurrent").Text);
-                Assert.True(Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
+                Assert.Equal("7.98", Ui.Find<Label>(f, "label_Iavg_Pump").Text);
+                Assert.Equal("483", Ui.Find<Label>(f, "label_RtnLightCurrent").Text);
+                Assert.True(Ui.Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
 
                 // Temperatures are drawn from the start, currents once their box is ticked.
                 Assert.Equal(8, Curves(f));
-                Find<CheckBox>(f, "checkBox_Pump_I7").Checked = true;
+                Ui.Find<CheckBox>(f, "checkBox_Pump_I7").Checked = true;
                 Assert.Equal(9, Curves(f));
-                Find<CheckBox>(f, "checkBox_Pump_I8").Checked = true;
+                Ui.Find<CheckBox>(f, "checkBox_Pump_I8").Checked = true;
                 Assert.Equal(10, Curves(f));
-                Find<CheckBox>(f, "checkBox_Pump_T1").Checked = false;
+                Ui.Find<CheckBox>(f, "checkBox_Pump_T1").Checked = false;
                 Assert.Equal(9, Curves(f));
-                Assert.Contains(Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList, c => c.IsY2Axis && c.Points.Count > 0);
+                Assert.Contains(Ui.Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList, c => c.IsY2Axis && c.Points.Count > 0);
             }
             finally { f.Close(); }
         }
@@ -99,10 +69,10 @@ namespace FiberLaser.Tests
             var f = Open(MyType.UserType.Client);
             try
             {
-                Assert.True(Pump(() => Find<Label>(f, "label_I2_Pump").Text == "7.94"));
-                Assert.False(Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
-                Assert.False(Find<CheckBox>(f, "checkBox_Pump_I1").Visible);
-                Find<CheckBox>(f, "checkBox_Pump_I1").Checked = true;
+                Assert.True(Ui.Until(() => Ui.Find<Label>(f, "label_I2_Pump").Text == "7.94"));
+                Assert.False(Ui.Find<Control>(f, "tableLayoutPanel_PumpCurrent").Visible);
+                Assert.False(Ui.Find<CheckBox>(f, "checkBox_Pump_I1").Visible);
+                Ui.Find<CheckBox>(f, "checkBox_Pump_I1").Checked = true;
                 Assert.Equal(8, Curves(f));
             }
             finally { f.Close(); }
@@ -115,7 +85,7 @@ namespace FiberLaser.Tests
             var f = Open(MyType.UserType.Supervisor, MyType.Language.English);
             try
             {
-                Assert.Equal("Pump temperature", Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.Title.Text);
+                Assert.Equal("Pump temperature", Ui.Find<ZedGraphControl>(f, "zedGraphControl1").GraphPane.Title.Text);
             }
             finally
             {
@@ -126,19 +96,19 @@ namespace FiberLaser.Tests
 
         static void Apply(Control setting, string row, string text)
         {
-            var button = Find<Button>(setting, "button_" + row);
+            var button = Ui.Find<Button>(setting, "button_" + row);
             button.PerformClick();
             Assert.Equal("应用", button.Text);
-            Find<TextBox>(setting, "textBox_" + row).Text = text;
+            Ui.Find<TextBox>(setting, "textBox_" + row).Text = text;
             button.PerformClick();
             Assert.Equal("编辑", button.Text);
         }
 
         static void Apply(Control setting, string row, DateTime value)
         {
-            var button = Find<Button>(setting, "button_" + row);
+            var button = Ui.Find<Button>(setting, "button_" + row);
             button.PerformClick();
-            Find<DateTimePicker>(setting, "dateTimePicker_" + row).Value = value;
+            Ui.Find<DateTimePicker>(setting, "dateTimePicker_" + row).Value = value;
             button.PerformClick();
         }
 
@@ -149,11 +119,11 @@ namespace FiberLaser.Tests
             try
             {
                 var source = new Instr_FiberLaser_1300("COM5");
-                var setting = Find<UserControl>(f, "ModuleSetting");
-                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                var setting = Ui.Find<UserControl>(f, "ModuleSetting");
+                Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
                 // Filled from the source at connect.
-                Assert.Equal(source.RedLightRefVolt_mV.ToString(), Find<TextBox>(setting, "textBox_RedLight_Mod").Text);
-                Assert.Equal(source.MachineSN.TrimEnd('\0'), Find<TextBox>(setting, "textBox_SN_Mod").Text);
+                Assert.Equal(source.RedLightRefVolt_mV.ToString(), Ui.Find<TextBox>(setting, "textBox_RedLight_Mod").Text);
+                Assert.Equal(source.MachineSN.TrimEnd('\0'), Ui.Find<TextBox>(setting, "textBox_SN_Mod").Text);
 
                 // Typed values are stored on the source's 8-bit scale and shown as read back.
                 Apply(setting, "MainBoardID_Mod", "7");
@@ -180,11 +150,11 @@ namespace FiberLaser.Tests
                 Assert.Equal(new DateTime(2022, 5, 6), DateTime.Parse(source.MachineDate));
                 Assert.Equal(new TimeSpan(12, 34, 56), DateTime.Parse(source.MachineTime).TimeOfDay);
 
-                Assert.True(Pump(() => Find<TextBox>(setting, "textBox_RedLight_Mod").Text == "800"));
-                Assert.Equal("400", Find<TextBox>(setting, "textBox_forwardLight_Mod").Text);
-                Assert.Equal("1200", Find<TextBox>(setting, "textBox_RtnLight_Mod").Text);
-                Assert.Equal("800", Find<TextBox>(setting, "textBox_OverCurrent_Mod").Text);
-                Assert.Equal("1400", Find<TextBox>(setting, "textBox_OverVoltage_Mod").Text);
+                Assert.True(Ui.Until(() => Ui.Find<TextBox>(setting, "textBox_RedLight_Mod").Text == "800"));
+                Assert.Equal("400", Ui.Find<TextBox>(setting, "textBox_forwardLight_Mod").Text);
+                Assert.Equal("1200", Ui.Find<TextBox>(setting, "textBox_RtnLight_Mod").Text);
+                Assert.Equal("800", Ui.Find<TextBox>(setting, "textBox_OverCurrent_Mod").Text);
+                Assert.Equal("1400", Ui.Find<TextBox>(setting, "textBox_OverVoltage_Mod").Text);
                 source.Close();
             }
             finally { f.Close(); }
@@ -196,11 +166,11 @@ namespace FiberLaser.Tests
             var f = Open(MyType.UserType.Supervisor);
             try
             {
-                var setting = Find<UserControl>(f, "ModuleSetting");
-                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                Assert.Equal("使用中", Find<TextBox>(setting, "textBox_PackageFlage_Mod").Text);
-                Find<Button>(setting, "button_PackageFlage").PerformClick();
-                Assert.Equal("已入库", Find<TextBox>(setting, "textBox_PackageFlage_Mod").Text);
+                var setting = Ui.Find<UserControl>(f, "ModuleSetting");
+                Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                Assert.Equal("使用中", Ui.Find<TextBox>(setting, "textBox_PackageFlage_Mod").Text);
+                Ui.Find<Button>(setting, "button_PackageFlage").PerformClick();
+                Assert.Equal("已入库", Ui.Find<TextBox>(setting, "textBox_PackageFlage_Mod").Text);
                 var source = new Instr_FiberLaser_1300("COM5");
                 Assert.True(source.GetMark);
                 source.Close();
@@ -214,9 +184,8 @@ namespace FiberLaser.Tests
             var f = Open(MyType.UserType.Supervisor);
             try
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowContext(f));
-                var deciphering = Find<Deciphering>(f, "Deciphering");
-                Find<TabControl>(f, "tabControl1").SelectedIndex = 2;
+                var deciphering = Ui.Find<Deciphering>(f, "Deciphering");
+                Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 2;
                 var actions = new System.Collections.Generic.List<string>();
                 deciphering.Action_CallBack += (dt, msg) => actions.Add(msg);
                 int boxes = 0;
@@ -232,11 +201,11 @@ namespace FiberLaser.Tests
                 };
                 closer.Start();
 
-                Find<TextBox>(deciphering, "textBox_DecryptionPassword").Text = "123456";
+                Ui.Find<TextBox>(deciphering, "textBox_DecryptionPassword").Text = "123456";
                 deciphering.button_DecryptionPassword.PerformClick();
                 Assert.Equal("设置.尝试解密：******", actions.Single());
 
-                Assert.True(Pump(() => actions.Count == 2 && !deciphering.isDecoding, 15000), string.Join("|", actions) + " boxes=" + boxes + " decoding=" + deciphering.isDecoding);
+                Assert.True(Ui.Until(() => actions.Count == 2 && !deciphering.isDecoding, 15000), string.Join("|", actions) + " boxes=" + boxes + " decoding=" + deciphering.isDecoding);
                 closer.Stop();
                 Assert.Equal("解密失败", actions[1]);
                 Assert.Equal(1, boxes);

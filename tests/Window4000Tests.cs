@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using MELTEVEX;
 using MELTEVEX.UserCtrl_Old;
@@ -74,26 +73,10 @@ namespace FiberLaser.Tests
             return (Instr_FiberLaser_2500)field.GetValue(f);
         }
 
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        static void PumpUntil(Func<bool> done, int timeoutMs = 8000)
-        {
-            var until = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < until, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         static void Select(Frm_4000 f, string tab)
         {
             var tabs = (TabControl)f.Controls["tabControl1"];
-            tabs.SelectedTab = Find<TabPage>(f, tab);
+            tabs.SelectedTab = Ui.Find<TabPage>(f, tab);
             Application.DoEvents();
         }
 
@@ -103,7 +86,7 @@ namespace FiberLaser.Tests
         static void WaitPoll(TextBox box)
         {
             box.Text = "";
-            PumpUntil(() => box.Text != "");
+            Assert.True(Ui.Until(() => box.Text != ""));
         }
 
         /// <summary>
@@ -126,8 +109,8 @@ namespace FiberLaser.Tests
         /// </summary>
         static void Apply(Control ctrl, string name, string value)
         {
-            var btn = Find<Button>(ctrl, "button_" + name);
-            var txt = Find<TextBox>(ctrl, "textBox_" + name);
+            var btn = Ui.Find<Button>(ctrl, "button_" + name);
+            var txt = Ui.Find<TextBox>(ctrl, "textBox_" + name);
             btn.PerformClick();
             Assert.False(txt.ReadOnly);
             txt.Text = value;
@@ -141,8 +124,8 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
-                PumpUntil(() => mb.textBox_RefVolt_PD1_MainBoard.Text != "");
+                var mb = Ui.Find<MainBoardSetting>(f, "mainBoardSetting");
+                Assert.True(Ui.Until(() => mb.textBox_RefVolt_PD1_MainBoard.Text != ""));
 
                 // PD 0-2000 mV go out as one byte (x255/2000), so these values read back exactly.
                 Apply(mb, "RefVolt_PD1_MainBoard", "400");
@@ -157,23 +140,23 @@ namespace FiberLaser.Tests
                 var date = new DateTime(2023, 5, 6);
                 foreach (var name in new[] { "FactureDate", "MachineDate" })
                 {
-                    var btn = Find<Button>(mb, "button_" + name);
+                    var btn = Ui.Find<Button>(mb, "button_" + name);
                     btn.PerformClick();
-                    Find<DateTimePicker>(mb, "dateTimePicker_" + name).Value = date;
+                    Ui.Find<DateTimePicker>(mb, "dateTimePicker_" + name).Value = date;
                     btn.PerformClick();
                 }
-                var time = Find<Button>(mb, "button_MachineTime");
+                var time = Ui.Find<Button>(mb, "button_MachineTime");
                 time.PerformClick();
                 mb.dateTimePicker_MachineTime.Value = DateTime.Today.AddHours(13).AddMinutes(14).AddSeconds(15);
                 time.PerformClick();
-                Find<Button>(mb, "button_PackageFlage").PerformClick();
+                Ui.Find<Button>(mb, "button_PackageFlage").PerformClick();
                 Assert.Equal("已入库", mb.textBox_PackageFlage.Text);
 
-                var qbh = Find<Button>(mb, "btn_QBH_Check_Alarm_Enable");
+                var qbh = Ui.Find<Button>(mb, "btn_QBH_Check_Alarm_Enable");
                 qbh.PerformClick();
-                Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex = 0;
+                Ui.Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex = 0;
                 qbh.PerformClick();
-                var water = Find<Button>(mb, "button_Water_Thr");
+                var water = Ui.Find<Button>(mb, "button_Water_Thr");
                 water.PerformClick();
                 mb.numerUpDown_Water_Thr.Value = 10.5m;
                 water.PerformClick();
@@ -182,26 +165,26 @@ namespace FiberLaser.Tests
                 // writes each one with the other two as last read, so each waits for a read.
                 Apply(mb, "RtnLight", "1000");
                 WaitPoll(mb.textBox_POUT_B);
-                var rtnEnable = Find<ComboBox>(mb, "comboBox_Return_Alarm_Enable");
-                var btnRtn = Find<Button>(mb, "button_Return_Alarm_Enable");
+                var rtnEnable = Ui.Find<ComboBox>(mb, "comboBox_Return_Alarm_Enable");
+                var btnRtn = Ui.Find<Button>(mb, "button_Return_Alarm_Enable");
                 int enable = rtnEnable.SelectedIndex == 1 ? 0 : 1;
                 btnRtn.PerformClick();
                 rtnEnable.SelectedIndex = enable;
                 btnRtn.PerformClick();
                 WaitPoll(mb.textBox_POUT_B);
-                var delay = Find<Button>(mb, "btn_ReturnAlarmDelay");
+                var delay = Ui.Find<Button>(mb, "btn_ReturnAlarmDelay");
                 delay.PerformClick();
                 mb.numericUpDown_ReturnAlarmDelay.Value = 7;
                 delay.PerformClick();
                 // QBH temperature alarm: threshold, then enable (the same kind of shared register).
-                var qbht = Find<Button>(mb, "btn_QBHT_Thr");
+                var qbht = Ui.Find<Button>(mb, "btn_QBHT_Thr");
                 Assert.True(qbht.Visible);
                 qbht.PerformClick();
                 mb.numerUpDown_QBHT_Thr.Value = 66;
                 qbht.PerformClick();
                 WaitPoll(mb.textBox_POUT_B);
-                var qbhtEnable = Find<ComboBox>(mb, "comboBox_QBH_Temp_Alarm_Enable");
-                var btnQbhtEnable = Find<Button>(mb, "btn_QBH_Temp_Alarm_Enable");
+                var qbhtEnable = Ui.Find<ComboBox>(mb, "comboBox_QBH_Temp_Alarm_Enable");
+                var btnQbhtEnable = Ui.Find<Button>(mb, "btn_QBH_Temp_Alarm_Enable");
                 int tEnable = qbhtEnable.SelectedIndex == 1 ? 0 : 1;
                 btnQbhtEnable.PerformClick();
                 qbhtEnable.SelectedIndex = tEnable;
@@ -214,7 +197,7 @@ namespace FiberLaser.Tests
                 mb.numerUpDown_Water_Thr.Value = 8;
                 mb.numerUpDown_QBHT_Thr.Value = 0;
                 mb.numericUpDown_ReturnAlarmDelay.Value = 1;
-                foreach (var c in new[] { rtnEnable, qbhtEnable, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable") })
+                foreach (var c in new[] { rtnEnable, qbhtEnable, Ui.Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable") })
                     c.SelectedIndex = -1;
                 WaitPoll(mb.textBox_POUT_B);
 
@@ -232,7 +215,7 @@ namespace FiberLaser.Tests
                 Assert.Equal(date, mb.dateTimePicker_MachineDate.Value);
                 Assert.Equal(new TimeSpan(13, 14, 15), mb.dateTimePicker_MachineTime.Value.TimeOfDay);
                 Assert.Equal("已入库", mb.textBox_PackageFlage.Text);
-                Assert.Equal(0, Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex);
+                Assert.Equal(0, Ui.Find<ComboBox>(mb, "comboBox_QBH_Check_Alarm_Enable").SelectedIndex);
                 Assert.Equal(10.5m, mb.numerUpDown_Water_Thr.Value);
                 Assert.Equal(enable, rtnEnable.SelectedIndex);
                 Assert.Equal(7, mb.numericUpDown_ReturnAlarmDelay.Value);
@@ -248,8 +231,8 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
-                var qbht = Find<Button>(mb, "btn_QBHT_Thr");
+                var mb = Ui.Find<MainBoardSetting>(f, "mainBoardSetting");
+                var qbht = Ui.Find<Button>(mb, "btn_QBHT_Thr");
                 qbht.PerformClick();
                 mb.numerUpDown_QBHT_Thr.Value = 110;
                 qbht.PerformClick();
@@ -266,19 +249,19 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var mb = Find<MainBoardSetting>(f, "mainBoardSetting");
+                var mb = Ui.Find<MainBoardSetting>(f, "mainBoardSetting");
                 AnswerBox(DialogResult.Yes);
                 mb.btn_Check_KB.PerformClick();
                 var kb = Application.OpenForms.OfType<MELTEVEX.UserCtrl.Frm_KB>().Single();
                 try
                 {
-                    PumpUntil(() => mb.isCheckKB && kb.label_POUT_AD.Text != "");
+                    Assert.True(Ui.Until(() => mb.isCheckKB && kb.label_POUT_AD.Text != ""));
                     double ad1 = double.Parse(kb.label_POUT_AD.Text);
                     kb.textBox_Power1.Text = "100";
                     kb.btn_Point1.PerformClick();
                     // The laser moves to another power: the source's POUT_AD goes up by 200.
                     Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, new[] { 0xFE, 0xCF }, BitConverter.GetBytes((int)ad1 + 200));
-                    PumpUntil(() => kb.label_POUT_AD.Text == (ad1 + 200).ToString());
+                    Assert.True(Ui.Until(() => kb.label_POUT_AD.Text == (ad1 + 200).ToString()));
                     kb.textBox_Power2.Text = "300";
                     kb.btn_Point2.PerformClick();
                     kb.btn_Write.PerformClick();
@@ -300,11 +283,11 @@ namespace FiberLaser.Tests
             try
             {
                 Select(f, "tab_Module");
-                var combo = Find<ComboBox>(f, "comboBox_ModSelected");
+                var combo = Ui.Find<ComboBox>(f, "comboBox_ModSelected");
                 combo.SelectedItem = "Mod3";
-                var ms = Find<ModuleSetting>(f, "moduleSetting");
-                Assert.Equal("模块_3", Find<Label>(ms, "label_ModSelected").Text);
-                PumpUntil(() => ms.textBox_RedLight_Mod.Text != "");
+                var ms = Ui.Find<ModuleSetting>(f, "moduleSetting");
+                Assert.Equal("模块_3", Ui.Find<Label>(ms, "label_ModSelected").Text);
+                Assert.True(Ui.Until(() => ms.textBox_RedLight_Mod.Text != ""));
 
                 Apply(ms, "RedLight_Mod", "1200");
                 Apply(ms, "forwardLight_Mod", "400");
@@ -312,7 +295,7 @@ namespace FiberLaser.Tests
                 Apply(ms, "OverVoltage_Mod", "1400");
                 Apply(ms, "FullPowerCal", "188");
                 ms.ClearUI();
-                PumpUntil(() => ms.textBox_FullPowerCal.Text != "");
+                Assert.True(Ui.Until(() => ms.textBox_FullPowerCal.Text != ""));
 
                 Assert.Equal("1200", ms.textBox_RedLight_Mod.Text);
                 Assert.Equal("400", ms.textBox_forwardLight_Mod.Text);
@@ -322,7 +305,7 @@ namespace FiberLaser.Tests
 
                 // Another module keeps its own values.
                 combo.SelectedItem = "Mod1";
-                PumpUntil(() => ms.textBox_FullPowerCal.Text != "");
+                Assert.True(Ui.Until(() => ms.textBox_FullPowerCal.Text != ""));
                 Assert.NotEqual("188", ms.textBox_FullPowerCal.Text);
             }
             finally { f.Close(); }
@@ -337,12 +320,12 @@ namespace FiberLaser.Tests
             try
             {
                 Select(f, "tab_Summary");
-                var sum = Find<ModuleSummary>(f, "moduleSummary");
-                var i1 = Find<System.Windows.Forms.Label>(sum, "label_Mod1_I1_Pump");
-                var t6 = Find<System.Windows.Forms.Label>(sum, "label_Mod4_T6_Pump");
-                var ver = Find<System.Windows.Forms.Label>(sum, "label_Mod3_FWVerModCtrlBoard");
-                var off = Find<System.Windows.Forms.Label>(sum, "label_Mod2_I1_Pump");
-                PumpUntil(() => i1.Text != "未查询" && t6.Text != "未查询" && ver.Text != "未查询", 10000);
+                var sum = Ui.Find<ModuleSummary>(f, "moduleSummary");
+                var i1 = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod1_I1_Pump");
+                var t6 = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod4_T6_Pump");
+                var ver = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod3_FWVerModCtrlBoard");
+                var off = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod2_I1_Pump");
+                Assert.True(Ui.Until(() => i1.Text != "未查询" && t6.Text != "未查询" && ver.Text != "未查询", 10000));
                 Assert.True(i1.Enabled);
                 Assert.Equal("8A", i1.Text);
                 Assert.EndsWith("℃", t6.Text);
@@ -360,17 +343,17 @@ namespace FiberLaser.Tests
             try
             {
                 Select(f, "tab_Deciphering");
-                var dec = Find<Deciphering>(f, "deciphering");
+                var dec = Ui.Find<Deciphering>(f, "deciphering");
                 var laser = Laser(f);
-                PumpUntil(() => laser.KVP != null, 15000);
+                Assert.True(Ui.Until(() => laser.KVP != null, 15000));
                 int? before = laser.Valid_Pwd_Count_Manf();
 
-                Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
+                Ui.Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
                 AnswerBox(DialogResult.OK);
                 dec.button_DecryptionPassword.PerformClick();
                 Assert.Single(dec.Action_Decryption);
                 // The code polls the key table for about 10 s (and rereads it every 2 s).
-                PumpUntil(() => dec.Action_Decryption.Count == 2, 45000);
+                Assert.True(Ui.Until(() => dec.Action_Decryption.Count == 2, 45000));
                 Assert.Equal("失败", dec.Action_Decryption.Values.Last());
                 Assert.Equal(before, laser.Valid_Pwd_Count_Manf());
             }

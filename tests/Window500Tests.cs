@@ -14,7 +14,7 @@ namespace FiberLaser.Tests
     /// <summary>
     /// The 500 W window (002) as 001 opens it: new TeldedorFiberLaser500W(), Show, Refresh,
     /// btn_Connect_Click on the stand-in's 500 W port; on the tests' thread (every test runs on
-    /// the same one), whose message loop Until pumps.
+    /// the same one), whose message loop Ui.Until pumps.
     /// </summary>
     public sealed class Window500 : IDisposable
     {
@@ -61,19 +61,10 @@ namespace FiberLaser.Tests
         {
             MethodInfo m = typeof(TeldedorFiberLaser500W).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             SynchronizationContext test = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowPosts(Form));
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try { m.Invoke(Form, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
             finally { SynchronizationContext.SetSynchronizationContext(test); }
-        }
-
-        class WindowPosts : SynchronizationContext
-        {
-            readonly Control window;
-            public WindowPosts(Control window) { this.window = window; }
-            public override void Post(SendOrPostCallback d, object state) { window.BeginInvoke(d, state); }
-            public override void Send(SendOrPostCallback d, object state) { window.Invoke(d, state); }
-            public override SynchronizationContext CreateCopy() { return this; }
         }
 
         /// <summary>A click on a myButtonCheck, through its own OnClick (which may toggle Checked first).</summary>
@@ -81,19 +72,6 @@ namespace FiberLaser.Tests
         {
             MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
             onClick.Invoke(C<myButtonCheck>(control), new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Pumps the message loop (timers, the driver's callbacks) until done() holds.</summary>
-        public bool Until(Func<bool> done, int ms = 8000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (done()) return true;
-                Thread.Sleep(10);
-            }
-            return done();
         }
 
         /// <summary>Closes the window; the thread gets back the language it had before.</summary>
@@ -138,14 +116,7 @@ namespace FiberLaser.Tests
         /// <summary>Pumps the message loop until a box matching it has been seen.</summary>
         public static bool WaitFor(Func<string, bool> match, int ms)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                lock (Seen) { if (Seen.Any(match)) return true; }
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return false;
+            return Ui.Until(() => { lock (Seen) return Seen.Any(match); }, ms);
         }
 
         static void Close()
@@ -214,7 +185,7 @@ namespace FiberLaser.Tests
         public Window500Tests(Window500Fixture f)
         {
             w = f.W;
-            Assert.True(w.Until(() => w.C<Control>("txt_Set_ID").Text != "" && w.C<Control>("lb_MachineSN_Value").Text != "No Query"));
+            Assert.True(Ui.Until(() => w.C<Control>("txt_Set_ID").Text != "" && w.C<Control>("lb_MachineSN_Value").Text != "No Query"));
         }
 
         static string Hex(byte[] d) { return BitConverter.ToString(d); }
@@ -227,7 +198,7 @@ namespace FiberLaser.Tests
             w.Ui(() => { w.C<TextBox>(box).Text = value; });
             w.Call(handler, null, null);
             Assert.Equal("Edit", w.Text(button));
-            Assert.True(w.Until(() => w.C<TextBox>(box).Text == value && w.C<TextBox>(box).ReadOnly));
+            Assert.True(Ui.Until(() => w.C<TextBox>(box).Text == value && w.C<TextBox>(box).ReadOnly));
         }
 
         [Fact]
@@ -244,7 +215,7 @@ namespace FiberLaser.Tests
                 { "txt_Set_ID", "1" }, { "txt_Set_RedCur", "75" }, { "txt_Set_Over_Current", "2000" }, { "txt_Set_FullPower", "0" },
                 { "txt_Set_PR", "10" }, { "txt_Set_TenPercent", "50" }, { "textBox_PackageFlage_Mod", "Used" },
             };
-            w.Until(() => expected.All(e => w.C<Control>(e.Key).Text == e.Value) && w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date == new DateTime(2024, 3, 15)
+            Ui.Until(() => expected.All(e => w.C<Control>(e.Key).Text == e.Value) && w.C<DateTimePicker>("dateTimePicker_MachineTime").Value.Date == new DateTime(2024, 3, 15)
                 && w.C<DateTimePicker>("dateTimePicker_FactoryTime").Value.Date == new DateTime(2023, 11, 20));
             foreach (var e in expected)
             {
@@ -271,8 +242,8 @@ namespace FiberLaser.Tests
             {
                 Source500.Set(0x16, 0xFF, 0xFF, 0xFF, 0xFF);    // pump 2 current: no value
                 Source500.Set(0x17, 0xE8, 0x03, 0, 0);          // pump 3 current, read next: 8.06 A
-                Assert.True(w.Until(() => w.C<Control>("lb_I3_Value").Text == "8.06 A"));
-                w.Until(() => false, 600);
+                Assert.True(Ui.Until(() => w.C<Control>("lb_I3_Value").Text == "8.06 A"));
+                Ui.Until(() => false, 600);
                 Assert.Equal("6.45 A", w.Text("lb_I2_Value"));
                 lock (Window500.Errors) Assert.True(Window500.Errors.Count == 0, string.Join("\n", Window500.Errors));
             }
@@ -288,11 +259,11 @@ namespace FiberLaser.Tests
         {
             var led = w.C<LEDLib.LEDControl>("ledControl1");
             var list = w.C<ListBox>("listBox_Data_trans");
-            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
+            Assert.True(Ui.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
             try
             {
                 Source500.Set(0x22, 0, 0, 0, 0x20);     // OverVoltageAlarm
-                Assert.True(w.Until(() => list.Items.Count == 1 && ((string)list.Items[0]).EndsWith("|  Over voltage alarm")));
+                Assert.True(Ui.Until(() => list.Items.Count == 1 && ((string)list.Items[0]).EndsWith("|  Over voltage alarm")));
                 Assert.Equal(System.Drawing.Color.Red, w.Ui(() => led.LEDSurroundColor));
                 Assert.Equal("tab_Log", w.Ui(() => w.C<TabControl>("tabControl1").SelectedTab.Name));
             }
@@ -300,7 +271,7 @@ namespace FiberLaser.Tests
             {
                 Source500.Set(0x22, 0, 0, 0, 0);
             }
-            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && (string)list.Items[0] == "No Alarm Information"));
+            Assert.True(Ui.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && (string)list.Items[0] == "No Alarm Information"));
             Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("Over voltage alarm  |  Recover"));
 
             // The link: the port goes away (adapter pulled), then comes back.
@@ -309,20 +280,20 @@ namespace FiberLaser.Tests
             try
             {
                 w.Ui(() => { port.Close(); port.PortName = "COM99"; });
-                Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Red && list.Items.Count > 0 && ((string)list.Items[0]).EndsWith("COM Port Communication Abnormal")));
+                Assert.True(Ui.Until(() => led.LEDSurroundColor == System.Drawing.Color.Red && list.Items.Count > 0 && ((string)list.Items[0]).EndsWith("COM Port Communication Abnormal")));
             }
             finally
             {
                 w.Ui(() => { port.PortName = Window500.Port; });
             }
-            Assert.True(w.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
+            Assert.True(Ui.Until(() => led.LEDSurroundColor == System.Drawing.Color.Green && list.Items.Count == 1 && (string)list.Items[0] == "No Alarm Information"));
         }
 
         [Fact]
         public void ChartPlotsCurrentsAndTemperaturesWithRangeAndCurveChoice()
         {
             var graph = w.C<ZedGraph.ZedGraphControl>("zedGraphControl1");
-            Assert.True(w.Until(() => graph.GraphPane.CurveList["T1"].Points.Count > 3 && graph.GraphPane.CurveList["I1"].Points.Count > 3));
+            Assert.True(Ui.Until(() => graph.GraphPane.CurveList["T1"].Points.Count > 3 && graph.GraphPane.CurveList["I1"].Points.Count > 3));
             Assert.True(w.Ui(() => graph.GraphPane.CurveList["T1"].Points[graph.GraphPane.CurveList["T1"].Points.Count - 1].Y == 25));
             Assert.True(w.Ui(() => graph.GraphPane.CurveList["I1"].Points[graph.GraphPane.CurveList["I1"].Points.Count - 1].Y == 6.53));
 
@@ -337,12 +308,12 @@ namespace FiberLaser.Tests
                 Assert.Equal(300d, w.Ui(() => graph.GraphPane.XAxis.Scale.Max - graph.GraphPane.XAxis.Scale.Min));
                 // The six curves stay six and time goes on from where it was.
                 Assert.Equal(6, graph.GraphPane.CurveList.Count);
-                Assert.True(w.Until(() => lastI1() > before + 0.2, 1000));
+                Assert.True(Ui.Until(() => lastI1() > before + 0.2, 1000));
 
                 w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
                 Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
                 int n = w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count);
-                w.Until(() => false, 300);
+                Ui.Until(() => false, 300);
                 Assert.Equal(n, w.Ui(() => graph.GraphPane.CurveList["T2"].Points.Count));
             }
             finally
@@ -365,7 +336,7 @@ namespace FiberLaser.Tests
                 Assert.Equal("语言", w.Ui(() => w.C<ToolStripMenuItem>("languageToolStripMenuItem").Text));
                 Assert.Equal("温度与电流监控", w.Ui(() => w.C<ZedGraph.ZedGraphControl>("zedGraphControl1").GraphPane.Title.Text));
                 Assert.False(myButtonCheck.CultureInfoEnglish);
-                Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "使用中"));
+                Assert.True(Ui.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "使用中"));
                 // Edit/Apply still toggle in the new language, and the curves are still found by name.
                 w.Call("btn_Set_PR_Click", null, null);
                 Assert.Equal("应用", w.Text("btn_Set_PR"));
@@ -381,7 +352,7 @@ namespace FiberLaser.Tests
             Assert.Equal("Setting", w.Text("tab_Setting"));
             Assert.Equal("Main Board ID（0～255）", w.Text("lb_Set_ID"));
             Assert.True(myButtonCheck.CultureInfoEnglish);
-            Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
+            Assert.True(Ui.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
         }
 
         [Fact]
@@ -394,14 +365,14 @@ namespace FiberLaser.Tests
                 Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
                 Assert.False(w.Ui(() => w.C<Control>("button_PowerSet").Enabled || w.C<Control>("myBtn_Switch").Enabled));
                 // The poll reads the mode back and locks the setting groups too.
-                Assert.True(w.Until(() => !w.C<Control>("groupBox_setting").Enabled && !w.C<Control>("gb_Customer").Enabled));
+                Assert.True(Ui.Until(() => !w.C<Control>("groupBox_setting").Enabled && !w.C<Control>("gb_Customer").Enabled));
             }
             finally
             {
                 w.ClickCheck("myBtn_Remote_Model");
             }
             Assert.Equal("01-00-00-00", Hex(Source500.Get(0x23)));
-            Assert.True(w.Until(() => w.C<Control>("groupBox_setting").Enabled && w.C<Control>("button_PowerSet").Enabled && w.C<Control>("myBtn_Switch").Enabled));
+            Assert.True(Ui.Until(() => w.C<Control>("groupBox_setting").Enabled && w.C<Control>("button_PowerSet").Enabled && w.C<Control>("myBtn_Switch").Enabled));
         }
 
         [Fact]
@@ -414,7 +385,7 @@ namespace FiberLaser.Tests
                 w.ClickCheck("myBtn_Switch");
                 Assert.Contains("Confirm Dialog Box | Double confirm turn on the laser?", Boxes.Take());
                 Assert.Equal("01-00-00-00", Hex(Source500.Get(0x07)));
-                Assert.True(w.Until(() => w.C<Control>("lb_20S_Status").Text.StartsWith("Rest Time: "), 5000));
+                Assert.True(Ui.Until(() => w.C<Control>("lb_20S_Status").Text.StartsWith("Rest Time: "), 5000));
                 Assert.False(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled));
                 Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
 
@@ -440,11 +411,11 @@ namespace FiberLaser.Tests
                 // 20 ticks of the test timer, made short here.
                 w.Ui(() => { timer.Interval = 20; w.C<CheckBox>("checkBox_20S").Checked = true; });
                 w.ClickCheck("myBtn_Switch");
-                Assert.True(w.Until(() => !w.C<CheckBox>("checkBox_20S").Checked, 5000));
+                Assert.True(Ui.Until(() => !w.C<CheckBox>("checkBox_20S").Checked, 5000));
                 Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
                 Assert.Equal("00-00-00-00", Hex(Source500.Get(0x06)));
                 Assert.True(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled && !timer.Enabled && w.C<Control>("lb_20S_Status").Text == ""));
-                Assert.True(w.Until(() => !w.C<myButtonCheck>("myBtn_Switch").Checked && w.C<Control>("lb_OutPutPower").Text == "0"));
+                Assert.True(Ui.Until(() => !w.C<myButtonCheck>("myBtn_Switch").Checked && w.C<Control>("lb_OutPutPower").Text == "0"));
             }
             finally
             {
@@ -466,7 +437,7 @@ namespace FiberLaser.Tests
                 w.Call("button_PowerSet_Click", null, null);
                 Assert.Equal("Edit", w.Text("button_PowerSet"));
                 Assert.Equal(60, Source500.Get(0x06)[0]);
-                Assert.True(w.Until(() => w.C<Control>("lb_OutPutPower").Text == "60"));
+                Assert.True(Ui.Until(() => w.C<Control>("lb_OutPutPower").Text == "60"));
             }
             finally
             {
@@ -587,7 +558,7 @@ namespace FiberLaser.Tests
                 w.Call("btn_Enable_QBH_Alarm_Click", null, null);
                 Assert.Equal("55-00-00-00", Hex(Source500.Get(0xFE)));
                 Source500.Set(0xFE, 0, 0, 0, 0);
-                Assert.True(w.Until(() => combo.SelectedIndex == 1 && !combo.Enabled));
+                Assert.True(Ui.Until(() => combo.SelectedIndex == 1 && !combo.Enabled));
             }
             finally { Source500.Set(0xFE, 0, 0, 0, 0); }
         }
@@ -622,11 +593,11 @@ namespace FiberLaser.Tests
                 Assert.Equal("E9-07-06-01", Hex(Source500.Get(cmd)));
                 // Applied: the picker follows the source again.
                 Source500.Set(cmd, 0xE9, 0x07, 0x07, 0x02);
-                Assert.True(w.Until(() => p.Value.Date == new DateTime(2025, 7, 2) && !p.Enabled));
+                Assert.True(Ui.Until(() => p.Value.Date == new DateTime(2025, 7, 2) && !p.Enabled));
                 Assert.Equal("Edit", w.Text(button));
             }
             finally { Source500.Set(cmd, seed); }
-            Assert.True(w.Until(() => p.Value.Date == new DateTime(seed[0] + 256 * seed[1], seed[2], seed[3])));
+            Assert.True(Ui.Until(() => p.Value.Date == new DateTime(seed[0] + 256 * seed[1], seed[2], seed[3])));
         }
 
         [Fact]
@@ -646,13 +617,13 @@ namespace FiberLaser.Tests
         {
             var machine = w.C<DateTimePicker>("dateTimePicker_MachineTime");
             var factory = w.C<DateTimePicker>("dateTimePicker_FactoryTime");
-            Assert.True(w.Until(() => factory.Value.Date == new DateTime(2023, 11, 20)));
+            Assert.True(Ui.Until(() => factory.Value.Date == new DateTime(2023, 11, 20)));
             try
             {
                 // While the factory-date row is being edited, the machine-date picker still follows the source.
                 w.Call("btn_Set_Manufacture_Time_Click", null, null);
                 Source500.Set(0x69, 0xE9, 0x07, 0x01, 0x09);
-                Assert.True(w.Until(() => machine.Value.Date == new DateTime(2025, 1, 9)));
+                Assert.True(Ui.Until(() => machine.Value.Date == new DateTime(2025, 1, 9)));
             }
             finally
             {
@@ -670,10 +641,10 @@ namespace FiberLaser.Tests
             {
                 w.Call("button_PackageFlage_Click", null, null);
                 Assert.Equal("5A-5A-5A-5A", Hex(Source500.Get(0xB7)));
-                Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Marked"));
+                Assert.True(Ui.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Marked"));
             }
             finally { Source500.Set(0xB7, 0xAB, 0xAB, 0xAB, 0xAB); }
-            Assert.True(w.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
+            Assert.True(Ui.Until(() => w.C<Control>("textBox_PackageFlage_Mod").Text == "Used"));
         }
 
         [Fact]
@@ -683,7 +654,7 @@ namespace FiberLaser.Tests
             w.Ui(() => { w.C<TextBox>("txt_Decryption").Text = "123456"; });
             w.Call("btn_Decryption_Click", null, null);
             Assert.True(Boxes.WaitFor(s => s == " | Decryption failed", 20000), string.Join("\n", Boxes.Seen));
-            Assert.True(w.Until(() => w.C<Control>("btn_Decryption").Enabled && w.C<Control>("txt_Decryption").Text == ""));
+            Assert.True(Ui.Until(() => w.C<Control>("btn_Decryption").Enabled && w.C<Control>("txt_Decryption").Text == ""));
             Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("|  Decryption failed"));
             // No unlock happened: the keys are as seeded, and the poll runs again.
             Assert.Equal("01-00-00-00", Hex(Source500.Get(0x78)));
@@ -712,7 +683,7 @@ namespace FiberLaser.Tests
             {
                 Source500.Set(0xFA, 10, 0, 0, 0);
             }
-            Assert.True(w.Until(() => w.C<Control>("txt_Set_Machine_SN").Text == "FL0500240315"));
+            Assert.True(Ui.Until(() => w.C<Control>("txt_Set_Machine_SN").Text == "FL0500240315"));
         }
 
         [Fact]
@@ -742,9 +713,9 @@ namespace FiberLaser.Tests
             try
             {
                 Source500.Seed(0xB8, 10, 0, 0, 0);
-                Assert.True(w.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 40000));
+                Assert.True(Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 40000));
                 Source500.Set(0x15, 0xE8, 0x03, 0, 0);      // pump 1 current: 8.06 A
-                Assert.True(w.Until(() => w.C<Control>("lb_I1_Value").Text == "8.06 A", 2000));
+                Assert.True(Ui.Until(() => w.C<Control>("lb_I1_Value").Text == "8.06 A", 2000));
             }
             finally
             {
@@ -770,9 +741,9 @@ namespace FiberLaser.Tests
             using (var w = new Window500(MyType.UserType.Manufacturer, isQC: true))
             {
                 w.Ui(() => { w.C<TabControl>("tabControl1").SelectedTab = w.C<TabPage>("tab_Setting"); });
-                Assert.True(w.Until(() => w.C<Control>("gb_PassWordInfor").Visible));
+                Assert.True(Ui.Until(() => w.C<Control>("gb_PassWordInfor").Visible));
                 // Manufacturer keys as seeded (1, 3, 6, 12 months), passwords unset.
-                Assert.True(w.Until(() => w.C<Control>("label101").Text == "1" && w.C<Control>("label104").Text == "12" && w.C<Control>("label201").Text == "0"));
+                Assert.True(Ui.Until(() => w.C<Control>("label101").Text == "1" && w.C<Control>("label104").Text == "12" && w.C<Control>("label201").Text == "0"));
                 // Each column header stands over its own column: Item, LimitTime(Months), PassWord.
                 Assert.Equal(new[] { "Item", "LimitTime(Months)", "PassWord" }, new[] { "label23", "label101", "label201" }.Select(
                     below => w.C<TableLayoutPanel>("tableLayoutPanel6").Controls.Cast<Control>().Single(c => c.Top < 10 && c.Left == w.C<Control>(below).Left).Text));
@@ -788,7 +759,7 @@ namespace FiberLaser.Tests
                 Source500.Set(0x22, 0, 0x80, 0, 0);    // StraightForwardLightAlarm: the machine is locked
                 using (var w = new Window500(MyType.UserType.OBS))
                 {
-                    Assert.True(w.Until(() =>
+                    Assert.True(Ui.Until(() =>
                     {
                         w.C<TabControl>("tabControl1").SelectedTab = w.C<TabPage>("tab_Monitor");
                         return w.C<Control>("btn_UnlockMachine").Visible;

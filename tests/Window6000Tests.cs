@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using MELTEVEX;
 using MELTEVEX.UserCtrl;
@@ -52,23 +51,6 @@ namespace FiberLaser.Tests
             return source.Query(Instr_FiberLaser_2500.AddressEnum.MainBoard, type, (Instr_FiberLaser_2500.CmmdEnum)cmd, data);
         }
 
-        T Find<T>(string name) where T : Control
-        {
-            return (T)frm.Controls.Find(name, true).First();
-        }
-
-        static bool WaitFor(Func<bool> done, int ms = 5000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (done()) return true;
-                Thread.Sleep(20);
-            }
-            return done();
-        }
-
         void SelectTab(string text)
         {
             TabControl tabs = frm.Controls.OfType<TabControl>().First();
@@ -79,9 +61,9 @@ namespace FiberLaser.Tests
         /// <summary>编辑, type, 应用 as the user does.</summary>
         void Apply(string name, string text)
         {
-            Button b = Find<Button>("button_" + name);
+            Button b = Ui.Find<Button>(frm, "button_" + name);
             b.PerformClick();
-            Find<TextBox>("textBox_" + name).Text = text;
+            Ui.Find<TextBox>(frm, "textBox_" + name).Text = text;
             b.PerformClick();
             Assert.Equal("编辑", b.Text);
         }
@@ -90,8 +72,8 @@ namespace FiberLaser.Tests
         public void MainBoardTextSettingsAreShownWrittenAndReadBack()
         {
             // Shown from the source after connect.
-            Assert.Equal(source.RefVolt_PD1_MainBoard_mV.ToString(), Find<TextBox>("textBox_RefVolt_PD1_MainBoard").Text);
-            Assert.Equal(source.MachineSN.TrimEnd((char)0), Find<TextBox>("textBox_MachineSN").Text.TrimEnd((char)0));
+            Assert.Equal(source.RefVolt_PD1_MainBoard_mV.ToString(), Ui.Find<TextBox>(frm, "textBox_RefVolt_PD1_MainBoard").Text);
+            Assert.Equal(source.MachineSN.TrimEnd((char)0), Ui.Find<TextBox>(frm, "textBox_MachineSN").Text.TrimEnd((char)0));
 
             Apply("RefVolt_PD1_MainBoard", "400");
             Apply("RefVolt_PD2_MainBoard", "800");
@@ -121,15 +103,15 @@ namespace FiberLaser.Tests
         [Fact]
         public void MainBoardDatesAndTimeAreWrittenAndReadBack()
         {
-            Assert.Equal(source.FactureDate, Find<DateTimePicker>("dateTimePicker_FactureDate").Value);
+            Assert.Equal(source.FactureDate, Ui.Find<DateTimePicker>(frm, "dateTimePicker_FactureDate").Value);
             foreach (var item in new[] {
                 Tuple.Create("FactureDate", new DateTime(2025, 6, 30)),
                 Tuple.Create("MachineDate", new DateTime(2026, 1, 2)),
                 Tuple.Create("MachineTime", DateTime.Today.AddHours(13).AddMinutes(14).AddSeconds(15)) })
             {
-                Button b = Find<Button>("button_" + item.Item1);
+                Button b = Ui.Find<Button>(frm, "button_" + item.Item1);
                 b.PerformClick();
-                Find<DateTimePicker>("dateTimePicker_" + item.Item1).Value = item.Item2;
+                Ui.Find<DateTimePicker>(frm, "dateTimePicker_" + item.Item1).Value = item.Item2;
                 b.PerformClick();
             }
             Assert.Equal(new DateTime(2025, 6, 30), source.FactureDate);
@@ -141,21 +123,21 @@ namespace FiberLaser.Tests
         public void MainBoardFlagsAlarmsAndThresholdsAreWrittenAndReadBack()
         {
             // The package flag button writes 5A5A5A5A and shows what the board then reports.
-            Find<Button>("button_PackageFlage").PerformClick();
+            Ui.Find<Button>(frm, "button_PackageFlage").PerformClick();
             Assert.True(source.Get_Flag());
-            Assert.Equal("已入库", Find<TextBox>("textBox_PackageFlage").Text);
+            Assert.Equal("已入库", Ui.Find<TextBox>(frm, "textBox_PackageFlage").Text);
 
             void Combo(string button, string combo, string item)
             {
-                Find<Button>(button).PerformClick();
-                Find<ComboBox>(combo).SelectedItem = item;
-                Find<Button>(button).PerformClick();
+                Ui.Find<Button>(frm, button).PerformClick();
+                Ui.Find<ComboBox>(frm, combo).SelectedItem = item;
+                Ui.Find<Button>(frm, button).PerformClick();
             }
             void Spin(string button, string spinner, decimal value)
             {
-                Find<Button>(button).PerformClick();
-                Find<NumericUpDown>(spinner).Value = value;
-                Find<Button>(button).PerformClick();
+                Ui.Find<Button>(frm, button).PerformClick();
+                Ui.Find<NumericUpDown>(frm, spinner).Value = value;
+                Ui.Find<Button>(frm, button).PerformClick();
             }
             // The driver sets enable and threshold (or delay) together from its last reading, so
             // the second of a pair waits for the window's next poll, as a user would.
@@ -179,8 +161,8 @@ namespace FiberLaser.Tests
             Assert.False(enable);
             Assert.Equal(7, delay);
             // The next poll shows the board's values again.
-            Assert.True(WaitFor(() => Find<ComboBox>("comboBox_QBH_Check_Alarm_Enable").Text == "关"
-                && Find<NumericUpDown>("numerUpDown_Water_Thr").Value == 9));
+            Assert.True(Ui.Until(() => Ui.Find<ComboBox>(frm, "comboBox_QBH_Check_Alarm_Enable").Text == "关"
+                && Ui.Find<NumericUpDown>(frm, "numerUpDown_Water_Thr").Value == 9));
         }
 
         int polls;
@@ -189,7 +171,7 @@ namespace FiberLaser.Tests
         {
             string marker = "POLL" + (++polls);
             source.MachineSN = marker;
-            Assert.True(WaitFor(() => Find<TextBox>("textBox_MachineSN").Text == marker));
+            Assert.True(Ui.Until(() => Ui.Find<TextBox>(frm, "textBox_MachineSN").Text == marker));
         }
 
         [Fact]
@@ -197,13 +179,13 @@ namespace FiberLaser.Tests
         {
             // The enable goes out with the threshold as read (seeded 80, shown 1505).
             byte before = Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, 0xAA, new byte[4])[0];
-            string shown = Find<TextBox>("textBox_RtnLight").Text;
-            Find<Button>("button_Return_Alarm_Enable").PerformClick();
-            Find<ComboBox>("comboBox_Return_Alarm_Enable").SelectedItem = "关";
-            Find<Button>("button_Return_Alarm_Enable").PerformClick();
+            string shown = Ui.Find<TextBox>(frm, "textBox_RtnLight").Text;
+            Ui.Find<Button>(frm, "button_Return_Alarm_Enable").PerformClick();
+            Ui.Find<ComboBox>(frm, "comboBox_Return_Alarm_Enable").SelectedItem = "关";
+            Ui.Find<Button>(frm, "button_Return_Alarm_Enable").PerformClick();
             Assert.Equal(before, Register(Instr_FiberLaser_2500.CmmdTypeEnum.Read, 0xAA, new byte[4])[0]);
             NextPoll();
-            Assert.Equal(shown, Find<TextBox>("textBox_RtnLight").Text);
+            Assert.Equal(shown, Ui.Find<TextBox>(frm, "textBox_RtnLight").Text);
         }
 
         [Fact]
@@ -216,12 +198,12 @@ namespace FiberLaser.Tests
             try
             {
                 SetPoutAD(1000);
-                Assert.True(WaitFor(() => kb.label_POUT_AD.Text == "1000"));
+                Assert.True(Ui.Until(() => kb.label_POUT_AD.Text == "1000"));
                 Assert.Equal(source.POUT + " W", kb.label_POUT.Text);
                 kb.textBox_Power1.Text = "1600";
                 kb.btn_Point1.PerformClick();
                 SetPoutAD(3000);
-                Assert.True(WaitFor(() => kb.label_POUT_AD.Text == "3000"));
+                Assert.True(Ui.Until(() => kb.label_POUT_AD.Text == "3000"));
                 kb.textBox_Power2.Text = "4600";
                 kb.btn_Point2.PerformClick();
                 kb.btn_Write.PerformClick();
@@ -252,44 +234,44 @@ namespace FiberLaser.Tests
             SelectTab("模块汇总");
             int on = 1, off = 7;
             var addr = (Instr_FiberLaser_2500.AddressEnum)((int)Instr_FiberLaser_2500.AddressEnum.Mod1 + on - 1);
-            Label current = Find<Label>("label_Mod" + on + "_I8_Pump");
-            Assert.True(WaitFor(() => current.Text != "未查询"));
+            Label current = Ui.Find<Label>(frm, "label_Mod" + on + "_I8_Pump");
+            Assert.True(Ui.Until(() => current.Text != "未查询"));
             Assert.True(current.Enabled);
             Assert.Equal(source.GetCurrentPump(addr, Instr_FiberLaser_2500.PumpEnum.pump_8).ToString("0.00"), current.Text);
-            Assert.Equal(source.GetTemperaturePump(addr, Instr_FiberLaser_2500.PumpEnum.pump_1).ToString("0.0"), Find<Label>("label_Mod" + on + "_T1_Pump").Text);
-            Assert.Equal(source.GetModFirmWareVersion(addr).ControlBoardVer, Find<Label>("label_Mod" + on + "_FWVerModCtrlBoard").Text);
-            Assert.Equal(source.GetHumidityOptiModule_pencent(addr).ToString("0.0"), Find<Label>("label_Mod" + on + "_HumidityOpticMod").Text);
-            Assert.False(Find<Label>("label_Mod" + off + "_I1_Pump").Enabled);
-            Assert.Equal("未查询", Find<Label>("label_Mod" + off + "_I1_Pump").Text);
+            Assert.Equal(source.GetTemperaturePump(addr, Instr_FiberLaser_2500.PumpEnum.pump_1).ToString("0.0"), Ui.Find<Label>(frm, "label_Mod" + on + "_T1_Pump").Text);
+            Assert.Equal(source.GetModFirmWareVersion(addr).ControlBoardVer, Ui.Find<Label>(frm, "label_Mod" + on + "_FWVerModCtrlBoard").Text);
+            Assert.Equal(source.GetHumidityOptiModule_pencent(addr).ToString("0.0"), Ui.Find<Label>(frm, "label_Mod" + on + "_HumidityOpticMod").Text);
+            Assert.False(Ui.Find<Label>(frm, "label_Mod" + off + "_I1_Pump").Enabled);
+            Assert.Equal("未查询", Ui.Find<Label>(frm, "label_Mod" + off + "_I1_Pump").Text);
         }
 
         [Fact]
         public void ModuleMonitorChartsTheChosenModuleWithItsCheckBoxes()
         {
             SelectTab("模块监控");
-            ZedGraphControl zed = Find<ZedGraphControl>("zedGraphControl1");
-            Label i8 = Find<Label>("label_I8_Pump");
+            ZedGraphControl zed = Ui.Find<ZedGraphControl>(frm, "zedGraphControl1");
+            Label i8 = Ui.Find<Label>(frm, "label_I8_Pump");
             // Two polls: the second rebuilds the chart over the first (8 pumps x current and temperature).
-            Assert.True(WaitFor(() => zed.GraphPane.CurveList.Count == 16 && zed.GraphPane.CurveList[0].Points.Count >= 2, 6000));
+            Assert.True(Ui.Until(() => zed.GraphPane.CurveList.Count == 16 && zed.GraphPane.CurveList[0].Points.Count >= 2, 6000));
             Assert.StartsWith("模块-1", zed.GraphPane.Title.Text);
             Assert.Equal(source.GetCurrentPump(Instr_FiberLaser_2500.AddressEnum.Mod1, Instr_FiberLaser_2500.PumpEnum.pump_8).ToString("0.00"), i8.Text);
 
-            CheckBox i7 = Find<CheckBox>("checkBox_Pump_I7");
+            CheckBox i7 = Ui.Find<CheckBox>(frm, "checkBox_Pump_I7");
             i7.Checked = false;
             Assert.Equal(15, zed.GraphPane.CurveList.Count);
             i7.Checked = true;
             Assert.Equal(16, zed.GraphPane.CurveList.Count);
 
-            Find<ComboBox>("comboBox_Mod").SelectedItem = "Mod2";
-            Assert.True(WaitFor(() => zed.GraphPane.Title.Text.StartsWith("模块-2")));
+            Ui.Find<ComboBox>(frm, "comboBox_Mod").SelectedItem = "Mod2";
+            Assert.True(Ui.Until(() => zed.GraphPane.Title.Text.StartsWith("模块-2")));
         }
 
         [Fact]
         public void UnlockCodeIsSentAndTheRefusalReported()
         {
             SelectTab("解密");
-            Deciphering d = Find<Deciphering>("Deciphering");
-            TextBox code = Find<TextBox>("textBox_DecryptionPassword");
+            Deciphering d = Ui.Find<Deciphering>(frm, "Deciphering");
+            TextBox code = Ui.Find<TextBox>(frm, "textBox_DecryptionPassword");
             code.Text = "123456789";
             bool boxShown = false;
             // The outcome comes in a message box; a timer on this thread closes it.
@@ -305,7 +287,7 @@ namespace FiberLaser.Tests
                 closer.Start();
                 d.button_DecryptionPassword.PerformClick();
                 Assert.Single(d.Action_Decryption);
-                Assert.True(WaitFor(() => boxShown, 30000));
+                Assert.True(Ui.Until(() => boxShown, 30000));
             }
             Assert.Equal(2, d.Action_Decryption.Count);
             Assert.Equal("失败", d.Action_Decryption.Values.Last());

@@ -26,30 +26,9 @@ namespace FiberLaser.Tests
             return f;
         }
 
-        static T Find<T>(Control f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>Pumps the message loop (timer, callbacks) until done() holds or 10 s pass.</summary>
-        static bool Until(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done())
-            {
-                if (DateTime.Now > end)
-                {
-                    return false;
-                }
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
-
         static int DrawnCurves(TeldeDor800W f)
         {
-            return Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Count(c => c.Points.Count > 0);
+            return Ui.Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane.CurveList.Count(c => c.Points.Count > 0);
         }
 
         [Fact]
@@ -58,14 +37,14 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                Assert.True(Until(() => Find<Label>(f, "label_T1_Pump").Text == "25" && Find<Label>(f, "label_I3_Pump").Text == "6.36"),
-                    "labels: T1=" + Find<Label>(f, "label_T1_Pump").Text + " I3=" + Find<Label>(f, "label_I3_Pump").Text);
-                Assert.Equal("26", Find<Label>(f, "label_T2_Pump").Text);
-                Assert.Equal("27", Find<Label>(f, "label_T3_Pump").Text);
-                Assert.Equal("6.53", Find<Label>(f, "label_I1_Pump").Text);
-                Assert.Equal("6.45", Find<Label>(f, "label_I2_Pump").Text);
+                Assert.True(Ui.Until(() => Ui.Find<Label>(f, "label_T1_Pump").Text == "25" && Ui.Find<Label>(f, "label_I3_Pump").Text == "6.36"),
+                    "labels: T1=" + Ui.Find<Label>(f, "label_T1_Pump").Text + " I3=" + Ui.Find<Label>(f, "label_I3_Pump").Text);
+                Assert.Equal("26", Ui.Find<Label>(f, "label_T2_Pump").Text);
+                Assert.Equal("27", Ui.Find<Label>(f, "label_T3_Pump").Text);
+                Assert.Equal("6.53", Ui.Find<Label>(f, "label_I1_Pump").Text);
+                Assert.Equal("6.45", Ui.Find<Label>(f, "label_I2_Pump").Text);
                 // Three temperature and three current curves carry points.
-                Assert.True(Until(() => DrawnCurves(f) == 6), "curves with points: " + DrawnCurves(f));
+                Assert.True(Ui.Until(() => DrawnCurves(f) == 6), "curves with points: " + DrawnCurves(f));
             }
             finally
             {
@@ -79,15 +58,15 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var pane = Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane;
-                Assert.True(Until(() => DrawnCurves(f) == 6));
+                var pane = Ui.Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane;
+                Assert.True(Ui.Until(() => DrawnCurves(f) == 6));
                 Assert.Equal(12, pane.CurveList.Count);
-                Find<CheckBox>(f, "checkBox_Pump_T1").Checked = false;
-                Assert.True(Until(() => pane.CurveList.Count == 11 && DrawnCurves(f) == 5));
-                Find<CheckBox>(f, "checkBox_CheckAll").Checked = false;
-                Assert.True(Until(() => pane.CurveList.Count == 0));
-                Find<CheckBox>(f, "checkBox_CheckAll").Checked = true;
-                Assert.True(Until(() => pane.CurveList.Count == 12 && DrawnCurves(f) == 6));
+                Ui.Find<CheckBox>(f, "checkBox_Pump_T1").Checked = false;
+                Assert.True(Ui.Until(() => pane.CurveList.Count == 11 && DrawnCurves(f) == 5));
+                Ui.Find<CheckBox>(f, "checkBox_CheckAll").Checked = false;
+                Assert.True(Ui.Until(() => pane.CurveList.Count == 0));
+                Ui.Find<CheckBox>(f, "checkBox_CheckAll").Checked = true;
+                Assert.True(Ui.Until(() => pane.CurveList.Count == 12 && DrawnCurves(f) == 6));
             }
             finally
             {
@@ -101,13 +80,13 @@ namespace FiberLaser.Tests
             var f = Open(MyType.Language.English, MyType.UserType.Admin, MyType.ManufacturerType.MELTEVEX);
             try
             {
-                var pane = Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane;
-                Assert.True(Until(() => pane.CurveList.Count == 6 && DrawnCurves(f) == 3));
-                Find<CheckBox>(f, "checkBox_CheckAll").Checked = false;
-                Find<CheckBox>(f, "checkBox_CheckAll").Checked = true;
-                Assert.False(Find<CheckBox>(f, "checkBox_Pump_I1").Checked);
-                Assert.True(Find<CheckBox>(f, "checkBox_Pump_T1").Checked);
-                Assert.True(Until(() => pane.CurveList.Count == 6 && pane.CurveList.All(c => !c.IsY2Axis)));
+                var pane = Ui.Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane;
+                Assert.True(Ui.Until(() => pane.CurveList.Count == 6 && DrawnCurves(f) == 3));
+                Ui.Find<CheckBox>(f, "checkBox_CheckAll").Checked = false;
+                Ui.Find<CheckBox>(f, "checkBox_CheckAll").Checked = true;
+                Assert.False(Ui.Find<CheckBox>(f, "checkBox_Pump_I1").Checked);
+                Assert.True(Ui.Find<CheckBox>(f, "checkBox_Pump_T1").Checked);
+                Assert.True(Ui.Until(() => pane.CurveList.Count == 6 && pane.CurveList.All(c => !c.IsY2Axis)));
             }
             finally
             {
@@ -132,9 +111,9 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var button = Find<Button>(f, "button_" + row + "_Mod");
-                var box = Find<TextBox>(f, "textBox_" + row + "_Mod");
-                Assert.True(Until(() => box.Text != ""));
+                var button = Ui.Find<Button>(f, "button_" + row + "_Mod");
+                var box = Ui.Find<TextBox>(f, "textBox_" + row + "_Mod");
+                Assert.True(Ui.Until(() => box.Text != ""));
                 Assert.NotEqual(readBack, box.Text);
                 button.PerformClick();
                 Assert.False(box.ReadOnly);
@@ -142,7 +121,7 @@ namespace FiberLaser.Tests
                 button.PerformClick();
                 Assert.True(box.ReadOnly);
                 box.Text = "";
-                Assert.True(Until(() => box.Text == readBack), row + " read back " + box.Text);
+                Assert.True(Ui.Until(() => box.Text == readBack), row + " read back " + box.Text);
             }
             finally
             {
@@ -160,16 +139,16 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var cancel = Find<Button>(f, "button_Cancel");
-                var box = Find<TextBox>(f, "textBox_RedLight_Mod");
+                var cancel = Ui.Find<Button>(f, "button_Cancel");
+                var box = Ui.Find<TextBox>(f, "textBox_RedLight_Mod");
                 Assert.True(cancel.Parent.ClientRectangle.Contains(cancel.Bounds), "cancel at " + cancel.Bounds);
-                Assert.True(Until(() => box.Text != ""));
+                Assert.True(Ui.Until(() => box.Text != ""));
                 string value = box.Text;
-                Find<Button>(f, "button_RedLight_Mod").PerformClick();
+                Ui.Find<Button>(f, "button_RedLight_Mod").PerformClick();
                 box.Text = value + "1";
                 cancel.PerformClick();
                 Assert.True(box.ReadOnly);
-                Assert.True(Until(() => box.Text == value), "read back " + box.Text);
+                Assert.True(Ui.Until(() => box.Text == value), "read back " + box.Text);
             }
             finally
             {
@@ -188,15 +167,15 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var button = Find<Button>(f, "button_" + row + "_Mod");
-                var picker = Find<DateTimePicker>(f, "dateTimePicker_" + row + "_Mod");
+                var button = Ui.Find<Button>(f, "button_" + row + "_Mod");
+                var picker = Ui.Find<DateTimePicker>(f, "dateTimePicker_" + row + "_Mod");
                 button.PerformClick();
                 Assert.True(picker.Enabled);
                 picker.Value = dt;
                 button.PerformClick();
                 Assert.False(picker.Enabled);
                 picker.Value = new DateTime(2010, 10, 10, 10, 10, 10);
-                Assert.True(Until(() => part(picker.Value) == part(dt)), row + " read back " + picker.Value);
+                Assert.True(Ui.Until(() => part(picker.Value) == part(dt)), row + " read back " + picker.Value);
             }
             finally
             {
@@ -210,10 +189,10 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var box = Find<TextBox>(f, "textBox_PackageFlage_Mod");
-                Assert.True(Until(() => box.Text == "使用中"), "flag " + box.Text);
-                Find<Button>(f, "button_PackageFlage").PerformClick();
-                Assert.True(Until(() => box.Text == "已入库"), "flag " + box.Text);
+                var box = Ui.Find<TextBox>(f, "textBox_PackageFlage_Mod");
+                Assert.True(Ui.Until(() => box.Text == "使用中"), "flag " + box.Text);
+                Ui.Find<Button>(f, "button_PackageFlage").PerformClick();
+                Assert.True(Ui.Until(() => box.Text == "已入库"), "flag " + box.Text);
             }
             finally
             {
@@ -228,10 +207,10 @@ namespace FiberLaser.Tests
             var f = Open(MyType.Language.Chinese);
             try
             {
-                Assert.Equal("温度1", Find<CheckBox>(f, "checkBox_Pump_T1").Text);
-                Assert.Equal("全选", Find<CheckBox>(f, "checkBox_CheckAll").Text);
-                Assert.Equal("泵源电流(mA)", Find<Label>(f, "label19").Text);
-                Assert.Equal("泵源温度、电流监测", Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane.Title.Text);
+                Assert.Equal("温度1", Ui.Find<CheckBox>(f, "checkBox_Pump_T1").Text);
+                Assert.Equal("全选", Ui.Find<CheckBox>(f, "checkBox_CheckAll").Text);
+                Assert.Equal("泵源电流(mA)", Ui.Find<Label>(f, "label19").Text);
+                Assert.Equal("泵源温度、电流监测", Ui.Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane.Title.Text);
             }
             finally
             {
