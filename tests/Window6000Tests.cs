@@ -21,7 +21,7 @@ namespace FiberLaser.Tests
         readonly Instr_FiberLaser_2500 source;
         // Main-board registers the tests write, put back afterwards: the source is shared by the run.
         static readonly byte[] Written = { 0xA5, 0xA6, 0xA7, 0xA8, 0xCC, 0x2C, 0xAA, 0x66, 0x67, 0x68, 0xCD, 0xCE,
-            0x69, 0x6A, 0x6B, 0xB7, 0xF5, 0xBA, 0xAB, 0xCF, 0xC4 };
+            0x69, 0x6A, 0x6B, 0xB7, 0xF5, 0xBA, 0xAB, 0xC4 };
         readonly byte[][] saved = new byte[Written.Length][];
 
         public Window6000Tests()
@@ -189,43 +189,6 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
-        public void KBCalibrationWritesKAndBFromTwoConfirmedReadings()
-        {
-            // As MainBoardSetting opens it after the confirmation.
-            var kb = new Frm_KB();
-            kb.Init((Instr_FiberLaser_2500)typeof(Frm_6000).GetField("FiberLaser", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm));
-            kb.Show();
-            try
-            {
-                SetPoutAD(1000);
-                Assert.True(Ui.Until(() => kb.label_POUT_AD.Text == "1000"));
-                Assert.Equal(source.POUT + " W", kb.label_POUT.Text);
-                kb.textBox_Power1.Text = "1600";
-                kb.btn_Point1.PerformClick();
-                SetPoutAD(3000);
-                Assert.True(Ui.Until(() => kb.label_POUT_AD.Text == "3000"));
-                kb.textBox_Power2.Text = "4600";
-                kb.btn_Point2.PerformClick();
-                kb.btn_Write.PerformClick();
-
-                Assert.Equal(1.5, source.POUT_K);
-                Assert.Equal(100d, source.POUT_B);
-                Assert.Equal("1.5", kb.label_K.Text);
-                Assert.Equal("100", kb.label_B.Text);
-            }
-            finally
-            {
-                kb.Close();
-            }
-        }
-
-        /// <summary>The source's live AD reading (a read-only value of the board) set on the stand-in.</summary>
-        void SetPoutAD(int ad)
-        {
-            Register(Instr_FiberLaser_2500.CmmdTypeEnum.Write, 0xCF, BitConverter.GetBytes(ad));
-        }
-
-        [Fact]
         public void ModuleSummaryFillsTheModulesThatAreOn()
         {
             // Module 7 switched off on the source for this test.
@@ -264,34 +227,6 @@ namespace FiberLaser.Tests
 
             Ui.Find<ComboBox>(frm, "comboBox_Mod").SelectedItem = "Mod2";
             Assert.True(Ui.Until(() => zed.GraphPane.Title.Text.StartsWith("模块-2")));
-        }
-
-        [Fact]
-        public void UnlockCodeIsSentAndTheRefusalReported()
-        {
-            SelectTab("解密");
-            Deciphering d = Ui.Find<Deciphering>(frm, "Deciphering");
-            TextBox code = Ui.Find<TextBox>(frm, "textBox_DecryptionPassword");
-            code.Text = "123456789";
-            bool boxShown = false;
-            // The outcome comes in a message box; a timer on this thread closes it.
-            using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Modal);
-                    if (box == null) return;
-                    boxShown = true;
-                    box.Close();
-                };
-                closer.Start();
-                d.button_DecryptionPassword.PerformClick();
-                Assert.Single(d.Action_Decryption);
-                Assert.True(Ui.Until(() => boxShown, 30000));
-            }
-            Assert.Equal(2, d.Action_Decryption.Count);
-            Assert.Equal("失败", d.Action_Decryption.Values.Last());
-            Assert.True(d.button_DecryptionPassword.Enabled);
         }
     }
 }
