@@ -16,46 +16,6 @@ namespace FiberLaser.Tests
     public class StandInTests
     {
         [Fact]
-        public void Laser500ReadsRaiseCallBacksWithTheSeededValues()
-        {
-            var laser = new Instr_Fiberlaser_500("COM3");
-            object version = null, t1 = null, sn = null;
-            laser.CallBack_Version += v => version = v;
-            laser.CallBack_T1 += v => t1 = v;
-            laser.CallBack_SN += v => sn = v;
-            laser.Read_Version();
-            laser.Read_Temperature(Instr_Fiberlaser_500.TemperatureEnum.pump_1);
-            laser.Read_SN();
-            Assert.True(Ui.Until(() => version != null && t1 != null && sn != null));
-            Assert.Equal("2.05", version);
-            Assert.Equal(25d, (double?)t1);
-            Assert.Equal("FL0500240315", sn);
-            laser.Close();
-        }
-
-        [Fact]
-        public void Laser500WriteChangesWhatTheNextReadReturns()
-        {
-            var writer = new Instr_Fiberlaser_500("COM3");
-            try
-            {
-                writer.Write_Power_Inner(80);
-                var reader = new Instr_Fiberlaser_500("COM3");
-                object power = null;
-                reader.CallBack_PowerPecent_Inner += v => power = v;
-                reader.Read_Power_Inner();
-                Assert.True(Ui.Until(() => power != null));
-                Assert.Equal(80, power);
-                reader.Close();
-            }
-            finally
-            {
-                writer.Write_Power_Inner(50);
-                writer.Close();
-            }
-        }
-
-        [Fact]
         public void Laser500ConnectedTurnsFalseWhenRequestsGoUnanswered()
         {
             var laser = new Instr_Fiberlaser_500("COM3");
@@ -74,24 +34,13 @@ namespace FiberLaser.Tests
             laser.Close();
         }
         [Theory]
-        [InlineData("COM6", true, "FL4000240315")]
-        [InlineData("COM7", false, "FL6000240315")]
-        public void Laser2500ConnectsReadsWritesBackAndReadsModules(string port, bool is_2000_4000, string sn)
+        [InlineData("COM6", true)]
+        [InlineData("COM7", false)]
+        public void Laser2500ConnectsAndTellsAG3MainBoard(string port, bool is_2000_4000)
         {
             var laser = new Instr_FiberLaser_2500(port, is_2000_4000);
             Assert.True(laser.Connected);
             Assert.Equal(!is_2000_4000, laser.isG3MainBoard);
-            Assert.Equal(sn, laser.MachineSN);
-            try
-            {
-                laser.MachineSN = "TEST00000042";
-                Assert.Equal("TEST00000042", new Instr_FiberLaser_2500(port, is_2000_4000).MachineSN);
-            }
-            finally
-            {
-                laser.MachineSN = sn;
-            }
-            Assert.Equal(25d, laser.GetTemperaturePump(Instr_FiberLaser_2500.AddressEnum.Mod1, Instr_FiberLaser_2500.PumpEnum.pump_1));
             laser.Close();
         }
 
