@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using MELTEVEX;
 
 namespace FiberLaser.Tests
 {
@@ -25,6 +26,30 @@ namespace FiberLaser.Tests
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
+        }
+    }
+
+    /// <summary>
+    /// Registers of the module board (address FF) of the stand-in's source on a port, read through
+    /// its own frames and written back on Dispose: the sources are shared by the run.
+    /// </summary>
+    public sealed class Kept : IDisposable
+    {
+        readonly LaserSource source;
+        readonly byte[] cmds;
+        readonly byte[][] data;
+
+        public Kept(string port, params byte[] cmds)
+        {
+            source = LaserSource.Get(port);
+            this.cmds = cmds;
+            data = cmds.Select(c => source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x01, c, 0, 0, 0, 0, 0, 0 }).Skip(5).Take(4).ToArray()).ToArray();
+        }
+
+        public void Dispose()
+        {
+            for (int i = 0; i < cmds.Length; i++)
+                source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x02, cmds[i], data[i][0], data[i][1], data[i][2], data[i][3], 0, 0 });
         }
     }
 }

@@ -15,8 +15,13 @@ namespace FiberLaser.Tests
     /// stand-in's 1300 W port COM5.
     /// </summary>
     [Collection("Laser stand-in")]
-    public class Window1300Tests
+    public class Window1300Tests : IDisposable
     {
+        // Registers the tests write, put back afterwards: the source is shared by the run.
+        readonly Kept written = new Kept("COM5", 0x00, 0x02, 0x03, 0x0D, 0x25, 0x27, 0x2C, 0x66, 0x67, 0x68, 0x69, 0x6A, 0x6B, 0xB7);
+
+        public void Dispose() { written.Dispose(); }
+
         static TeldeDor1300W Open(MyType.UserType user, MyType.Language language = MyType.Language.Chinese)
         {
             var f = new TeldeDor1300W();

@@ -14,8 +14,13 @@ namespace FiberLaser.Tests
     /// port COM4.
     /// </summary>
     [Collection("Laser stand-in")]
-    public class Window800Tests
+    public class Window800Tests : IDisposable
     {
+        // Registers the tests write, put back afterwards: the source is shared by the run.
+        readonly Kept written = new Kept("COM4", 0x00, 0x03, 0x0D, 0x27, 0x2C, 0x36, 0x66, 0x67, 0x68, 0x69, 0x6A, 0x6B, 0xB7);
+
+        public void Dispose() { written.Dispose(); }
+
         static TeldeDor800W Open(MyType.Language language = MyType.Language.English,
             MyType.UserType user = MyType.UserType.Manufacturer, MyType.ManufacturerType maker = MyType.ManufacturerType.Teldedor)
         {
