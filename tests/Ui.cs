@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using MELTEVEX;
+using Xunit;
 
 namespace FiberLaser.Tests
 {
@@ -20,6 +21,20 @@ namespace FiberLaser.Tests
                 Thread.Sleep(10);
             }
             return done();
+        }
+
+        /// <summary>编辑, type, 应用 on a setting row (button_row, textBox_row) as the user does: the box opens, then locks again.</summary>
+        public static void Apply(Control root, string row, string text)
+        {
+            var button = Find<Button>(root, "button_" + row);
+            var box = Find<TextBox>(root, "textBox_" + row);
+            button.PerformClick();
+            Assert.Equal("应用", button.Text);
+            Assert.False(box.ReadOnly);
+            box.Text = text;
+            button.PerformClick();
+            Assert.Equal("编辑", button.Text);
+            Assert.True(box.ReadOnly);
         }
 
         /// <summary>The one control of that name under root.</summary>
@@ -43,13 +58,23 @@ namespace FiberLaser.Tests
         {
             source = LaserSource.Get(port);
             this.cmds = cmds;
-            data = cmds.Select(c => source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x01, c, 0, 0, 0, 0, 0, 0 }).Skip(5).Take(4).ToArray()).ToArray();
+            data = cmds.Select(c => Read(source, c)).ToArray();
         }
 
         public void Dispose()
         {
             for (int i = 0; i < cmds.Length; i++)
-                source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x02, cmds[i], data[i][0], data[i][1], data[i][2], data[i][3], 0, 0 });
+                Write(source, cmds[i], data[i]);
+        }
+
+        public static byte[] Read(LaserSource source, byte cmd)
+        {
+            return source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x01, cmd, 0, 0, 0, 0, 0, 0 }).Skip(5).Take(4).ToArray();
+        }
+
+        public static void Write(LaserSource source, byte cmd, byte[] d)
+        {
+            source.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x02, cmd, d[0], d[1], d[2], d[3], 0, 0 });
         }
     }
 }

@@ -99,16 +99,6 @@ namespace FiberLaser.Tests
             }
         }
 
-        static void Apply(Control setting, string row, string text)
-        {
-            var button = Ui.Find<Button>(setting, "button_" + row);
-            button.PerformClick();
-            Assert.Equal("应用", button.Text);
-            Ui.Find<TextBox>(setting, "textBox_" + row).Text = text;
-            button.PerformClick();
-            Assert.Equal("编辑", button.Text);
-        }
-
         static void Apply(Control setting, string row, DateTime value)
         {
             var button = Ui.Find<Button>(setting, "button_" + row);
@@ -131,14 +121,14 @@ namespace FiberLaser.Tests
                 Assert.Equal(source.MachineSN.TrimEnd('\0'), Ui.Find<TextBox>(setting, "textBox_SN_Mod").Text);
 
                 // Typed values are stored on the source's 8-bit scale and shown as read back.
-                Apply(setting, "MainBoardID_Mod", "7");
-                Apply(setting, "RedLight_Mod", "801");
-                Apply(setting, "forwardLight_Mod", "401");
-                Apply(setting, "RtnLight_Mod", "1201");
-                Apply(setting, "OverCurrent_Mod", "801");
-                Apply(setting, "OverVoltage_Mod", "1401");
-                Apply(setting, "FullPowerCal_Mod", "-7");
-                Apply(setting, "SN_Mod", "FL1300X99");
+                Ui.Apply(setting, "MainBoardID_Mod", "7");
+                Ui.Apply(setting, "RedLight_Mod", "801");
+                Ui.Apply(setting, "forwardLight_Mod", "401");
+                Ui.Apply(setting, "RtnLight_Mod", "1201");
+                Ui.Apply(setting, "OverCurrent_Mod", "801");
+                Ui.Apply(setting, "OverVoltage_Mod", "1401");
+                Ui.Apply(setting, "FullPowerCal_Mod", "-7");
+                Ui.Apply(setting, "SN_Mod", "FL1300X99");
                 Apply(setting, "MachineManufacture_Mod", new DateTime(2021, 3, 4));
                 Apply(setting, "MachineDate_Mod", new DateTime(2022, 5, 6));
                 Apply(setting, "MachineTime_Mod", DateTime.Today.AddHours(12).AddMinutes(34).AddSeconds(56));

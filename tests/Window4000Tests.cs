@@ -107,17 +107,6 @@ namespace FiberLaser.Tests
         /// <summary>
         /// "编辑" then "应用" on a text-box setting of a control.
         /// </summary>
-        static void Apply(Control ctrl, string name, string value)
-        {
-            var btn = Ui.Find<Button>(ctrl, "button_" + name);
-            var txt = Ui.Find<TextBox>(ctrl, "textBox_" + name);
-            btn.PerformClick();
-            Assert.False(txt.ReadOnly);
-            txt.Text = value;
-            btn.PerformClick();
-            Assert.True(txt.ReadOnly);
-        }
-
         [Fact]
         public void MainBoardSettingsAreWrittenAndReadBack()
         {
@@ -128,15 +117,15 @@ namespace FiberLaser.Tests
                 Assert.True(Ui.Until(() => mb.textBox_RefVolt_PD1_MainBoard.Text != ""));
 
                 // PD 0-2000 mV go out as one byte (x255/2000), so these values read back exactly.
-                Apply(mb, "RefVolt_PD1_MainBoard", "400");
-                Apply(mb, "RefVolt_PD2_MainBoard", "800");
-                Apply(mb, "RefVolt_PD3_MainBoard", "1200");
-                Apply(mb, "RefVolt_PD4_MainBoard", "1600");
-                Apply(mb, "RefVolt_PD5_MainBoard", "2000");
-                Apply(mb, "Inner_FullPower_Adjust", "201");
-                Apply(mb, "MachineSN", "G2T4000A01");
-                Apply(mb, "POUT_K", "1.25");
-                Apply(mb, "POUT_B", "3.5");
+                Ui.Apply(mb, "RefVolt_PD1_MainBoard", "400");
+                Ui.Apply(mb, "RefVolt_PD2_MainBoard", "800");
+                Ui.Apply(mb, "RefVolt_PD3_MainBoard", "1200");
+                Ui.Apply(mb, "RefVolt_PD4_MainBoard", "1600");
+                Ui.Apply(mb, "RefVolt_PD5_MainBoard", "2000");
+                Ui.Apply(mb, "Inner_FullPower_Adjust", "201");
+                Ui.Apply(mb, "MachineSN", "G2T4000A01");
+                Ui.Apply(mb, "POUT_K", "1.25");
+                Ui.Apply(mb, "POUT_B", "3.5");
                 var date = new DateTime(2023, 5, 6);
                 foreach (var name in new[] { "FactureDate", "MachineDate" })
                 {
@@ -163,7 +152,7 @@ namespace FiberLaser.Tests
 
                 // The return-light threshold, enable and delay share one register; the driver
                 // writes each one with the other two as last read, so each waits for a read.
-                Apply(mb, "RtnLight", "1000");
+                Ui.Apply(mb, "RtnLight", "1000");
                 WaitPoll(mb.textBox_POUT_B);
                 var rtnEnable = Ui.Find<ComboBox>(mb, "comboBox_Return_Alarm_Enable");
                 var btnRtn = Ui.Find<Button>(mb, "button_Return_Alarm_Enable");
@@ -289,11 +278,11 @@ namespace FiberLaser.Tests
                 Assert.Equal("模块_3", Ui.Find<Label>(ms, "label_ModSelected").Text);
                 Assert.True(Ui.Until(() => ms.textBox_RedLight_Mod.Text != ""));
 
-                Apply(ms, "RedLight_Mod", "1200");
-                Apply(ms, "forwardLight_Mod", "400");
-                Apply(ms, "OverCurrent_Mod", "800");
-                Apply(ms, "OverVoltage_Mod", "1400");
-                Apply(ms, "FullPowerCal", "188");
+                Ui.Apply(ms, "RedLight_Mod", "1200");
+                Ui.Apply(ms, "forwardLight_Mod", "400");
+                Ui.Apply(ms, "OverCurrent_Mod", "800");
+                Ui.Apply(ms, "OverVoltage_Mod", "1400");
+                Ui.Apply(ms, "FullPowerCal", "188");
                 ms.ClearUI();
                 Assert.True(Ui.Until(() => ms.textBox_FullPowerCal.Text != ""));
 

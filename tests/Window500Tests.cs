@@ -150,13 +150,12 @@ namespace FiberLaser.Tests
 
         public static byte[] Get(byte cmd)
         {
-            byte[] r = Src.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x01, cmd, 0, 0, 0, 0, 0, 0 });
-            return new[] { r[5], r[6], r[7], r[8] };
+            return Kept.Read(Src, cmd);
         }
 
         public static void Set(byte cmd, params byte[] d)
         {
-            Src.Answer(new byte[] { 0xAB, 0xCD, 0xFF, 0x02, cmd, d[0], d[1], d[2], d[3], 0, 0 });
+            Kept.Write(Src, cmd, d);
         }
 
         /// <summary>For a register the board keeps to itself (read-only to the line): the seeded value.</summary>
@@ -461,70 +460,21 @@ namespace FiberLaser.Tests
             }
         }
 
-        [Fact]
-        public void MainBoardId()
+        /// <summary>Each setting row's own handler writes the typed value to its register.</summary>
+        [Theory]
+        [InlineData("btn_Set_ID", "txt_Set_ID", "btn_ID_Click", "7", 0x00, "07-00-00-00")]
+        [InlineData("btn_Set_RedCur", "txt_Set_RedCur", "btn_RedCur_Click", "100", 0x0D, "AA-00-00-00")]
+        [InlineData("btn_Set_Over_Current", "txt_Set_Over_Current", "btn_Set_Over_Current_Click", "1000", 0x36, "66-00-00-00")]
+        [InlineData("btn_Set_FullPower", "txt_Set_FullPower", "btn_FullPower_Click", "-5", 0x2C, "05-00-00-00")]
+        [InlineData("btn_Set_PR", "txt_Set_PR", "btn_Set_PR_Click", "42", 0xFA, "2A-00-00-00")]
+        [InlineData("btn_Set_TenPercent", "txt_Set_TenPercent", "btn_Set_TenPercent_Click", "200", 0xF8, "C8-00-00-00")]
+        public void SettingRowIsWrittenToItsRegister(string button, string box, string handler, string value, byte cmd, string written)
         {
-            try
+            using (new Kept(Window500.Port, cmd))
             {
-                Apply("btn_Set_ID", "txt_Set_ID", "btn_ID_Click", "7");
-                Assert.Equal("07-00-00-00", Hex(Source500.Get(0x00)));
+                Apply(button, box, handler, value);
+                Assert.Equal(written, Hex(Source500.Get(cmd)));
             }
-            finally { Source500.Set(0x00, 1, 0, 0, 0); }
-        }
-
-        [Fact]
-        public void RedLightCurrent()
-        {
-            try
-            {
-                Apply("btn_Set_RedCur", "txt_Set_RedCur", "btn_RedCur_Click", "100");
-                Assert.Equal("AA-00-00-00", Hex(Source500.Get(0x0D)));
-            }
-            finally { Source500.Set(0x0D, 0x80, 0, 0, 0); }
-        }
-
-        [Fact]
-        public void OverCurrentReference()
-        {
-            try
-            {
-                Apply("btn_Set_Over_Current", "txt_Set_Over_Current", "btn_Set_Over_Current_Click", "1000");
-                Assert.Equal("66-00-00-00", Hex(Source500.Get(0x36)));
-            }
-            finally { Source500.Set(0x36, 0xCC, 0, 0, 0); }
-        }
-
-        [Fact]
-        public void FullPowerTrim()
-        {
-            try
-            {
-                Apply("btn_Set_FullPower", "txt_Set_FullPower", "btn_FullPower_Click", "-5");
-                Assert.Equal("05-00-00-00", Hex(Source500.Get(0x2C)));
-            }
-            finally { Source500.Set(0x2C, 0, 1, 0, 0); }
-        }
-
-        [Fact]
-        public void ExternalControlTrimPR()
-        {
-            try
-            {
-                Apply("btn_Set_PR", "txt_Set_PR", "btn_Set_PR_Click", "42");
-                Assert.Equal("2A-00-00-00", Hex(Source500.Get(0xFA)));
-            }
-            finally { Source500.Set(0xFA, 10, 0, 0, 0); }
-        }
-
-        [Fact]
-        public void PdDetectionLevel()
-        {
-            try
-            {
-                Apply("btn_Set_TenPercent", "txt_Set_TenPercent", "btn_Set_TenPercent_Click", "200");
-                Assert.Equal("C8-00-00-00", Hex(Source500.Get(0xF8)));
-            }
-            finally { Source500.Set(0xF8, 50, 0, 0, 0); }
         }
 
         [Fact]

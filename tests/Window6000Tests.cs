@@ -58,16 +58,6 @@ namespace FiberLaser.Tests
             Application.DoEvents();
         }
 
-        /// <summary>编辑, type, 应用 as the user does.</summary>
-        void Apply(string name, string text)
-        {
-            Button b = Ui.Find<Button>(frm, "button_" + name);
-            b.PerformClick();
-            Ui.Find<TextBox>(frm, "textBox_" + name).Text = text;
-            b.PerformClick();
-            Assert.Equal("编辑", b.Text);
-        }
-
         [Fact]
         public void MainBoardTextSettingsAreShownWrittenAndReadBack()
         {
@@ -75,16 +65,16 @@ namespace FiberLaser.Tests
             Assert.Equal(source.RefVolt_PD1_MainBoard_mV.ToString(), Ui.Find<TextBox>(frm, "textBox_RefVolt_PD1_MainBoard").Text);
             Assert.Equal(source.MachineSN.TrimEnd((char)0), Ui.Find<TextBox>(frm, "textBox_MachineSN").Text.TrimEnd((char)0));
 
-            Apply("RefVolt_PD1_MainBoard", "400");
-            Apply("RefVolt_PD2_MainBoard", "800");
-            Apply("RefVolt_PD3_MainBoard", "1200");
-            Apply("RefVolt_PD4_MainBoard", "1600");
-            Apply("Inner_FullPower_Adjust", "180");
-            Apply("Outer_FullPower_Adjust", "77");
-            Apply("RtnLight", "600");
-            Apply("MachineSN", "SN6000-TEST1");
-            Apply("POUT_K", "1.25");
-            Apply("POUT_B", "-3.5");
+            Ui.Apply(frm, "RefVolt_PD1_MainBoard", "400");
+            Ui.Apply(frm, "RefVolt_PD2_MainBoard", "800");
+            Ui.Apply(frm, "RefVolt_PD3_MainBoard", "1200");
+            Ui.Apply(frm, "RefVolt_PD4_MainBoard", "1600");
+            Ui.Apply(frm, "Inner_FullPower_Adjust", "180");
+            Ui.Apply(frm, "Outer_FullPower_Adjust", "77");
+            Ui.Apply(frm, "RtnLight", "600");
+            Ui.Apply(frm, "MachineSN", "SN6000-TEST1");
+            Ui.Apply(frm, "POUT_K", "1.25");
+            Ui.Apply(frm, "POUT_B", "-3.5");
 
             Assert.Equal(400, source.RefVolt_PD1_MainBoard_mV);
             Assert.Equal(800, source.RefVolt_PD2_MainBoard_mV);

@@ -116,15 +116,10 @@ namespace FiberLaser.Tests
             var f = Open();
             try
             {
-                var button = Ui.Find<Button>(f, "button_" + row + "_Mod");
                 var box = Ui.Find<TextBox>(f, "textBox_" + row + "_Mod");
                 Assert.True(Ui.Until(() => box.Text != ""));
                 Assert.NotEqual(readBack, box.Text);
-                button.PerformClick();
-                Assert.False(box.ReadOnly);
-                box.Text = input;
-                button.PerformClick();
-                Assert.True(box.ReadOnly);
+                Ui.Apply(f, row + "_Mod", input);
                 box.Text = "";
                 Assert.True(Ui.Until(() => box.Text == readBack), row + " read back " + box.Text);
             }
