@@ -313,9 +313,9 @@ namespace Instr_500W
 
         /// <summary>
         /// Runs on the driver's callback thread and is not marshalled through Invoke, unlike the
-        /// other handlers. The port raises no further DataReceived until that thread returns, so
-        /// the MessageBox is shown on a thread-pool thread of its own, and it reads
-        /// item_Chinese.Checked off the UI thread.
+        /// other handlers. The MessageBox is handed to the window's own thread with BeginInvoke,
+        /// without waiting for it, so this callback returns at once; the box's modal loop runs on
+        /// the window's thread, which goes on painting and taking in the readings.
         /// </summary>
         private void FiberLaser_CallBack_RemainingDays(Object obj)
         {
@@ -366,8 +366,9 @@ namespace Instr_500W
                             // This is cleared before the box is shown. Callbacks that
                             // arrive while the box is open therefore fall into the else branch and
                             // cannot open a second box.
+                            // The box is shown on the window's thread, not waited for here.
                             this.firstTip = false;
-                            System.Threading.ThreadPool.QueueUserWorkItem(state =>
+                            this.BeginInvoke((Action)(() =>
                             {
                                 if (this.item_Chinese.Checked)
                                 {
@@ -379,7 +380,7 @@ namespace Instr_500W
                                     MessageBox.Show("The encryption time remaining " + Result + " Days,Please contact the manufacturer or supplier!"
                                         , "Is about to expire", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
-                            });
+                            }));
                         }
                     }
                     else
