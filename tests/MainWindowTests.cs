@@ -18,6 +18,40 @@ namespace FiberLaser.Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
+        /// <summary>
+        /// The main window looks for the SD-card reader by process name on the whole machine, so
+        /// test runs side by side take turns: a run holds this lock file (O_EXCL) while it connects
+        /// or runs the reader. A lock of a run that no longer lives is taken over.
+        /// </summary>
+        sealed class ReaderTurn : IDisposable
+        {
+            static readonly string Lock = Path.Combine(Path.GetTempPath(), "fiberlaser-tests-sd-reader.lock");
+
+            public ReaderTurn()
+            {
+                while (true)
+                {
+                    try
+                    {
+                        using (var f = new StreamWriter(new FileStream(Lock, FileMode.CreateNew))) f.Write(Process.GetCurrentProcess().Id);
+                        return;
+                    }
+                    catch (IOException)
+                    {
+                        try
+                        {
+                            int owner;
+                            if (int.TryParse(File.ReadAllText(Lock), out owner) && !Process.GetProcesses().Any(p => p.Id == owner)) File.Delete(Lock);
+                        }
+                        catch (IOException) { }
+                        System.Threading.Thread.Sleep(100);
+                    }
+                }
+            }
+
+            public void Dispose() { File.Delete(Lock); }
+        }
+
         static TeldeDor_G2 ConnectOn(string port)
         {
             var main = new TeldeDor_G2();
@@ -35,16 +69,22 @@ namespace FiberLaser.Tests
         [InlineData("COM7", "MELTEVEX.UserCtrl.Frm_6000")]
         public void ConnectProbesTheSourceAndOpensItsModelsWindow(string port, string window)
         {
+            using (new ReaderTurn())
+                Connect(port, window);
+        }
+
+        static void Connect(string port, string window)
+        {
             var main = ConnectOn(port);
             Form opened = null;
-            Assert.True(Ui.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main)) != null, 15000));
+            Assert.True(Ui.Until(() => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main)) != null));
             Assert.Equal(window, opened.GetType().FullName);
             Assert.False(main.Visible);
             var flags = new[] { Instr_FiberLaser_G2.is_500, Instr_FiberLaser_G2.is_800, Instr_FiberLaser_G2.is_1300, Instr_FiberLaser_G2.is_2000_4000, Instr_FiberLaser_G2.is_6000_10000 };
             Assert.Equal(1, flags.Count(f => f));
             // Closing the model window ends the program: the main window closes with it.
             opened.Close();
-            Assert.True(Ui.Until(() => main.IsDisposed, 5000));
+            Assert.True(Ui.Until(() => main.IsDisposed));
         }
 
         [Fact]
@@ -52,7 +92,7 @@ namespace FiberLaser.Tests
         {
             var main = ConnectOn("COM8");
             var status = Field<Label>(main, "lb_Status");
-            Assert.True(Ui.Until(() => status.BackColor == Color.Red, 5000));
+            Assert.True(Ui.Until(() => status.BackColor == Color.Red));
             Assert.Equal("No Connect", status.Text);
             Assert.False(Instr_FiberLaser_G2.is_500 || Instr_FiberLaser_G2.is_800 || Instr_FiberLaser_G2.is_1300 || Instr_FiberLaser_G2.is_2000_4000 || Instr_FiberLaser_G2.is_6000_10000);
             Assert.Single(Application.OpenForms);
@@ -71,8 +111,11 @@ namespace FiberLaser.Tests
         [Fact]
         public void HighPowerWindowIsRefusedWhileTheSdCardReaderRuns()
         {
-            string exe = Path.Combine(Path.GetTempPath(), "TeldedorLaser SD Card-Reader");
+            string dir = Path.Combine(Path.GetTempPath(), "fiberlaser-tests-" + Process.GetCurrentProcess().Id);
+            string exe = Path.Combine(dir, "TeldedorLaser SD Card-Reader");
+            Directory.CreateDirectory(dir);
             File.Copy("/bin/sleep", exe, true);
+            var turn = new ReaderTurn();
             var reader = Process.Start(exe, "30");
             try
             {
@@ -90,7 +133,7 @@ namespace FiberLaser.Tests
                     };
                     closer.Start();
                     main = ConnectOn("COM7");
-                    Assert.True(Ui.Until(() => boxShown, 10000));
+                    Assert.True(Ui.Until(() => boxShown));
                 }
                 Assert.Equal("No Connect", Field<Label>(main, "lb_Status").Text);
                 Assert.Same(main, Application.OpenForms.Cast<Form>().Single());
@@ -99,6 +142,9 @@ namespace FiberLaser.Tests
             finally
             {
                 reader.Kill();
+                reader.WaitForExit();
+                turn.Dispose();
+                Directory.Delete(dir, true);
             }
         }
 

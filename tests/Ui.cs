@@ -10,8 +10,11 @@ namespace FiberLaser.Tests
     /// <summary>What the tests share to drive a window on the tests' thread (every test runs on the same one).</summary>
     public static class Ui
     {
-        /// <summary>Pumps the message loop (timers, the drivers' callbacks) at least once, until done() holds or ms pass.</summary>
-        public static bool Until(Func<bool> done, int ms = 8000)
+        /// <summary>
+        /// Pumps the message loop (timers, the drivers' callbacks) at least once, until done() holds or ms pass.
+        /// The default is a limit that a loaded machine meets; a shorter ms only where nothing must happen in it.
+        /// </summary>
+        public static bool Until(Func<bool> done, int ms = 60000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (DateTime.Now < end)

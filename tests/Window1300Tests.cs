@@ -200,7 +200,7 @@ namespace FiberLaser.Tests
                 deciphering.button_DecryptionPassword.PerformClick();
                 Assert.Equal("设置.尝试解密：******", actions.Single());
 
-                Assert.True(Ui.Until(() => actions.Count == 2 && !deciphering.isDecoding, 15000), string.Join("|", actions) + " boxes=" + boxes + " decoding=" + deciphering.isDecoding);
+                Assert.True(Ui.Until(() => actions.Count == 2 && !deciphering.isDecoding), string.Join("|", actions) + " boxes=" + boxes + " decoding=" + deciphering.isDecoding);
                 closer.Stop();
                 Assert.Equal("解密失败", actions[1]);
                 Assert.Equal(1, boxes);

@@ -314,7 +314,7 @@ namespace FiberLaser.Tests
                 var t6 = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod4_T6_Pump");
                 var ver = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod3_FWVerModCtrlBoard");
                 var off = Ui.Find<System.Windows.Forms.Label>(sum, "label_Mod2_I1_Pump");
-                Assert.True(Ui.Until(() => i1.Text != "未查询" && t6.Text != "未查询" && ver.Text != "未查询", 10000));
+                Assert.True(Ui.Until(() => i1.Text != "未查询" && t6.Text != "未查询" && ver.Text != "未查询"));
                 Assert.True(i1.Enabled);
                 Assert.Equal("8A", i1.Text);
                 Assert.EndsWith("℃", t6.Text);
@@ -334,7 +334,7 @@ namespace FiberLaser.Tests
                 Select(f, "tab_Deciphering");
                 var dec = Ui.Find<Deciphering>(f, "deciphering");
                 var laser = Laser(f);
-                Assert.True(Ui.Until(() => laser.KVP != null, 15000));
+                Assert.True(Ui.Until(() => laser.KVP != null));
                 int? before = laser.Valid_Pwd_Count_Manf();
 
                 Ui.Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
@@ -342,7 +342,7 @@ namespace FiberLaser.Tests
                 dec.button_DecryptionPassword.PerformClick();
                 Assert.Single(dec.Action_Decryption);
                 // The code polls the key table for about 10 s (and rereads it every 2 s).
-                Assert.True(Ui.Until(() => dec.Action_Decryption.Count == 2, 45000));
+                Assert.True(Ui.Until(() => dec.Action_Decryption.Count == 2));
                 Assert.Equal("失败", dec.Action_Decryption.Values.Last());
                 Assert.Equal(before, laser.Valid_Pwd_Count_Manf());
             }

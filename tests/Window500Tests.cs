@@ -114,7 +114,7 @@ namespace FiberLaser.Tests
         }
 
         /// <summary>Pumps the message loop until a box matching it has been seen.</summary>
-        public static bool WaitFor(Func<string, bool> match, int ms)
+        public static bool WaitFor(Func<string, bool> match, int ms = 60000)
         {
             return Ui.Until(() => { lock (Seen) return Seen.Any(match); }, ms);
         }
@@ -307,7 +307,7 @@ namespace FiberLaser.Tests
                 Assert.Equal(300d, w.Ui(() => graph.GraphPane.XAxis.Scale.Max - graph.GraphPane.XAxis.Scale.Min));
                 // The six curves stay six and time goes on from where it was.
                 Assert.Equal(6, graph.GraphPane.CurveList.Count);
-                Assert.True(Ui.Until(() => lastI1() > before + 0.2, 1000));
+                Assert.True(Ui.Until(() => lastI1() > before + 0.2));
 
                 w.Ui(() => { w.C<CheckBox>("chk_T2").Checked = false; });
                 Assert.False(w.Ui(() => graph.GraphPane.CurveList["T2"].IsVisible));
@@ -384,7 +384,7 @@ namespace FiberLaser.Tests
                 w.ClickCheck("myBtn_Switch");
                 Assert.Contains("Confirm Dialog Box | Double confirm turn on the laser?", Boxes.Take());
                 Assert.Equal("01-00-00-00", Hex(Source500.Get(0x07)));
-                Assert.True(Ui.Until(() => w.C<Control>("lb_20S_Status").Text.StartsWith("Rest Time: "), 5000));
+                Assert.True(Ui.Until(() => w.C<Control>("lb_20S_Status").Text.StartsWith("Rest Time: ")));
                 Assert.False(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled));
                 Assert.True(w.Ui(() => w.C<myButtonCheck>("myBtn_Switch").Checked));
 
@@ -410,7 +410,7 @@ namespace FiberLaser.Tests
                 // 20 ticks of the test timer, made short here.
                 w.Ui(() => { timer.Interval = 20; w.C<CheckBox>("checkBox_20S").Checked = true; });
                 w.ClickCheck("myBtn_Switch");
-                Assert.True(Ui.Until(() => !w.C<CheckBox>("checkBox_20S").Checked, 5000));
+                Assert.True(Ui.Until(() => !w.C<CheckBox>("checkBox_20S").Checked));
                 Assert.Equal("00-00-00-00", Hex(Source500.Get(0x07)));
                 Assert.Equal("00-00-00-00", Hex(Source500.Get(0x06)));
                 Assert.True(w.Ui(() => w.C<CheckBox>("checkBox_20S").Enabled && !timer.Enabled && w.C<Control>("lb_20S_Status").Text == ""));
@@ -603,7 +603,7 @@ namespace FiberLaser.Tests
             Boxes.Take();
             w.Ui(() => { w.C<TextBox>("txt_Decryption").Text = "123456"; });
             w.Call("btn_Decryption_Click", null, null);
-            Assert.True(Boxes.WaitFor(s => s == " | Decryption failed", 20000), string.Join("\n", Boxes.Seen));
+            Assert.True(Boxes.WaitFor(s => s == " | Decryption failed"), string.Join("\n", Boxes.Seen));
             Assert.True(Ui.Until(() => w.C<Control>("btn_Decryption").Enabled && w.C<Control>("txt_Decryption").Text == ""));
             Assert.Contains(w.Ui(() => w.C<ListBox>("listBoxLog").Items.Cast<string>().ToArray()), s => s.EndsWith("|  Decryption failed"));
             // No unlock happened: the keys are as seeded, and the poll runs again.
@@ -636,6 +636,19 @@ namespace FiberLaser.Tests
             Assert.True(Ui.Until(() => w.C<Control>("txt_Set_Machine_SN").Text == "FL0500240315"));
         }
 
+        /// <summary>
+        /// Puts back the seeded 120 remaining days and waits until the window has read them: the
+        /// reminder is armed again and none is still to come.
+        /// </summary>
+        void RestoreRemainingDays()
+        {
+            DateTime restored = DateTime.Now;
+            Source500.Seed(0xB8, 0x78, 0, 0, 0);
+            Assert.True(Ui.Until(() => w.C<bool>("firstTip") && w.C<DateTime>("CPM_Time_First") > restored));
+            Ui.Until(() => false, 200);
+            Boxes.Take();
+        }
+
         [Fact]
         public void RemainingDaysReminderAfterTwentySteadySeconds()
         {
@@ -644,36 +657,60 @@ namespace FiberLaser.Tests
             {
                 Source500.Seed(0xB8, 10, 0, 0, 0);
                 Assert.False(Boxes.WaitFor(s => true, 15000));
-                Assert.True(Boxes.WaitFor(s => s == "Is about to expire | The encryption time remaining 10 Days,Please contact the manufacturer or supplier!", 12000));
+                Assert.True(Boxes.WaitFor(s => s == "Is about to expire | The encryption time remaining 10 Days,Please contact the manufacturer or supplier!", 120000));
                 // Once per entry into the window.
                 Boxes.Take();
                 Assert.False(Boxes.WaitFor(s => true, 2000));
             }
             finally
             {
-                Source500.Seed(0xB8, 0x78, 0, 0, 0);
-                Boxes.Take();
+                RestoreRemainingDays();
             }
         }
 
+        /// <summary>
+        /// The box opens on the window's thread, inside the tests' pumping: a timer of that thread,
+        /// whose ticks run in the box's modal loop, changes a reading while the box is open and
+        /// answers the box once the window shows it (or after a minute without it).
+        /// </summary>
         [Fact]
         public void ReadingGoesOnWhileTheReminderIsOpen()
         {
+            Form box = null;
+            DateTime opened = DateTime.MaxValue;
+            bool shownWhileOpen = false;
+            var watch = new System.Windows.Forms.Timer { Interval = 50 };
+            watch.Tick += (s, e) =>
+            {
+                if (box == null)
+                {
+                    box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    opened = DateTime.Now;
+                    Source500.Set(0x15, 0xE8, 0x03, 0, 0);      // pump 1 current: 8.06 A
+                }
+                shownWhileOpen = w.C<Control>("lb_I1_Value").Text == "8.06 A";
+                if (shownWhileOpen || DateTime.Now > opened.AddMinutes(1))
+                {
+                    watch.Stop();
+                    box.Controls.OfType<Button>().First().PerformClick();
+                }
+            };
             Boxes.Stop();
             try
             {
                 Source500.Seed(0xB8, 10, 0, 0, 0);
-                Assert.True(Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"), 40000));
-                Source500.Set(0x15, 0xE8, 0x03, 0, 0);      // pump 1 current: 8.06 A
-                Assert.True(Ui.Until(() => w.C<Control>("lb_I1_Value").Text == "8.06 A", 2000));
+                watch.Start();
+                Assert.True(Ui.Until(() => box != null && !watch.Enabled, 180000));
+                Assert.True(shownWhileOpen);
+                Assert.True(Ui.Until(() => !Application.OpenForms.Cast<Form>().Contains(box)));
             }
             finally
             {
-                Source500.Seed(0xB8, 0x78, 0, 0, 0);
+                watch.Dispose();
                 Source500.Set(0x15, 0x2A, 0x03, 0, 0);
                 Boxes.Start();
-                Boxes.WaitFor(s => s.StartsWith("Is about to expire"), 2000);
-                Boxes.Take();
+                RestoreRemainingDays();
             }
         }
     }

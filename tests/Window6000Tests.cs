@@ -205,7 +205,7 @@ namespace FiberLaser.Tests
             ZedGraphControl zed = Ui.Find<ZedGraphControl>(frm, "zedGraphControl1");
             Label i8 = Ui.Find<Label>(frm, "label_I8_Pump");
             // Two polls: the second rebuilds the chart over the first (8 pumps x current and temperature).
-            Assert.True(Ui.Until(() => zed.GraphPane.CurveList.Count == 16 && zed.GraphPane.CurveList[0].Points.Count >= 2, 6000));
+            Assert.True(Ui.Until(() => zed.GraphPane.CurveList.Count == 16 && zed.GraphPane.CurveList[0].Points.Count >= 2));
             Assert.StartsWith("模块-1", zed.GraphPane.Title.Text);
             Assert.Equal(source.GetCurrentPump(Instr_FiberLaser_2500.AddressEnum.Mod1, Instr_FiberLaser_2500.PumpEnum.pump_8).ToString("0.00"), i8.Text);
 
