@@ -104,9 +104,6 @@ namespace FiberLaser.Tests
             return t;
         }
 
-        /// <summary>
-        /// "编辑" then "应用" on a text-box setting of a control.
-        /// </summary>
         [Fact]
         public void MainBoardSettingsAreWrittenAndReadBack()
         {
