@@ -1271,7 +1271,7 @@ namespace MELTEVEX
 
             verInfoModule.ControlBoardVer = (Convert.ToDouble(dataResult % 1000) / 100).ToString();
             verInfoModule.DriverBoardVer = (Convert.ToDouble(dataResult / 10000 % 1000) / 100).ToString();
-            int temp = dataResult & 0x3E8;
+            int temp = dataResult / 1000 % 10;
             if (temp == 0x1) { verInfoModule.ProductType = "800W"; }
             else if (temp == 0x2) { verInfoModule.ProductType = "800L"; }
             else if (temp == 0x3) { verInfoModule.ProductType = "500W"; }
@@ -3286,13 +3286,14 @@ namespace MELTEVEX
             { throw new NotSupportedException("模块开关不可指向主控板！"); }
 
             // Needs a prior Get_ModSwitch() to fill the cache, otherwise nothing is sent. The bit
-            // for the module is addr - 101, e.g. Mod3 is bit 2 (0x04). The XOR flips that bit in
-            // the cached mask and writes the whole mask to the MOD1 switch register.
+            // for the module is addr - 101, e.g. Mod3 is bit 2 (0x04). That bit is set or cleared
+            // from isOn in the cached mask and the whole mask is written to the MOD1 switch register.
             if (modSwitches == null) { return; }
             int temp = (int)addr - 101;
-            int newValue = modSwitches.Value ^ ((int)1 << temp);
+            int newValue = isOn ? (modSwitches.Value | ((int)1 << temp)) : (modSwitches.Value & ~((int)1 << temp));
             byte[] writeData = new byte[4] { (byte)newValue, 0, 0, 0 };
             byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write, CmmdEnum.CMD_MOD1_SWITCH, writeData);
+            if (result[4] == 1) { modSwitches = newValue & 0xFF; }
         }
 
         /// <summary>
