@@ -234,7 +234,7 @@ namespace MELTEVEX
                 dataReceive = Receive(11);
             }
             
-            int dataBit = Convert.ToInt16(dataReceive[4]);
+            int dataBit = dataReceive == null ? 0 : Convert.ToInt16(dataReceive[4]);
 
             // One frame is the 11-byte reply header plus the 128-byte memory page, 139 bytes in
             // all; the checksum sits in the last two bytes.
