@@ -231,7 +231,7 @@ namespace MELTEVEX
                 // ProgressChanged. The cast there assumes it is always an int.
                 BackgroundWorkerUpdate.ReportProgress(100, result);//触发Process函数
             }
-            catch (Exception) { }
+            catch (Exception) { BackgroundWorkerUpdate.ReportProgress(100, 0); }
         }
 
         private void BackgroundWorkerUpdate_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
