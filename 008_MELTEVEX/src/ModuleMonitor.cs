@@ -429,10 +429,10 @@ namespace MELTEVEX
                     }
                 }
             }
-            // For these manufacturers an Admin gets the current boxes cleared again after a
-            // select-all, so current curves stay off for that role.
-            if ((_manufacturerType == ManufacturerType.YSTH || _manufacturerType == ManufacturerType.MELTEVEX)
-                && _userType == myButtonCheckTest.MyType.UserType.Admin)
+            // Customer and Admin users get the current boxes cleared again after a
+            // select-all, so current curves stay off for those roles.
+            if (_userType == myButtonCheckTest.MyType.UserType.Client
+                || _userType == myButtonCheckTest.MyType.UserType.Admin)
                 CurrentChecked(false);
         }
 
