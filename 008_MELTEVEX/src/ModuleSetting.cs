@@ -105,9 +105,9 @@ namespace MELTEVEX
         {
             //验证textbox是否能转换为Int 且在指定范围内
             Regex reg = new Regex(@"^[0-9]{1,}$");
-            if (_tb.Text.Contains("-"))
+            if (_tb.Text.StartsWith("-"))
             {
-                string changeTBStr = _tb.Text.Replace("-", "");
+                string changeTBStr = _tb.Text.Substring(1);
                 // A leading minus is stripped and the rest must be all digits. The negated value
                 // is then checked against MinNumber, so "-20" passes and "-21" fails. The message
                 // always names -20 as the lower bound, whatever MinNumber is.
