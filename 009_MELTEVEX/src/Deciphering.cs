@@ -216,11 +216,12 @@ namespace MELTEVEX
                     #endregion
                 }
                 // If nothing changed within the window, the result reported here is 0. Any
-                // exception leaves the catch with no report at all.
+                // exception is reported from the catch as result 0.
                 BackgroundWorkerUpdate.ReportProgress(100, decryptionResult);
             }
             catch (Exception)
             {
+                BackgroundWorkerUpdate.ReportProgress(100, 0);
             }
         }
 
