@@ -89,7 +89,7 @@ namespace MELTEVEX.UserCtrl_Old
             }
             // Both bounds are inclusive. For over-current and over-voltage the lower bound is 100,
             // so "99" is rejected and "100" is accepted.
-            if ((!regex.IsMatch(str)) || (Convert.ToInt32(str) < MinNumber)||(Convert.ToInt32(str)>MaxNumber))
+            if ((!regex.IsMatch(str)) || (!Regex.IsMatch(_tb.Text, "^-?[0-9]{1,}$")) || (Convert.ToInt32(_tb.Text) < MinNumber)||(Convert.ToInt32(_tb.Text)>MaxNumber))
             {
                     MessageBox.Show(string.Format("只能输入{0} - {1}的数字", MinNumber, MaxNumber)); return false;
             }
