@@ -530,13 +530,12 @@ namespace Instr_500W
                         break;
                     }
                 }
-                // The result code travels in UserState, and ProgressChanged unboxes it as int. Any
-                // exception above skips this report, so the controls stay disabled until the next
-                // run.
+                // The result code travels in UserState, and ProgressChanged unboxes it as int. An
+                // exception above is reported from the catch as result 0.
                 this.BackgroundWorkerUpdate.ReportProgress(100,ret);
             }
             catch (Exception ex)
-            { }
+            { this.BackgroundWorkerUpdate.ReportProgress(100, 0); }
         }
         string GetRes(string key)
         {
