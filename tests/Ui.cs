@@ -40,6 +40,18 @@ namespace FiberLaser.Tests
             Assert.True(box.ReadOnly);
         }
 
+        /// <summary>Answers the next message box the code shows (a confirm, a result, a refusal).</summary>
+        public static System.Windows.Forms.Timer AnswerBox(DialogResult answer)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                    if (o.GetType().Name == "MessageBoxForm") { t.Stop(); o.DialogResult = answer; }
+            };
+            t.Start();
+            return t;
+        }
         /// <summary>The one control of that name under root.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {

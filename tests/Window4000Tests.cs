@@ -89,21 +89,6 @@ namespace FiberLaser.Tests
             Assert.True(Ui.Until(() => box.Text != ""));
         }
 
-        /// <summary>
-        /// Answers the next message box the code shows (the K/B confirm, the unlock result).
-        /// </summary>
-        static System.Windows.Forms.Timer AnswerBox(DialogResult answer)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
-                    if (o.GetType().Name == "MessageBoxForm") { t.Stop(); o.DialogResult = answer; }
-            };
-            t.Start();
-            return t;
-        }
-
         [Fact]
         public void MainBoardSettingsAreWrittenAndReadBack()
         {
@@ -236,7 +221,7 @@ namespace FiberLaser.Tests
             try
             {
                 var mb = Ui.Find<MainBoardSetting>(f, "mainBoardSetting");
-                AnswerBox(DialogResult.Yes);
+                Ui.AnswerBox(DialogResult.Yes);
                 mb.btn_Check_KB.PerformClick();
                 var kb = Application.OpenForms.OfType<MELTEVEX.UserCtrl.Frm_KB>().Single();
                 try
@@ -293,6 +278,13 @@ namespace FiberLaser.Tests
                 combo.SelectedItem = "Mod1";
                 Assert.True(Ui.Until(() => ms.textBox_FullPowerCal.Text != ""));
                 Assert.NotEqual("188", ms.textBox_FullPowerCal.Text);
+
+                // A negative value is refused: the row stays open and nothing is written.
+                var overCurrent = Ui.Find<Button>(ms, "button_OverCurrent_Mod");
+                overCurrent.PerformClick();
+                ms.textBox_OverCurrent_Mod.Text = "-800";
+                using (Ui.AnswerBox(DialogResult.OK)) overCurrent.PerformClick();
+                Assert.Equal("应用", overCurrent.Text);
             }
             finally { f.Close(); }
         }
@@ -335,7 +327,7 @@ namespace FiberLaser.Tests
                 int? before = laser.Valid_Pwd_Count_Manf();
 
                 Ui.Find<TextBox>(dec, "textBox_DecryptionPassword").Text = "123456789";
-                AnswerBox(DialogResult.OK);
+                Ui.AnswerBox(DialogResult.OK);
                 dec.button_DecryptionPassword.PerformClick();
                 Assert.Single(dec.Action_Decryption);
                 // The code polls the key table for about 10 s (and rereads it every 2 s).

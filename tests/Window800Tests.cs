@@ -79,10 +79,12 @@ namespace FiberLaser.Tests
             }
         }
 
-        [Fact]
-        public void SelectAllKeepsCurrentCurvesOffForAnAdminOfTheMaker()
+        [Theory]
+        [InlineData(MyType.UserType.Admin, MyType.ManufacturerType.MELTEVEX)]
+        [InlineData(MyType.UserType.Client, MyType.ManufacturerType.Teldedor)]
+        public void SelectAllKeepsCurrentCurvesOffForTheRolesThatHideThem(MyType.UserType user, MyType.ManufacturerType maker)
         {
-            var f = Open(MyType.Language.English, MyType.UserType.Admin, MyType.ManufacturerType.MELTEVEX);
+            var f = Open(MyType.Language.English, user, maker);
             try
             {
                 var pane = Ui.Find<ZedGraph.ZedGraphControl>(f, "zedGraphControl1").GraphPane;
@@ -122,6 +124,24 @@ namespace FiberLaser.Tests
                 Ui.Apply(f, row + "_Mod", input);
                 box.Text = "";
                 Assert.True(Ui.Until(() => box.Text == readBack), row + " read back " + box.Text);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void CalibrationWithAMinusInsideTheNumberIsRefused()
+        {
+            var f = Open();
+            try
+            {
+                var button = Ui.Find<Button>(f, "button_FullPowerCal_Mod");
+                button.PerformClick();
+                Ui.Find<TextBox>(f, "textBox_FullPowerCal_Mod").Text = "1-2";
+                using (Ui.AnswerBox(DialogResult.OK)) button.PerformClick();
+                Assert.Equal("应用", button.Text);
             }
             finally
             {
