@@ -54,11 +54,11 @@ namespace Global_G2
             string str = data[3].ToString("X2") + data[2].ToString("X2") + data[1].ToString("X2") + data[0].ToString("X2");
             switch (addr)
             {
-                case 0xFE:
+                case (byte)AddressEnum.MainBoard:
                     {
                         switch (cmd)
                         {
-                            case 0xB5:
+                            case (byte)CmmdEnum.CMD_High_Ver:
                                 {
                                     int val2 = Convert.ToInt32(str, 16);
                                     // val2 % 1000 is never negative for a non-negative val2, so
@@ -72,7 +72,7 @@ namespace Global_G2
 
                                     break;
                                 }
-                            case 0xDC:
+                            case (byte)CmmdEnum.CMD_High_G3:
                                 {
                                     // A G3 reply only upgrades the class once the version reply
                                     // has already set is_2000_4000, so the order of replies
@@ -93,11 +93,11 @@ namespace Global_G2
                         }
                         break;
                     }
-                case 0xFF:
+                case (byte)AddressEnum.Mod:
                     {
                         switch (cmd)
                         {
-                            case 0x01:
+                            case (byte)CmmdEnum.CMD_Mid_Ver:
                                 {
                                     int val2 = Convert.ToInt32(str, 16);
                                     // Splits val2 into decimal groups: 31323334 gives {31, 32, 33,
@@ -120,7 +120,7 @@ namespace Global_G2
                                     }
                                     break;
                                 }
-                            case 0x2E:
+                            case (byte)CmmdEnum.CMD_Mid_I7:
                                 {
                                     // The I7 reply only promotes an already detected 800 to 1300;
                                     // if it arrives before the version reply, it has no effect.
