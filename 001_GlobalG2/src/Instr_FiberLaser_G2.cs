@@ -60,11 +60,11 @@ namespace Global_G2
                         {
                             case (byte)CmmdEnum.CMD_High_Ver:
                                 {
-                                    int val2 = Convert.ToInt32(str, 16);
-                                    // val2 % 1000 is never negative for a non-negative val2, so
+                                    int replyValue = Convert.ToInt32(str, 16);
+                                    // replyValue % 1000 is never negative for a non-negative replyValue, so
                                     // this test passes for any such reply; the reply arriving is
                                     // what sets the flag.
-                                    double bn_ver = Convert.ToDouble(val2 % 1000) / 100;
+                                    double bn_ver = Convert.ToDouble(replyValue % 1000) / 100;
                                     if (bn_ver >= 0)
                                     {
                                         is_2000_4000 = true;
@@ -99,20 +99,20 @@ namespace Global_G2
                         {
                             case (byte)CmmdEnum.CMD_Mid_Ver:
                                 {
-                                    int val2 = Convert.ToInt32(str, 16);
-                                    // Splits val2 into decimal groups: 31323334 gives {31, 32, 33,
+                                    int replyValue = Convert.ToInt32(str, 16);
+                                    // Splits replyValue into decimal groups: 31323334 gives {31, 32, 33,
                                     // 34}.
-                                    int[] val = new int[] { val2 / 1000000, val2 % 1000000 / 10000, val2 % 10000 / 100, val2 % 100 };
+                                    int[] groups = new int[] { replyValue / 1000000, replyValue % 1000000 / 10000, replyValue % 10000 / 100, replyValue % 100 };
                                     // The groups are compared with values in the 0x30..0x39 and
                                     // 0x2E ranges; a match marks the 500 class, anything else the
                                     // 800 class.
-                                    if(val[0]>=0x30&&val[0]<=0x39&& val[1] >= 0x2e && val[2] >= 0x30 && val[2] <= 0x39 && val[3] >= 0x30 && val[3] <= 0x39)
+                                    if(groups[0]>=0x30&&groups[0]<=0x39&& groups[1] >= 0x2e && groups[2] >= 0x30 && groups[2] <= 0x39 && groups[3] >= 0x30 && groups[3] <= 0x39)
                                     {
                                         is_500 = true;
                                     }
                                     else
                                     {
-                                        double bn_ver1 = Convert.ToDouble(val2 % 1000) / 100;
+                                        double bn_ver1 = Convert.ToDouble(replyValue % 1000) / 100;
                                         if (bn_ver1 >= 0)
                                         {
                                             is_800 = true;

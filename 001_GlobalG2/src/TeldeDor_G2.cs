@@ -58,8 +58,8 @@ namespace Global_G2
             }
             else
             {
-                ushort val = GetUserDefaultUILanguage();
-                if (val != 0x0804)
+                ushort uiLanguage = GetUserDefaultUILanguage();
+                if (uiLanguage != 0x0804)
                 {
                     language = MyType.Language.English;
                     radioChinese.Checked = false;
@@ -91,7 +91,7 @@ namespace Global_G2
         /// </summary>
         private void comboBox1_DropDown(object sender, EventArgs e)
         {      
-            object obj = comboBox1.SelectedItem;            
+            object previousItem = comboBox1.SelectedItem;            
             comboBox1.Items.Clear();
             string[] portName = SerialPort.GetPortNames();
             foreach (string s in portName)
@@ -104,17 +104,17 @@ namespace Global_G2
                 return;
             }
 
-            if (obj == null)
+            if (previousItem == null)
             {
                 comboBox1.SelectedIndex = 0;
             }
             else
             {
-                foreach (string OBJ in comboBox1.Items)
+                foreach (string portItem in comboBox1.Items)
                 {
-                    if (OBJ == obj.ToString())
+                    if (portItem == previousItem.ToString())
                     {
-                        comboBox1.SelectedItem = OBJ;
+                        comboBox1.SelectedItem = portItem;
                         return;
                     }
                 }
@@ -133,10 +133,10 @@ namespace Global_G2
             {
                 lb_Status.BackColor = Color.Orange;
                 lb_Status.Update();
-                string path = comboBox1.Text.ToString().ToUpper();
+                string portName = comboBox1.Text.ToString().ToUpper();
                 // A constructor failure leaves FiberLaser null, so the TestConnected call below
                 // throws and falls into the second catch.
-                FiberLaser = new Instr_FiberLaser_G2(path);
+                FiberLaser = new Instr_FiberLaser_G2(portName);
             }
             catch (Exception ex)
             {
@@ -242,10 +242,10 @@ namespace Global_G2
             {
                 if (ctrl.Text.Length > 0)
                 {
-                    string val = GetRes(ctrl.Text);
-                    if (val != null)
+                    string translated = GetRes(ctrl.Text);
+                    if (translated != null)
                     {
-                        ctrl.Text = val;
+                        ctrl.Text = translated;
                     }
                 }
             }
