@@ -358,12 +358,12 @@ namespace MELTEVEX
                 {
                     return;
                 }
-                byte[] a = new byte[btr];
-                sp.Read(a, 0, btr);
-                logger.Save(Tool.LogMannager.LogType.Receive, a);
+                byte[] buffer = new byte[btr];
+                sp.Read(buffer, 0, btr);
+                logger.Save(Tool.LogMannager.LogType.Receive, buffer);
                 // The raw bytes are handed on as received. Splitting them into frames and calling
                 // Receive happens through the PkgOut event hooked in the constructor.
-                PB1.dataInport(a);
+                PB1.dataInport(buffer);
             }
             catch
             {
@@ -1093,11 +1093,11 @@ namespace MELTEVEX
             CombineCmd(CmmdTypeEnum.Write, CmmdEnum.CMD_RedCurrent, new byte[] { (byte)current, 0, 0, 0 });
         }
 
-        public void Read_Voltage(voltage pumpNum)
+        public void Read_Voltage(voltage voltageNum)
         {
             // P2_5V is used for any value not matched below.
             CmmdEnum cmd = CmmdEnum.CMD_P2_5V;
-            switch (pumpNum)
+            switch (voltageNum)
             {
                 case voltage.N12V:
                     cmd = CmmdEnum.CMD_N12V;
@@ -1448,27 +1448,27 @@ namespace MELTEVEX
         /// </summary>
         void CombineCmd(CmmdTypeEnum cmdType, CmmdEnum cmd, byte[] dataToWrite)
         {
-            byte[] t = new byte[11];
-            t[0] = 0xAB;
-            t[1] = 0xCD;
-            t[2] = 0xFF;
-            t[3] = Convert.ToByte(cmdType);
-            t[4] = Convert.ToByte(cmd);
-            t[5] = dataToWrite[0];
-            t[6] = dataToWrite[1];
-            t[7] = dataToWrite[2];
-            t[8] = dataToWrite[3];
+            byte[] frame = new byte[11];
+            frame[0] = 0xAB;
+            frame[1] = 0xCD;
+            frame[2] = 0xFF;
+            frame[3] = Convert.ToByte(cmdType);
+            frame[4] = Convert.ToByte(cmd);
+            frame[5] = dataToWrite[0];
+            frame[6] = dataToWrite[1];
+            frame[7] = dataToWrite[2];
+            frame[8] = dataToWrite[3];
             // A write of inner power moves the percent from data byte 0 into frame byte 9 and
             // zeroes byte 5; no other command touches byte 9. For example, 60 % goes out with byte
             // 5 = 0 and byte 9 = 60.
             if (cmdType == CmmdTypeEnum.Write && cmd == CmmdEnum.CMD_Power_Inner)
             {
-                t[9] = t[5];
-                t[5] = 0;
+                frame[9] = frame[5];
+                frame[5] = 0;
             }
-            t[10] = 0x00;
+            frame[10] = 0x00;
 
-            Send(t);
+            Send(frame);
         }
 
         void Send(byte[] dataWrite)
