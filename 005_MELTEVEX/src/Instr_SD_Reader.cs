@@ -215,12 +215,12 @@ namespace MELTEVEX
         {
             // The date goes out as day, month, year modulo 2000. For example, 2023-05-17 gives
             // {0,17,5,23,0}.
-            string[] datetimeBytes = datetime.ToString("yyyy-MM-dd").Split(new char[]{'-'});
+            string[] dateParts = datetime.ToString("yyyy-MM-dd").Split(new char[]{'-'});
             byte[] dataToWrite = new byte[] { 
                 0,
-                (byte)int.Parse(datetimeBytes[2]),
-                byte.Parse(datetimeBytes[1]),
-                (byte)(int.Parse(datetimeBytes[0])%2000),
+                (byte)int.Parse(dateParts[2]),
+                byte.Parse(dateParts[1]),
+                (byte)(int.Parse(dateParts[0])%2000),
                 0};
             byte[] dataReceive;
             // When sendRequireCmd is false, no request is sent and the next 11-byte header is read
@@ -245,14 +245,14 @@ namespace MELTEVEX
             }
             else if (dataBit == 0XF2)
             {
-                byte[] memorySpage;
-                memorySpage = Receive(128);
+                byte[] memoryPage;
+                memoryPage = Receive(128);
                 dataWriteConfirmData[0] = dataReceive[5];
                 dataWriteConfirmData[1] = dataReceive[6];
                 dataWriteConfirmData[2] = dataReceive[7];
                 dataWriteConfirmData[3] = dataReceive[8];
                 dataReceive.CopyTo(requireData, 0);
-                memorySpage.CopyTo(requireData, dataReceive.Length);
+                memoryPage.CopyTo(requireData, dataReceive.Length);
                 // The sum covers bytes 0 to 136 and is compared low byte first with bytes 137 and
                 // 138.
                 byte[] chkSum = CalCheckSum(requireData);
@@ -262,9 +262,9 @@ namespace MELTEVEX
                     if (Progress_CallBack != null)
                     {
                         // For example, counters {5,0,20,0} report (5, 20): packet 5 of 20.
-                        int readyOK = (dataWriteConfirmData[1] << 8) + dataWriteConfirmData[0];
-                        int sum = (dataWriteConfirmData[3] << 8) + dataWriteConfirmData[2];
-                        Progress_CallBack(readyOK, sum);
+                        int packetNo = (dataWriteConfirmData[1] << 8) + dataWriteConfirmData[0];
+                        int packetCount = (dataWriteConfirmData[3] << 8) + dataWriteConfirmData[2];
+                        Progress_CallBack(packetNo, packetCount);
                     }
                 }
                 else
