@@ -136,9 +136,9 @@ namespace MELTEVEX.Tool.LogMannager
                     // to Data_20240301_140509.log.
                     if (info.Length > 1024 * 1024)
                     {
-                        int t = file.LastIndexOf('.');
-                        string file1 = file.Substring(0, t) + System.DateTime.Now.ToString("_HHmmss") + file.Substring(t, file.Length - t);
-                        System.IO.File.Move(file, file1);
+                        int dotIndex = file.LastIndexOf('.');
+                        string movedFile = file.Substring(0, dotIndex) + System.DateTime.Now.ToString("_HHmmss") + file.Substring(dotIndex, file.Length - dotIndex);
+                        System.IO.File.Move(file, movedFile);
                     }
                 }
                 catch (Exception)
