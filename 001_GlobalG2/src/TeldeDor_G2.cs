@@ -133,7 +133,7 @@ namespace Global_G2
             {
                 lb_Status.BackColor = Color.Orange;
                 lb_Status.Update();
-                string portName = comboBox1.Text.ToString().ToUpper();
+                string portName = comboBox1.Text.ToUpper();
                 // A constructor failure leaves FiberLaser null, so the TestConnected call below
                 // throws and falls into the second catch.
                 FiberLaser = new Instr_FiberLaser_G2(portName);

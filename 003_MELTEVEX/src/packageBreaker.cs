@@ -26,8 +26,7 @@ namespace MELTEVEX
                 // partial data waits for the next call.
                 if (queue_Byte_Input.Count >= this.pkgLen)
                 {
-                    Action action = () => { cut_Pkg(); };
-                    action.Invoke();
+                    cut_Pkg();
                 }
            }
         }
