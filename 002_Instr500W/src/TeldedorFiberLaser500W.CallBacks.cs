@@ -565,19 +565,19 @@ namespace Instr_500W
                 {
                     try
                     {
-                        bool Value = Convert.ToBoolean(obj);
-                        int reVal = 0;
+                        bool enabled = Convert.ToBoolean(obj);
+                        int index = 0;
 
-                        if (Value)
+                        if (enabled)
                         {
                             // Index 0 means disabled and index 1 means enabled, so the combo items
                             // must stay in that order.
-                            reVal = 1;
+                            index = 1;
                         }
 
-                        if (this.combo_Enable_QBH_Alarm.SelectedIndex != reVal)
+                        if (this.combo_Enable_QBH_Alarm.SelectedIndex != index)
                         {
-                            this.combo_Enable_QBH_Alarm.SelectedIndex = reVal;
+                            this.combo_Enable_QBH_Alarm.SelectedIndex = index;
                         }
                     }
                     catch

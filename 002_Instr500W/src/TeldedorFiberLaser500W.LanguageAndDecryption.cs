@@ -56,9 +56,9 @@ namespace Instr_500W
             list.Add(ctl);
             if (ctl.HasChildren)
             {
-                foreach (Control cc in ctl.Controls)
+                foreach (Control child in ctl.Controls)
                 {
-                    FindControls(list, cc);
+                    FindControls(list, child);
                 }
             }
         }
@@ -168,8 +168,8 @@ namespace Instr_500W
                     }
                     else
                     {
-                        var tstr = rm.GetString(item.Text);
-                        if (tstr != null)
+                        var translated = rm.GetString(item.Text);
+                        if (translated != null)
                             item.Text = rm.GetString(item.Text);
                     }
                 }
@@ -177,12 +177,12 @@ namespace Instr_500W
                 { }
                 //状态更新
                 long t = System.Environment.TickCount;
-                int min = (int)(t / (1000 * 60));
-                int ss = min / 60 / 24;//天
-                int hh = min / 60 % 24;//时
-                int mm = min % 60;//分
+                int runMinutes = (int)(t / (1000 * 60));
+                int runDays = runMinutes / 60 / 24;//天
+                int runHours = runMinutes / 60 % 24;//时
+                int runMins = runMinutes % 60;//分
                 string sRunningTime = string.Format(rm.GetString("System running Time") + "："
-                    + "{0} " + rm.GetString("Days") + " {1} " + rm.GetString("Hours") + " {2} " + rm.GetString("Mins"), ss, hh, mm);
+                    + "{0} " + rm.GetString("Days") + " {1} " + rm.GetString("Hours") + " {2} " + rm.GetString("Mins"), runDays, runHours, runMins);
                 this.lb_RunningTime.Text = sRunningTime + "\n" + rm.GetString("Now Time") + "：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                 //button控件中写的中文也进行翻译
@@ -217,8 +217,8 @@ namespace Instr_500W
             // The checkbox name must hold the curve label after its first underscore, e.g.
             // "chk_Temp" selects the curve "Temp". A name without an underscore throws, and an
             // unknown label gives a null curve.
-            string szVariableName = sCheckBox.Name.Split('_')[1];
-            this.zedGraphControl1.GraphPane.CurveList[szVariableName].IsVisible = sCheckBox.Checked;
+            string curveLabel = sCheckBox.Name.Split('_')[1];
+            this.zedGraphControl1.GraphPane.CurveList[curveLabel].IsVisible = sCheckBox.Checked;
         }
 
         private void btn_FixedFire_Click(object sender, EventArgs e)
@@ -238,8 +238,8 @@ namespace Instr_500W
             {
                 //点射时间配置为 1ms ->1   convert 1  write 1
                 string time = this.combo_FixedFireTime.SelectedItem.ToString().Trim().Replace("ms", "");
-                int time1 = Convert.ToInt32(time);//turn into int
-                this.FiberLaser.Write_FixedFire(time1);
+                int milliseconds = Convert.ToInt32(time);//turn into int
+                this.FiberLaser.Write_FixedFire(milliseconds);
             }
             else
             {

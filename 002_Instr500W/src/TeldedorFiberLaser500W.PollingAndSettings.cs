@@ -337,11 +337,11 @@ namespace Instr_500W
                 ErrorStatus_Old.Clear();
 
                 string mStr = myResource.GetString("COM Port Communication Abnormal");
-                var mStr2 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "  |  " + mStr;
-                listBox_Data_trans.Items.Add(mStr2);
+                var logLine = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "  |  " + mStr;
+                listBox_Data_trans.Items.Add(logLine);
                 listBox_Data_trans.BackColor = Color.Red;
 
-                listBoxLog.Items.Add(mStr2);
+                listBoxLog.Items.Add(logLine);
 
                 ledControl1.LEDSurroundColor = Color.Red;
                 ledControl1.Refresh();
