@@ -89,13 +89,11 @@ namespace Instr_500W
         }
         private void TextBox_AlphabetAndNum_TextChanged(object sender, EventArgs e)
         {
-            TextBox tb = (TextBox)sender;
-            ALG.TextBox_TextChanged_AlphabetAndNum(tb);
+            ALG.TextBox_TextChanged_AlphabetAndNum((TextBox)sender);
         }
         private void TextBox_Num_TextChanged(object sender, EventArgs e)
         {
-            TextBox tb = (TextBox)sender;
-            ALG.TextBox_TextChanged_Num(tb);
+            ALG.TextBox_TextChanged_Num((TextBox)sender);
         }
         private void LanguageSelected(object sender, EventArgs e)
         {
@@ -170,7 +168,7 @@ namespace Instr_500W
                     {
                         var translated = rm.GetString(item.Text);
                         if (translated != null)
-                            item.Text = rm.GetString(item.Text);
+                            item.Text = translated;
                     }
                 }
                 catch (Exception e)

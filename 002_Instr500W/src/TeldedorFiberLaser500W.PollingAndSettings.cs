@@ -871,8 +871,7 @@ namespace Instr_500W
             // rather than skipping the point, so gaps show as drops to zero.
             if (lb.Text.Contains('℃'))
             {
-                double temp = double.Parse(lb.Text.Split(' ')[0]);
-                return temp;
+                return double.Parse(lb.Text.Split(' ')[0]);
             }
             else
             {
