@@ -130,7 +130,7 @@ namespace Instr_500W
             // Each curve label is looked up using its current text as the key. This relies on
             // translated labels also being keys in the resource set, or the next switch loses the
             // label.
-            foreach (CurveItem item in (List<CurveItem>)this.myPane.CurveList)
+            foreach (CurveItem item in this.myPane.CurveList)
             {
                 item.Label.Text = this.myResource.GetString(item.Label.Text);
             }
