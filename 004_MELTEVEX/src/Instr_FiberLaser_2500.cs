@@ -1112,21 +1112,21 @@ namespace MELTEVEX
         /// </summary>
         private void TestConnected()
         {
-            string re = "";
+            string mainBoardVer = "";
             int tryTimes = 2;
             do
             {
                 // A failed read decodes as version 0. The loop retries once, 10 ms later, before
                 // declaring the board disconnected.
-                re = FirmwareVersion_MainBoard.MBoardVer;
+                mainBoardVer = FirmwareVersion_MainBoard.MBoardVer;
                 tryTimes--;
                 System.Threading.Thread.Sleep(10);
             }
-            while (Convert.ToDouble(re) <= 0 && tryTimes > 0);
+            while (Convert.ToDouble(mainBoardVer) <= 0 && tryTimes > 0);
 
             // The version was formatted with the current culture and is parsed back with the same
             // culture, so the value round-trips.
-            if (Convert.ToDouble(re) <= 0)
+            if (Convert.ToDouble(mainBoardVer) <= 0)
             {
                 connected = false;
                 ClearBuf();
@@ -1157,12 +1157,12 @@ namespace MELTEVEX
                 // code. Example: 2202 gives version 2.02 and code 2, which is "800L".
                 mainBoard_Ver = Convert.ToDouble(dataResult % 1000) / 100;
                 verResult.MBoardVer = mainBoard_Ver.ToString();
-                int tempResut = dataResult / 1000;
-                if (tempResut == 1) { verResult.ProductType = "800"; }
-                else if (tempResut == 2) { verResult.ProductType = "800L"; }
-                else if (tempResut == 3) { verResult.ProductType = "500"; }
-                else if (tempResut == 4) { verResult.ProductType = "1500"; }
-                else if (tempResut == 5) { verResult.ProductType = "4000"; }
+                int productCode = dataResult / 1000;
+                if (productCode == 1) { verResult.ProductType = "800"; }
+                else if (productCode == 2) { verResult.ProductType = "800L"; }
+                else if (productCode == 3) { verResult.ProductType = "500"; }
+                else if (productCode == 4) { verResult.ProductType = "1500"; }
+                else if (productCode == 5) { verResult.ProductType = "4000"; }
                 return verResult;
             }
         }
@@ -1198,37 +1198,37 @@ namespace MELTEVEX
         private void UpdateMainCtrlVer()
         {
             // Order matters here. Connectivity is tested before and after the G3 probe, and the
-            // probe's own success is caught in between in newCR2, because IsG3MainBoard's Query
+            // probe's own success is caught in between in probeConnected, because IsG3MainBoard's Query
             // overwrites connected.
             TestConnected();
-            bool oldCR = connected.Value;
-            bool newCR = IsG3MainBoard();
-            bool newCR2 = connected.Value;
+            bool wasConnected = connected.Value;
+            bool probedG3 = IsG3MainBoard();
+            bool probeConnected = connected.Value;
             TestConnected();
 
             // The first successful probe just records the board type and raises no callback.
             if (isG3MainBoard == null) //if first time connected
             {
-                isG3MainBoard = newCR;
+                isG3MainBoard = probedG3;
             }
-            else if (oldCR && connected == true)
+            else if (wasConnected && connected == true)
             {
-                bool isSame = false;
+                bool typeChanged = false;
                 // The board type is only changed when it was connected both before and after the
                 // probe. Switching to G3 also needs the probe to have been answered; switching
                 // away from G3 needs it to have gone unanswered. This stops a single lost frame
                 // from flipping the type.
-                if (isG3MainBoard == false && newCR == true && newCR2 == true)
+                if (isG3MainBoard == false && probedG3 == true && probeConnected == true)
                 {
-                    isSame = true;
+                    typeChanged = true;
                 }
-                else if (isG3MainBoard == true && newCR == false && newCR2 == false)
+                else if (isG3MainBoard == true && probedG3 == false && probeConnected == false)
                 {
-                    isSame = true;
+                    typeChanged = true;
                 }
-                if (isSame == true)
+                if (typeChanged == true)
                 {
-                    isG3MainBoard = newCR; //update connect type
+                    isG3MainBoard = probedG3; //update connect type
                     //this is called when (OLD = CONNECTED) and (NEW != OLD)
                     if (MainBoard_CallBack != null) MainBoard_CallBack();
                 }
@@ -1271,12 +1271,12 @@ namespace MELTEVEX
 
             verInfoModule.ControlBoardVer = (Convert.ToDouble(dataResult % 1000) / 100).ToString();
             verInfoModule.DriverBoardVer = (Convert.ToDouble(dataResult / 10000 % 1000) / 100).ToString();
-            int temp = dataResult / 1000 % 10;
-            if (temp == 0x1) { verInfoModule.ProductType = "800W"; }
-            else if (temp == 0x2) { verInfoModule.ProductType = "800L"; }
-            else if (temp == 0x3) { verInfoModule.ProductType = "500W"; }
-            else if (temp == 0x4) { verInfoModule.ProductType = "1500W"; }
-            else if (temp == 0x5) { verInfoModule.ProductType = "2500W"; }
+            int productCode = dataResult / 1000 % 10;
+            if (productCode == 0x1) { verInfoModule.ProductType = "800W"; }
+            else if (productCode == 0x2) { verInfoModule.ProductType = "800L"; }
+            else if (productCode == 0x3) { verInfoModule.ProductType = "500W"; }
+            else if (productCode == 0x4) { verInfoModule.ProductType = "1500W"; }
+            else if (productCode == 0x5) { verInfoModule.ProductType = "2500W"; }
             return verInfoModule;
         }
 
@@ -3289,8 +3289,8 @@ namespace MELTEVEX
             // for the module is addr - 101, e.g. Mod3 is bit 2 (0x04). That bit is set or cleared
             // from isOn in the cached mask and the whole mask is written to the MOD1 switch register.
             if (modSwitches == null) { return; }
-            int temp = (int)addr - 101;
-            int newValue = isOn ? (modSwitches.Value | ((int)1 << temp)) : (modSwitches.Value & ~((int)1 << temp));
+            int bit = (int)addr - 101;
+            int newValue = isOn ? (modSwitches.Value | ((int)1 << bit)) : (modSwitches.Value & ~((int)1 << bit));
             byte[] writeData = new byte[4] { (byte)newValue, 0, 0, 0 };
             byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write, CmmdEnum.CMD_MOD1_SWITCH, writeData);
             if (result[4] == 1) { modSwitches = newValue & 0xFF; }
