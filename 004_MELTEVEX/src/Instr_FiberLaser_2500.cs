@@ -1339,9 +1339,9 @@ namespace MELTEVEX
             byte[] result = Query(address, CmmdTypeEnum.Read, CmmdEnum.CMD_REFA, queryData);
             // All FF bytes decode as -1, and the scaling turns that into a small negative number
             // instead of a value in range.
-            int redVoltage = Array4BToInt(result);
-            redVoltage = Convert.ToInt32(redVoltage * ParamSpec.maxForwardOptRefVolt_mV / 255);//串口上传的电压需要转换->0 - 255的大端格式
-            return redVoltage;
+            int refVoltage = Array4BToInt(result);
+            refVoltage = Convert.ToInt32(refVoltage * ParamSpec.maxForwardOptRefVolt_mV / 255);//串口上传的电压需要转换->0 - 255的大端格式
+            return refVoltage;
         }
 
         /// <summary>
@@ -1796,9 +1796,9 @@ namespace MELTEVEX
         {
             byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
             byte[] result = Query(address, CmmdTypeEnum.Read, CmmdEnum.CMD_DA4, queryData);
-            int redVoltage = Array4BToInt(result);
-            redVoltage = Convert.ToInt32(redVoltage * 2000 / 255);//串口上传的电压需要转换->0 - 255的大端格式
-            return redVoltage;
+            int refVoltage = Array4BToInt(result);
+            refVoltage = Convert.ToInt32(refVoltage * 2000 / 255);//串口上传的电压需要转换->0 - 255的大端格式
+            return refVoltage;
         }
 
         /// <summary>
@@ -1833,9 +1833,9 @@ namespace MELTEVEX
         {
             byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
             byte[] result = Query(address, CmmdTypeEnum.Read, CmmdEnum.CMD_DA6, queryData);
-            int redVoltage = Array4BToInt(result);
-            redVoltage = Convert.ToInt32(redVoltage * ParamSpec.maxOverVoltageRef_mV / 255);//串口上传的电压需要转换->0 - 255的大端格式
-            return redVoltage;
+            int refVoltage = Array4BToInt(result);
+            refVoltage = Convert.ToInt32(refVoltage * ParamSpec.maxOverVoltageRef_mV / 255);//串口上传的电压需要转换->0 - 255的大端格式
+            return refVoltage;
         }
         /// <summary>
         /// 读取模块驱动板温度
@@ -2491,11 +2491,11 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_PD1_VOLT, queryData);
-                int redVoltage = Array4BToInt(result);
+                int refVoltage = Array4BToInt(result);
                 // PD1 and PD2 scale against a fixed 2000 mV full scale, while the setter clamps to
                 // the ParamSpec limits before scaling.
-                redVoltage = Convert.ToInt32(redVoltage * 2000 / 255);
-                return redVoltage;
+                refVoltage = Convert.ToInt32(refVoltage * 2000 / 255);
+                return refVoltage;
             }
             set
             {
@@ -2527,9 +2527,9 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_PD2_VOLT, queryData);
-                int redVoltage = Array4BToInt(result);
-                redVoltage = Convert.ToInt32(redVoltage * 2000 / 255);
-                return redVoltage;
+                int refVoltage = Array4BToInt(result);
+                refVoltage = Convert.ToInt32(refVoltage * 2000 / 255);
+                return refVoltage;
             }
             set
             {
@@ -2558,9 +2558,9 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_PD3_VOLT, queryData);
-                int redVoltage = Array4BToInt(result);
-                redVoltage = Convert.ToInt32(redVoltage * ParamSpec.maxRefVolt_PD3_MainBoard_mV / 255);
-                return redVoltage;
+                int refVoltage = Array4BToInt(result);
+                refVoltage = Convert.ToInt32(refVoltage * ParamSpec.maxRefVolt_PD3_MainBoard_mV / 255);
+                return refVoltage;
             }
             set
             {
@@ -2589,9 +2589,9 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_PD4_VOLT, queryData);
-                int redVoltage = Array4BToInt(result);
-                redVoltage = Convert.ToInt32(redVoltage * ParamSpec.maxRefVolt_PD4_MainBoard_mV / 255);
-                return redVoltage;
+                int refVoltage = Array4BToInt(result);
+                refVoltage = Convert.ToInt32(refVoltage * ParamSpec.maxRefVolt_PD4_MainBoard_mV / 255);
+                return refVoltage;
             }
             set
             {
@@ -2621,9 +2621,9 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_PdAlarmCheck_VOLT, queryData);
-                int redVoltage = Array4BToInt(result);
-                redVoltage = Convert.ToInt32(redVoltage * 2000 / 255);
-                return redVoltage;
+                int refVoltage = Array4BToInt(result);
+                refVoltage = Convert.ToInt32(refVoltage * 2000 / 255);
+                return refVoltage;
             }
             set
             {
