@@ -3290,7 +3290,7 @@ namespace MELTEVEX
             // from isOn in the cached mask and the whole mask is written to the MOD1 switch register.
             if (modSwitches == null) { return; }
             int bit = (int)addr - 101;
-            int newValue = isOn ? (modSwitches.Value | ((int)1 << bit)) : (modSwitches.Value & ~((int)1 << bit));
+            int newValue = isOn ? (modSwitches.Value | (1 << bit)) : (modSwitches.Value & ~(1 << bit));
             byte[] writeData = new byte[4] { (byte)newValue, 0, 0, 0 };
             byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write, CmmdEnum.CMD_MOD1_SWITCH, writeData);
             if (result[4] == 1) { modSwitches = newValue & 0xFF; }
@@ -3305,7 +3305,7 @@ namespace MELTEVEX
             byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_MOD1_SWITCH, queryData);
             // This overload reads the MOD1 switch register as a bitmask. Bits 0..6 are reported to
             // the callback as modules 1..7.
-            modSwitches = (int)result[0];
+            modSwitches = result[0];
             if (Mod_Switch_CallBack != null)
             {
                 for (int i = 0; i < 7; i++)
@@ -3615,7 +3615,7 @@ namespace MELTEVEX
                 uint temp = Convert.ToUInt32(resultStr, 16);
                 var value = GetTemp_thermistor(temp);
                 if (value == null) return 0;
-                return (double)(value.Value);
+                return value.Value;
             }
         }
 
