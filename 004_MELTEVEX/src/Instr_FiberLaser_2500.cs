@@ -2921,8 +2921,7 @@ namespace MELTEVEX
             set
             {
                 // The enum value itself is the byte on the wire.
-                byte tempValue = (byte)value;
-                var queryData = new byte[4] { tempValue, 0, 0, 0 };
+                var queryData = new byte[4] { (byte)value, 0, 0, 0 };
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write,
                     CmmdEnum.CMD_CTRL_MODE_SELECT, queryData);
             }
@@ -2954,8 +2953,7 @@ namespace MELTEVEX
             }
             set
             {
-                byte tempValue = (byte)value;
-                var queryData = new byte[4] { tempValue, 0, 0, 0 };
+                var queryData = new byte[4] { (byte)value, 0, 0, 0 };
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write,
                     CmmdEnum.CMD_SIM_CTRL, queryData);
             }
@@ -2970,8 +2968,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_SIM_MOD_FREQ, queryData);
-                int FreqResult = Array4BToInt(result);
-                return FreqResult;
+                return Array4BToInt(result);
             }
             set
             {
@@ -3000,8 +2997,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_SIM_MOD_PW, queryData);
-                int PWResult = Array4BToInt(result);
-                return PWResult;
+                return Array4BToInt(result);
             }
             set
             {
@@ -3028,8 +3024,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_SIM_CURR, queryData);
-                int powerResult = Array4BToInt(result);
-                return powerResult;
+                return Array4BToInt(result);
             }
             set
             {
@@ -3090,8 +3085,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_POUT_K, queryData);
-                double result1 = Array4BToInt(result) / 100.0;
-                return result1;
+                return Array4BToInt(result) / 100.0;
             }
             set
             {
@@ -3134,8 +3128,7 @@ namespace MELTEVEX
                     }
                     else
                     {
-                        double result1 = Array4BToInt(result) / 100.0;
-                        return result1;
+                        return Array4BToInt(result) / 100.0;
                     }
                 }
                 else
@@ -3182,8 +3175,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_POUT_AD, queryData);
-                double result1 = Array4BToInt(result);
-                return result1;
+                return Array4BToInt(result);
             }
         }
 
@@ -3196,8 +3188,7 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_POUT, queryData);
-                double result1 = Array4BToInt(result);
-                return result1;
+                return Array4BToInt(result);
             }
         }
 
@@ -3453,8 +3444,7 @@ namespace MELTEVEX
             if (resultStr.ToUpper() == "FFFFFFFF")
                 return -1;
 
-            int adjust = Convert.ToInt32(resultStr, 16);
-            return adjust;
+            return Convert.ToInt32(resultStr, 16);
         }
 
         public delegate void dLockMachineCallBack(AddressEnum modeNum, bool locked);
