@@ -2905,11 +2905,11 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_CTRL_MODE_SELECT, queryData);
-                if (result[0] == 0x55)
+                if (result[0] == (byte)CtrlMode.Inner)
                 {
                     return CtrlMode.Inner;
                 }
-                else if (result[0] == 0xaa)
+                else if (result[0] == (byte)CtrlMode.Outer)
                 {
                     return CtrlMode.Outer;
                 }
@@ -2936,11 +2936,11 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_SIM_CTRL, queryData);
-                if (result[0] == 0x55)
+                if (result[0] == (byte)StarKey.ON)
                 {
                     return StarKey.ON;
                 }
-                else if (result[0] == 0x00)
+                else if (result[0] == (byte)StarKey.OFF)
                 {
                     return StarKey.OFF;
                 }
@@ -3054,11 +3054,11 @@ namespace MELTEVEX
             {
                 byte[] queryData = new byte[4] { 0, 0, 0, 0 }; //读返回值
                 byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Read, CmmdEnum.CMD_SIM_EN, queryData);
-                if (result[0] == 0x55)
+                if (result[0] == (byte)LightEnabled.ON)
                 {
                     return LightEnabled.ON;
                 }
-                else if (result[0] == 0)
+                else if (result[0] == (byte)LightEnabled.OFF)
                 {
                     return LightEnabled.OFF;
                 }
@@ -3242,13 +3242,13 @@ namespace MELTEVEX
                     break;
                 default: throw new Exception("获取模块开关暂不支持直接获取主板"); ;
             }
-            if (result[0] == 0x00)
+            if (result[0] == (byte)ModSwitch.ON)
             {
                 // The callback's module number is the address minus 100, so Mod1 is 1.
                 if (Mod_Switch_CallBack != null) Mod_Switch_CallBack((int)addr - 100, true);
                 return ModSwitch.ON;
             }
-            else if (result[0] == 0x55)
+            else if (result[0] == (byte)ModSwitch.OFF)
             {
                 if (Mod_Switch_CallBack != null) Mod_Switch_CallBack((int)addr - 100, false);//回调（机器主界面上切换开关）
                 return ModSwitch.OFF;
@@ -3280,7 +3280,7 @@ namespace MELTEVEX
             // for the module is addr - 101, e.g. Mod3 is bit 2 (0x04). That bit is set or cleared
             // from isOn in the cached mask and the whole mask is written to the MOD1 switch register.
             if (modSwitches == null) { return; }
-            int bit = (int)addr - 101;
+            int bit = (int)addr - (int)AddressEnum.Mod1;
             int newValue = isOn ? (modSwitches.Value | (1 << bit)) : (modSwitches.Value & ~(1 << bit));
             byte[] writeData = new byte[4] { (byte)newValue, 0, 0, 0 };
             byte[] result = Query(AddressEnum.MainBoard, CmmdTypeEnum.Write, CmmdEnum.CMD_MOD1_SWITCH, writeData);
