@@ -303,18 +303,18 @@ namespace MELTEVEX
         private void checkBox_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox cb = (CheckBox)sender;
-            int temp = 0;
+            int pump = 0;
             if (cb.Name.Contains("checkBox_Pump_I"))
             {
                 // The number after the prefix is the pump number, 1 to 8; e.g. "checkBox_Pump_I3"
                 // gives 3 and index 2. A name with another suffix throws here.
-                temp = Convert.ToInt32(cb.Name.Replace("checkBox_Pump_I", ""));
-                listCurveCurrent[temp - 1].IsVisible = cb.Checked;
+                pump = Convert.ToInt32(cb.Name.Replace("checkBox_Pump_I", ""));
+                listCurveCurrent[pump - 1].IsVisible = cb.Checked;
             }
             else
             {
-                temp = Convert.ToInt32(cb.Name.Replace("checkBox_Pump_T", ""));
-                listCurvePumpTem[temp - 1].IsVisible = cb.Checked;
+                pump = Convert.ToInt32(cb.Name.Replace("checkBox_Pump_T", ""));
+                listCurvePumpTem[pump - 1].IsVisible = cb.Checked;
             }
             UpdateZEDGraph_Chart();
         }

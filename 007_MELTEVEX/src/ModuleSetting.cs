@@ -42,11 +42,11 @@ namespace MELTEVEX
         }
         #endregion
 
-        public ModuleSetting(Instr_FiberLaser_1300 FiberLaser_2500, myButtonCheckTest.MyType.UserType userType, Tool.LogMannager.Logger logger)
+        public ModuleSetting(Instr_FiberLaser_1300 FiberLaser_1300, myButtonCheckTest.MyType.UserType userType, Tool.LogMannager.Logger logger)
         {
             InitializeComponent();
             this.logger = logger;
-            this.FiberLaser = FiberLaser_2500;
+            this.FiberLaser = FiberLaser_1300;
             FindControls(listCtrls, this);
             // All text boxes and pickers start grey to show they are read-only until their edit
             // button is clicked.
@@ -252,9 +252,9 @@ namespace MELTEVEX
                     case ModuleParamSet.SN_Mod:
                         // The serial number is written without any format check. Its only limit is
                         // the box's MaxLength of 9.
-                        string str = tb.Text.Trim();
+                        string sn = tb.Text.Trim();
                         Thread.Sleep(50);
-                        FiberLaser.MachineSN = str;
+                        FiberLaser.MachineSN = sn;
                         logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器SN号：{0}", tb.Text));
                         Thread.Sleep(50);
                         break;
@@ -262,21 +262,21 @@ namespace MELTEVEX
                         // Dates and times are sent as DateTime.ToString() using the current
                         // culture's format, so the string the device receives depends on the PC's
                         // regional settings.
-                        string str4 = dateTimePicker_MachineManufacture_Mod.Value.ToString();
-                        FiberLaser.MachineManufactureTime = str4;
-                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.出厂日期：{0}", str4));
+                        string manufactureTime = dateTimePicker_MachineManufacture_Mod.Value.ToString();
+                        FiberLaser.MachineManufactureTime = manufactureTime;
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.出厂日期：{0}", manufactureTime));
                         dateTimePicker_MachineManufacture_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineDate_Mod:
-                        string str2 = dateTimePicker_MachineDate_Mod.Value.ToString();
-                        FiberLaser.MachineDate = str2;
-                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", str2));
+                        string machineDate = dateTimePicker_MachineDate_Mod.Value.ToString();
+                        FiberLaser.MachineDate = machineDate;
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", machineDate));
                         dateTimePicker_MachineDate_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineTime_Mod:
-                        string str3 = dateTimePicker_MachineTime_Mod.Value.ToString();
-                        FiberLaser.MachineTime = str3;
-                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", str3));
+                        string machineTime = dateTimePicker_MachineTime_Mod.Value.ToString();
+                        FiberLaser.MachineTime = machineTime;
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", machineTime));
                         dateTimePicker_MachineTime_Mod.Enabled = false;
                         break;
 
@@ -351,16 +351,16 @@ namespace MELTEVEX
         /// <summary>
         /// A true flag shows "已入库", false shows "使用中", and any other value (null) shows "未出厂".
         /// </summary>
-        public void Update_PackageFlag(bool? a)
+        public void Update_PackageFlag(bool? flag)
         {
             string str = "";
             Color co;
-            if (a == true)
+            if (flag == true)
             {
                 str = "已入库";
                 co = Color.DarkOrange;
             }
-            else if (a == false)
+            else if (flag == false)
             {
                 str = "使用中";
                 co = Color.GreenYellow;

@@ -140,9 +140,9 @@ namespace MELTEVEX
         /// </summary>
         private void CurrentChecked(bool _checked)
         {
-            foreach (var i in panel_Current.Controls)
+            foreach (var control in panel_Current.Controls)
             {
-                ((CheckBox)i).Checked = _checked;
+                ((CheckBox)control).Checked = _checked;
             }
         }
 
@@ -392,13 +392,13 @@ namespace MELTEVEX
             {
                 // The channel number is parsed from the control name, so "checkBox_Pump_I3" gives
                 // 3 and index 2; renaming a checkbox breaks this mapping and its colour lookup.
-                Int32 i = Convert.ToInt32(c.Name.Replace("checkBox_Pump_I", ""));
-                listCurveCurrent[i - 1].IsVisible = c.Checked;
+                Int32 channel = Convert.ToInt32(c.Name.Replace("checkBox_Pump_I", ""));
+                listCurveCurrent[channel - 1].IsVisible = c.Checked;
             }
             else
             {
-                Int32 i = Convert.ToInt32(c.Name.Replace("checkBox_Pump_T", ""));
-                listCurvePumpTem[i - 1].IsVisible = c.Checked;
+                Int32 channel = Convert.ToInt32(c.Name.Replace("checkBox_Pump_T", ""));
+                listCurvePumpTem[channel - 1].IsVisible = c.Checked;
             }
         }
 

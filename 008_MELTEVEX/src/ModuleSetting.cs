@@ -250,15 +250,15 @@ namespace MELTEVEX
                         logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器SN号：{0}", _tb.Text));
                         break;
                     case ModuleParamSet.MachineDate_Mod:
-                        DateTime dt1 = dateTimePicker_MachineDate_Mod.Value;
-                        FiberLaser.Write_MachineDate(dt1);
-                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", dt1));
+                        DateTime machineDate = dateTimePicker_MachineDate_Mod.Value;
+                        FiberLaser.Write_MachineDate(machineDate);
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器日期：{0}", machineDate));
                         dateTimePicker_MachineDate_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.MachineTime_Mod:
-                        DateTime dt2 = dateTimePicker_MachineTime_Mod.Value;
-                        FiberLaser.Write_MachineTime(dt2);
-                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", dt2));
+                        DateTime machineTime = dateTimePicker_MachineTime_Mod.Value;
+                        FiberLaser.Write_MachineTime(machineTime);
+                        logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置.机器时间：{0}", machineTime));
                         dateTimePicker_MachineTime_Mod.Enabled = false;
                         break;
                     case ModuleParamSet.ManufactureDate_Mod:
