@@ -287,8 +287,7 @@ namespace MELTEVEX
         {
             if (this.InvokeRequired)
             {
-                SetPos setpos = new SetPos(SetMessage);
-                this.Invoke(setpos, new object[] { ipos });
+                this.Invoke(new SetPos(SetMessage), new object[] { ipos });
             }
             else
             {

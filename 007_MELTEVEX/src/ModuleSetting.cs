@@ -343,7 +343,7 @@ namespace MELTEVEX
         /// </summary>
         private void button_PackageFlage_Click(object sender, EventArgs e)
         {
-            var a = FiberLaser.Marking();
+            FiberLaser.Marking();
             Thread.Sleep(100);
             Update_PackageFlag(FiberLaser.GetMark);
         }
