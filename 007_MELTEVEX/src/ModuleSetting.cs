@@ -199,7 +199,7 @@ namespace MELTEVEX
                         logger.Save(Tool.LogMannager.LogType.Handle, string.Format("设置红光参考电压：{0}", tb.Text));
                         break;
                     case ModuleParamSet.forwardLight_Mod:
-                        if (!_Compare(tb, 2000))
+                        if (!_Compare(tb, ParamSpec.maxForwardOptRefVolt_mV))
                         {
                             tb.Text = "";
                             tb.Focus();
