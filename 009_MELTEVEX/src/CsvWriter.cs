@@ -18,8 +18,8 @@ namespace MELTEVEX
             {
                 Directory.CreateDirectory(path);
             }
-            String baseM = DateTime.Now.ToString("_yyyyMMddHHmmssfff");
-            string name = path + @"\" + csvFile + baseM + ".csv";
+            String timestamp = DateTime.Now.ToString("_yyyyMMddHHmmssfff");
+            string name = path + @"\" + csvFile + timestamp + ".csv";
 
             // Opens the file in append mode with the system ANSI code page. The header goes in
             // only when the file is still empty.
