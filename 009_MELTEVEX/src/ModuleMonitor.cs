@@ -160,24 +160,24 @@ namespace MELTEVEX
             {
                 // Works on a copy of the caller's dictionary, so entries the caller adds or
                 // removes afterwards do not affect this lookup.
-                Dictionary<string, Object> dict1 = new Dictionary<string, Object>(dict);
-                lock (dict1)
+                Dictionary<string, Object> dictCopy = new Dictionary<string, Object>(dict);
+                lock (dictCopy)
                 {
-                    if (dict1.ContainsKey("ModPumpTem"))
+                    if (dictCopy.ContainsKey("ModPumpTem"))
                     {
-                        dictPumpTem = (Dictionary<string, List<PointPairList>>)dict1["ModPumpTem"];
+                        dictPumpTem = (Dictionary<string, List<PointPairList>>)dictCopy["ModPumpTem"];
                         // Series are keyed by module name plus suffix, e.g. ModSelected "Mod3"
                         // gives "Mod3PumpTem", so ModSelected must be set before updates arrive.
-                        string temPumpTem = modSelected + "PumpTem";
-                        if (dictPumpTem.ContainsKey(temPumpTem))
+                        string keyPumpTem = modSelected + "PumpTem";
+                        if (dictPumpTem.ContainsKey(keyPumpTem))
                         {
-                            List<PointPairList> listDataTest = dictPumpTem[temPumpTem];
+                            List<PointPairList> listModSeries = dictPumpTem[keyPumpTem];
                             // An empty series list keeps the previous data, but the chart is still
                             // redrawn.
-                            if (listDataTest.Count > 0)
+                            if (listModSeries.Count > 0)
                             {
                                 listPumpTem.Clear();
-                                listPumpTem = new List<PointPairList>(listDataTest);
+                                listPumpTem = new List<PointPairList>(listModSeries);
                             }
                             UpdateZEDGraph_Chart();//刷新图表
                         }
@@ -198,23 +198,23 @@ namespace MELTEVEX
         {
             try
             {
-                Dictionary<string, Object> dict1 = new Dictionary<string, Object>(dict);
-                lock (dict1)
+                Dictionary<string, Object> dictCopy = new Dictionary<string, Object>(dict);
+                lock (dictCopy)
                 {
-                    if (dict1.ContainsKey("ModPumpCurrent"))
+                    if (dictCopy.ContainsKey("ModPumpCurrent"))
                     {
                         // Same key scheme as the temperature update, with suffix "PumpCurrent",
                         // e.g. "Mod3PumpCurrent".
-                        dictPumpCurrent = (Dictionary<string, List<PointPairList>>)dict1["ModPumpCurrent"];
-                        string temPumpCurrent = modSelected + "PumpCurrent";
-                        if (dictPumpCurrent.ContainsKey(temPumpCurrent))
+                        dictPumpCurrent = (Dictionary<string, List<PointPairList>>)dictCopy["ModPumpCurrent"];
+                        string keyPumpCurrent = modSelected + "PumpCurrent";
+                        if (dictPumpCurrent.ContainsKey(keyPumpCurrent))
                         {
-                            List<PointPairList> listDataTest = dictPumpCurrent[temPumpCurrent];
+                            List<PointPairList> listModSeries = dictPumpCurrent[keyPumpCurrent];
                             // As with temperatures, an empty list leaves the last data in place.
-                            if (listDataTest.Count > 0)
+                            if (listModSeries.Count > 0)
                             {
                                 listPumpCurrent.Clear();
-                                listPumpCurrent = new List<PointPairList>(listDataTest);
+                                listPumpCurrent = new List<PointPairList>(listModSeries);
                             }
                             UpdateZEDGraph_Chart();//刷新图表
                         }
