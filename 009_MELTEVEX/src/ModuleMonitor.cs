@@ -330,8 +330,7 @@ namespace MELTEVEX
             // has redrawn.
             if (this.InvokeRequired)
             {
-                SetPos spDelegate = new SetPos(SetMessage);
-                this.Invoke(spDelegate, ipos);
+                this.Invoke(new SetPos(SetMessage), ipos);
             }
             else
             {
