@@ -80,20 +80,20 @@ namespace MELTEVEX
         private bool _Compare(TextBox _tb, int Minimums, int Maximums)
         {
             string strText = _tb.Text;
-            int MaxNumber;
+            int number;
 
             // A leading minus is stripped before the digit-only regex runs, so negative values can
-            // pass when Minimums is below zero; e.g. "-5" becomes "5", matches, and MaxNumber is
+            // pass when Minimums is below zero; e.g. "-5" becomes "5", matches, and number is
             // -5.
             if (strText.Length > 0 && strText.Substring(0, 1) == "-")
             {
                 strText = strText.Substring(1, strText.Length - 1);
-                int.TryParse(strText.Trim(), out MaxNumber);
-                MaxNumber = MaxNumber * -1;
+                int.TryParse(strText.Trim(), out number);
+                number = number * -1;
             }
             else
             {
-                int.TryParse(strText.Trim(), out MaxNumber);
+                int.TryParse(strText.Trim(), out number);
             }
 
 
@@ -101,7 +101,7 @@ namespace MELTEVEX
             // failing to 0 never lets a bad string through; digit strings too long for int also
             // parse to 0 and still pass if 0 is in range.
             Regex regex = new Regex("^[0-9]{1,}$");
-            if (regex.IsMatch(strText) && MaxNumber <= Maximums && MaxNumber >= Minimums) return true;
+            if (regex.IsMatch(strText) && number <= Maximums && number >= Minimums) return true;
 
             MessageBox.Show(string.Format("只能输入{0} - {1}的数字", Minimums, Maximums));
             return false;
@@ -454,15 +454,15 @@ namespace MELTEVEX
         {
             Button b = (Button)sender;
 
-            DateTimePicker tb = GetEditDateTimePicker(b);
-            if (tb == null) return;
+            DateTimePicker picker = GetEditDateTimePicker(b);
+            if (picker == null) return;
 
             #region 如果是编辑
             if (b.Text == "编辑")
             {
                 b.Text = "应用";
-                tb.BackColor = System.Drawing.Color.White;
-                tb.Enabled = true;
+                picker.BackColor = System.Drawing.Color.White;
+                picker.Enabled = true;
             }
             #endregion
             #region 如果是应用
@@ -470,7 +470,7 @@ namespace MELTEVEX
             {
                 // The picker holds a full DateTime; each case sends the whole value, and only the
                 // log format shows which part is meant.
-                DateTime dt = tb.Value;
+                DateTime dt = picker.Value;
 
                 MBoardSetting set = (MBoardSetting)Enum.Parse(typeof(MBoardSetting), b.Name.Replace("button_", ""));
 
@@ -503,9 +503,9 @@ namespace MELTEVEX
                 }
 
                 b.Text = "编辑";
-                tb.Enabled = false;
+                picker.Enabled = false;
                 System.Threading.Thread.Sleep(sleeptime);
-                tb.BackColor = System.Drawing.Color.Silver;
+                picker.BackColor = System.Drawing.Color.Silver;
             }
             #endregion
         }

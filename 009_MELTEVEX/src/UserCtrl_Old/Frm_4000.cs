@@ -183,21 +183,21 @@ namespace MELTEVEX.UserCtrl_Old
         void Read_Module(int mod)
         {
             var addr = Instr_FiberLaser_2500.AddressEnum.Mod1 + (mod - 1);
-            string m = "label_Mod" + mod + "_";
+            string prefix = "label_Mod" + mod + "_";
             for (int pump = 1; pump <= 6; pump++)
             {
                 var pumpNum = (Instr_FiberLaser_2500.PumpEnum)pump;
-                SetLabel(moduleSummary, m + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
-                SetLabel(moduleSummary, m + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
+                SetLabel(moduleSummary, prefix + "I" + pump + "_Pump", FiberLaser.GetCurrentPump(addr, pumpNum) + "A");
+                SetLabel(moduleSummary, prefix + "T" + pump + "_Pump", FiberLaser.GetTemperaturePump(addr, pumpNum) + "℃");
             }
             var ver = FiberLaser.GetModFirmWareVersion(addr);
-            SetLabel(moduleSummary, m + "FWVerModCtrlBoard", ver.ControlBoardVer);
-            SetLabel(moduleSummary, m + "FwVerModDriBoard", ver.DriverBoardVer);
-            SetLabel(moduleSummary, m + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
-            SetLabel(moduleSummary, m + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
-            SetLabel(moduleSummary, m + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
-            SetLabel(moduleSummary, m + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
-            SetLabel(moduleSummary, m + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
+            SetLabel(moduleSummary, prefix + "FWVerModCtrlBoard", ver.ControlBoardVer);
+            SetLabel(moduleSummary, prefix + "FwVerModDriBoard", ver.DriverBoardVer);
+            SetLabel(moduleSummary, prefix + "TemperatureEleMod", FiberLaser.GetTemperatureEletricModule_C(addr) + "℃");
+            SetLabel(moduleSummary, prefix + "TemperatureOpticMod", FiberLaser.GetTemperatureOptiModule_C(addr) + "℃");
+            SetLabel(moduleSummary, prefix + "TemperatureCooledMod", FiberLaser.GetModCollerTemperature_C(addr) + "℃");
+            SetLabel(moduleSummary, prefix + "HumidityEleMod", FiberLaser.GetHumidityElectricModule_pencent(addr) + "%");
+            SetLabel(moduleSummary, prefix + "HumidityOpticMod", FiberLaser.GetHumidityOptiModule_pencent(addr) + "%");
         }
         #endregion
 

@@ -300,25 +300,25 @@ namespace MELTEVEX.UserCtrl_Old
         {
             this.Invoke(new MethodInvoker(() =>
             {
-                string strMarket = "";
-                Color xbrush;
+                string flagText = "";
+                Color flagColor;
                 if (isMarked == true)
                 {
-                    strMarket = "已入库";
-                    xbrush = Color.DarkOrange;
+                    flagText = "已入库";
+                    flagColor = Color.DarkOrange;
                 }
                 else if (isMarked == false)
                 {
-                    strMarket = "使用中";
-                    xbrush = Color.GreenYellow;
+                    flagText = "使用中";
+                    flagColor = Color.GreenYellow;
                 }
                 else
                 {
-                    strMarket = "未出厂";
-                    xbrush = Color.Red;
+                    flagText = "未出厂";
+                    flagColor = Color.Red;
                 }
-                this.textBox_PackageFlage.BackColor = xbrush;
-                this.textBox_PackageFlage.Text = strMarket;
+                this.textBox_PackageFlage.BackColor = flagColor;
+                this.textBox_PackageFlage.Text = flagText;
 
             }));
         }
@@ -370,20 +370,20 @@ namespace MELTEVEX.UserCtrl_Old
         private void button_Time_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
-            DateTimePicker txt = GetEditDateTimePicker(btn);
-            if (txt == null)
+            DateTimePicker picker = GetEditDateTimePicker(btn);
+            if (picker == null)
                 return;
             if (btn.Text == "编辑")
             {
                 btn.Text = "应用";
-                txt.BackColor = Color.White;
-                txt.Enabled = true;
+                picker.BackColor = Color.White;
+                picker.Enabled = true;
             }
             else
             {
                 // Every picker hands the device a full DateTime; only the log line trims it to a
                 // date or a time format.
-                DateTime dt = txt.Value;
+                DateTime dt = picker.Value;
                 switch ((MBoardSetting)Enum.Parse(typeof(MBoardSetting),
                     btn.Name.Replace("button_", "")))
                 {
@@ -401,9 +401,9 @@ namespace MELTEVEX.UserCtrl_Old
                         break;
                 }
                 btn.Text = "编辑";
-                txt.Enabled = false;
+                picker.Enabled = false;
                 System.Threading.Thread.Sleep(sleeptime);
-                txt.BackColor = Color.Silver;
+                picker.BackColor = Color.Silver;
             }
         }
 
