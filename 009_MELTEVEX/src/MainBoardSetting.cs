@@ -149,9 +149,7 @@ namespace MELTEVEX
                 // null is returned and the caller exits.
                 if (c.Name == btn.Name.Replace("button", "textBox"))
                 {
-                    TextBox tb = (TextBox)c;
-
-                    return tb;
+                    return (TextBox)c;
                 }
             }
 
@@ -159,9 +157,7 @@ namespace MELTEVEX
             {
                 if (c.Name == btn.Name.Replace("button", "textBox"))
                 {
-                    TextBox tb = (TextBox)c;
-
-                    return tb;
+                    return (TextBox)c;
                 }
             }
             return null;
@@ -346,8 +342,7 @@ namespace MELTEVEX
             // what the device reports rather than what was requested.
             FiberLaser.Set_Flag();
             System.Threading.Thread.Sleep(100);
-            bool? ispkg = FiberLaser.Get_Flag();
-            Update_PkgFlag(ispkg);
+            Update_PkgFlag(FiberLaser.Get_Flag());
         }
 
         /// <summary>
@@ -438,9 +433,7 @@ namespace MELTEVEX
                 // searched only in the date table.
                 if (c.Name == btn.Name.Replace("button", "dateTimePicker"))
                 {
-                    DateTimePicker tb = (DateTimePicker)c;
-
-                    return tb;
+                    return (DateTimePicker)c;
                 }
             }
 

@@ -118,16 +118,14 @@ namespace MELTEVEX.UserCtrl_Old
             {
                 if (ctrl.Name == btn.Name.Replace("button", "textBox"))
                 {
-                    TextBox txt = (TextBox)ctrl;
-                    return txt;
+                    return (TextBox)ctrl;
                 }
             }
             foreach (Control ctrl in tableLayoutPanel1.Controls)
             {
                 if (ctrl.Name == btn.Name.Replace("button", "textBox"))
                 {
-                    TextBox txt = (TextBox)ctrl;
-                    return txt;
+                    return (TextBox)ctrl;
                 }
             }
             return null;
@@ -360,8 +358,7 @@ namespace MELTEVEX.UserCtrl_Old
             {
                 if (ctrl.Name == btn.Name.Replace("button", "dateTimePicker"))
                 {
-                    DateTimePicker txt = (DateTimePicker)ctrl;
-                    return txt;
+                    return (DateTimePicker)ctrl;
                 }
             }
             return null;
