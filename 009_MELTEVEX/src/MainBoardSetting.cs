@@ -195,7 +195,7 @@ namespace MELTEVEX
                     case MBoardSetting.RefVolt_PD1_MainBoard:
                         {
                             //输入校检
-                            if (!_Compare(tb,  2000)) { tb.Text = ""; tb.Focus(); return; }
+                            if (!_Compare(tb,  ParamSpec.maxRefVolt_PD1_MainBoard_mV)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD1_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
                             logger.Save( LogType.Handle,string.Format("设置.前向光参考电压1：{0}", tb.Text));
@@ -207,7 +207,7 @@ namespace MELTEVEX
                     case MBoardSetting.RefVolt_PD2_MainBoard:
                         {
                             //输入校检
-                            if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
+                            if (!_Compare(tb, ParamSpec.maxRefVolt_PD2_MainBoard_mV)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD2_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
                             logger.Save(LogType.Handle, string.Format("设置.前向光参考电压2：{0}", tb.Text));
@@ -218,7 +218,7 @@ namespace MELTEVEX
                     case MBoardSetting.RefVolt_PD3_MainBoard:
                         {
                             //输入校检
-                            if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
+                            if (!_Compare(tb, ParamSpec.maxRefVolt_PD3_MainBoard_mV)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD3_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
                             logger.Save(LogType.Handle, string.Format("设置.前向光参考电压3：{0}", tb.Text));
@@ -229,7 +229,7 @@ namespace MELTEVEX
                     case MBoardSetting.RefVolt_PD4_MainBoard:
                         {
                             //输入校检
-                            if (!_Compare(tb, 2000)) { tb.Text = ""; tb.Focus(); return; }
+                            if (!_Compare(tb, ParamSpec.maxRefVolt_PD4_MainBoard_mV)) { tb.Text = ""; tb.Focus(); return; }
                             //发送命令
                             FiberLaser.RefVolt_PD4_MainBoard_mV = Convert.ToInt32(tb.Text.Trim());
                             logger.Save(LogType.Handle, string.Format("设置.前向光参考电压4：{0}", tb.Text));

@@ -165,7 +165,7 @@ namespace MELTEVEX.UserCtrl_Old
                         // The range check comes before Convert.ToInt32, so Convert only ever sees
                         // digits that passed the regex. A rejected entry is cleared and focused,
                         // and nothing is sent.
-                        if (!_Compare(txt, 2000))
+                        if (!_Compare(txt, ParamSpec.maxRefVolt_PD1_MainBoard_mV))
                         {
                             txt.Text = "";
                             txt.Focus();
@@ -175,7 +175,7 @@ namespace MELTEVEX.UserCtrl_Old
                         logger.Save(LogType.Handle, string.Format("设置.前向光参考电压1：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD2_MainBoard:
-                        if (!_Compare(txt, 2000))
+                        if (!_Compare(txt, ParamSpec.maxRefVolt_PD2_MainBoard_mV))
                         {
                             txt.Text = "";
                             txt.Focus();
@@ -185,7 +185,7 @@ namespace MELTEVEX.UserCtrl_Old
                         logger.Save(LogType.Handle, string.Format("设置.前向光参考电压2：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD3_MainBoard:
-                        if (!_Compare(txt, 2000))
+                        if (!_Compare(txt, ParamSpec.maxRefVolt_PD3_MainBoard_mV))
                         {
                             txt.Text = "";
                             txt.Focus();
@@ -195,7 +195,7 @@ namespace MELTEVEX.UserCtrl_Old
                         logger.Save(LogType.Handle, string.Format("设置.前向光参考电压3：{0}", txt.Text));
                         break;
                     case MBoardSetting.RefVolt_PD4_MainBoard:
-                        if (!_Compare(txt, 2000))
+                        if (!_Compare(txt, ParamSpec.maxRefVolt_PD4_MainBoard_mV))
                         {
                             txt.Text = "";
                             txt.Focus();
