@@ -81,15 +81,10 @@ namespace MELTEVEX.UserCtrl_Old
         /// <returns></returns>
         bool _Compare(TextBox _tb, int MaxNumber,int MinNumber)
         {
-            Regex regex = new Regex("^[0-9]{1,}$");
-            string str = _tb.Text;
-            if (_tb.Text.Contains("-"))
-            {
-                str = _tb.Text.Replace("-", "");
-            }
+            Regex regex = new Regex("^-?[0-9]{1,}$");
             // Both bounds are inclusive. For over-current and over-voltage the lower bound is 100,
             // so "99" is rejected and "100" is accepted.
-            if ((!regex.IsMatch(str)) || (!Regex.IsMatch(_tb.Text, "^-?[0-9]{1,}$")) || (Convert.ToInt32(_tb.Text) < MinNumber)||(Convert.ToInt32(_tb.Text)>MaxNumber))
+            if ((!regex.IsMatch(_tb.Text)) || (Convert.ToInt32(_tb.Text) < MinNumber)||(Convert.ToInt32(_tb.Text)>MaxNumber))
             {
                     MessageBox.Show(string.Format("只能输入{0} - {1}的数字", MinNumber, MaxNumber)); return false;
             }
